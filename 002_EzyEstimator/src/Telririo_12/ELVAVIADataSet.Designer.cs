@@ -1,0 +1,1005 @@
+namespace EzyEstimator {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("ELVAVIADataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class ELVAVIADataSet : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ContactDataTableRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.NotesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Notes\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.NotesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WorkEmail {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.WorkEmailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WorkEmail\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.WorkEmailColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HomeEmail {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.HomeEmailColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HomeEmail\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.HomeEmailColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OfficeHours {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.OfficeHoursColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OfficeHours\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.OfficeHoursColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Updated {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.UpdatedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Updated\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.UpdatedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Custom1 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableContactDataTable.Custom1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom1\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom2\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom3\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom4 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom4\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom4Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom5 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom5\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom5Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom6 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom6\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom6Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Custom7 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableContactDataTable.Custom7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom7\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom7Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom8 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom8Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom8\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom8Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom9 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom9\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom9Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom10 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom10\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom10Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom11 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom11\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom11Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom12 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom12\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom12Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom13 {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.Custom13Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom13\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.Custom13Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FullName {
+                get {
+                    try {
+                        return ((string)(this[this.tableContactDataTable.FullNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FullName\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.FullNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContID {
+                get {
+                    try {
+                        return ((int)(this[this.tableContactDataTable.ContIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContID\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.ContIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ABContID {
+                get {
+                    try {
+                        return ((int)(this[this.tableContactDataTable.ABContIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ABContID\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.ABContIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ABCustID {
+                get {
+                    try {
+                        return ((int)(this[this.tableContactDataTable.ABCustIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ABCustID\' in table \'ContactDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableContactDataTable.ABCustIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTitleNull() {
+                return this.IsNull(this.tableContactDataTable.TitleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTitleNull() {
+                this[this.tableContactDataTable.TitleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFirstNameNull() {
+                return this.IsNull(this.tableContactDataTable.FirstNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFirstNameNull() {
+                this[this.tableContactDataTable.FirstNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMiddleNameNull() {
+                return this.IsNull(this.tableContactDataTable.MiddleNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMiddleNameNull() {
+                this[this.tableContactDataTable.MiddleNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastNameNull() {
+                return this.IsNull(this.tableContactDataTable.LastNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastNameNull() {
+                this[this.tableContactDataTable.LastNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPositionNull() {
+                return this.IsNull(this.tableContactDataTable.PositionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPositionNull() {
+                this[this.tableContactDataTable.PositionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepartmentNull() {
+                return this.IsNull(this.tableContactDataTable.DepartmentColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepartmentNull() {
+                this[this.tableContactDataTable.DepartmentColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPhoneNull() {
+                return this.IsNull(this.tableContactDataTable.PhoneColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPhoneNull() {
+                this[this.tableContactDataTable.PhoneColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAltPhoneNull() {
+                return this.IsNull(this.tableContactDataTable.AltPhoneColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAltPhoneNull() {
+                this[this.tableContactDataTable.AltPhoneColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMobileNull() {
+                return this.IsNull(this.tableContactDataTable.MobileColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMobileNull() {
+                this[this.tableContactDataTable.MobileColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFaxNull() {
+                return this.IsNull(this.tableContactDataTable.FaxColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFaxNull() {
+                this[this.tableContactDataTable.FaxColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotesNull() {
+                return this.IsNull(this.tableContactDataTable.NotesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNotesNull() {
+                this[this.tableContactDataTable.NotesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWorkEmailNull() {
+                return this.IsNull(this.tableContactDataTable.WorkEmailColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWorkEmailNull() {
+                this[this.tableContactDataTable.WorkEmailColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHomeEmailNull() {
+                return this.IsNull(this.tableContactDataTable.HomeEmailColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHomeEmailNull() {
+                this[this.tableContactDataTable.HomeEmailColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOfficeHoursNull() {
+                return this.IsNull(this.tableContactDataTable.OfficeHoursColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOfficeHoursNull() {
+                this[this.tableContactDataTable.OfficeHoursColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUpdatedNull() {
+                return this.IsNull(this.tableContactDataTable.UpdatedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUpdatedNull() {
+                this[this.tableContactDataTable.UpdatedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom1Null() {
+                return this.IsNull(this.tableContactDataTable.Custom1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom1Null() {
+                this[this.tableContactDataTable.Custom1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom2Null() {
+                return this.IsNull(this.tableContactDataTable.Custom2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom2Null() {
+                this[this.tableContactDataTable.Custom2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom3Null() {
+                return this.IsNull(this.tableContactDataTable.Custom3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom3Null() {
+                this[this.tableContactDataTable.Custom3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom4Null() {
+                return this.IsNull(this.tableContactDataTable.Custom4Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom4Null() {
+                this[this.tableContactDataTable.Custom4Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom5Null() {
+                return this.IsNull(this.tableContactDataTable.Custom5Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom5Null() {
+                this[this.tableContactDataTable.Custom5Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom6Null() {
+                return this.IsNull(this.tableContactDataTable.Custom6Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom6Null() {
+                this[this.tableContactDataTable.Custom6Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom7Null() {
+                return this.IsNull(this.tableContactDataTable.Custom7Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom7Null() {
+                this[this.tableContactDataTable.Custom7Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom8Null() {
+                return this.IsNull(this.tableContactDataTable.Custom8Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom8Null() {
+                this[this.tableContactDataTable.Custom8Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom9Null() {
+                return this.IsNull(this.tableContactDataTable.Custom9Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom9Null() {
+                this[this.tableContactDataTable.Custom9Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom10Null() {
+                return this.IsNull(this.tableContactDataTable.Custom10Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom10Null() {
+                this[this.tableContactDataTable.Custom10Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom11Null() {
+                return this.IsNull(this.tableContactDataTable.Custom11Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom11Null() {
+                this[this.tableContactDataTable.Custom11Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom12Null() {
+                return this.IsNull(this.tableContactDataTable.Custom12Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom12Null() {
+                this[this.tableContactDataTable.Custom12Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom13Null() {
+                return this.IsNull(this.tableContactDataTable.Custom13Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom13Null() {
+                this[this.tableContactDataTable.Custom13Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFullNameNull() {
+                return this.IsNull(this.tableContactDataTable.FullNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFullNameNull() {
+                this[this.tableContactDataTable.FullNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContIDNull() {
+                return this.IsNull(this.tableContactDataTable.ContIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContIDNull() {
+                this[this.tableContactDataTable.ContIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsABContIDNull() {
+                return this.IsNull(this.tableContactDataTable.ABContIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetABContIDNull() {
+                this[this.tableContactDataTable.ABContIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsABCustIDNull() {
+                return this.IsNull(this.tableContactDataTable.ABCustIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetABCustIDNull() {
+                this[this.tableContactDataTable.ABCustIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConversationsDataTableRow[] GetConversationsDataTableRows() {
+                if ((this.Table.ChildRelations["FK_ContactDataTable_ConversationsDataTable"] == null)) {
+                    return new ConversationsDataTableRow[0];
+                }
+                else {
+                    return ((ConversationsDataTableRow[])(base.GetChildRows(this.Table.ChildRelations["FK_ContactDataTable_ConversationsDataTable"])));
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ConversationsDataTableRow : global::System.Data.DataRow {
+            
+            private ConversationsDataTableDataTable tableConversationsDataTable;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ConversationsDataTableRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableConversationsDataTable = ((ConversationsDataTableDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContID {
+                get {
+                    try {
+                        return ((int)(this[this.tableConversationsDataTable.ContIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ContID\' in table \'ConversationsDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConversationsDataTable.ContIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Date {
+                get {
+                    try {
+                        return ((string)(this[this.tableConversationsDataTable.DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Date\' in table \'ConversationsDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConversationsDataTable.DateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Subject {
+                get {
+                    try {
+                        return ((string)(this[this.tableConversationsDataTable.SubjectColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Subject\' in table \'ConversationsDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConversationsDataTable.SubjectColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Notes {
+                get {
+                    try {
+                        return ((string)(this[this.tableConversationsDataTable.NotesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Notes\' in table \'ConversationsDataTable\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableConversationsDataTable.NotesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactDataTableRow ContactDataTableRow {
+                get {
+                    return ((ContactDataTableRow)(this.GetParentRow(this.Table.ParentRelations["FK_ContactDataTable_ConversationsDataTable"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_ContactDataTable_ConversationsDataTable"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsContIDNull() {
+                return this.IsNull(this.tableConversationsDataTable.ContIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetContIDNull() {
+                this[this.tableConversationsDataTable.ContIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDateNull() {
+                return this.IsNull(this.tableConversationsDataTable.DateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDateNull() {
+                this[this.tableConversationsDataTable.DateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSubjectNull() {
+                return this.IsNull(this.tableConversationsDataTable.SubjectColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSubjectNull() {
+                this[this.tableConversationsDataTable.SubjectColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNotesNull() {
+                return this.IsNull(this.tableConversationsDataTable.NotesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNotesNull() {
+                this[this.tableConversationsDataTable.NotesColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CreatorDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private CreatorDataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CreatorDataTableRowChangeEvent(CreatorDataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CreatorDataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ELVAVIADataTableRowChangeEvent : global::System.EventArgs {
+            
+            private ELVAVIADataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ELVAVIADataTableRowChangeEvent(ELVAVIADataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ELVAVIADataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CPDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private CPDataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CPDataTableRowChangeEvent(CPDataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CPDataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProjectsDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private ProjectsDataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectsDataTableRowChangeEvent(ProjectsDataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectsDataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CustomerDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private CustomerDataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CustomerDataTableRowChangeEvent(CustomerDataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CustomerDataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ContactDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private ContactDataTableRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactDataTableRowChangeEvent(ContactDataTableRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ContactDataTableRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ConversationsDataTableRowChangeEvent : global::System.EventArgs {
+            
+            private ConversationsDataTableRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+        }
+    }
+}
+
+#pragma warning restore 1591
