@@ -48,7 +48,7 @@ namespace InstallerCL
             base.Install(stateSaver);
 
             string myDocsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            string installDir = this.Context.Parameters["name"];
+            string installDir = this.Context?.Parameters["name"] ?? Path.GetDirectoryName(GetType().Assembly.Location);
 
             InstallFolders(myDocsPath, installDir);
         }
@@ -56,12 +56,12 @@ namespace InstallerCL
         [FileDialogPermission(SecurityAction.Demand, Unrestricted = true)]
         private void InstallFolders(string myDocsPath, string installDir)
         {
-            string etcDir = myDocsPath + @"\Ezy Estimator";
-            string reportsDir = etcDir + @"\Reports";
-            string matsDir = etcDir + @"\Materials";
-            string favDir = etcDir + @"\Favorites";
-            string projDir = etcDir + @"\Projects";
-            string projFilesDir = projDir + @"\Project Files";
+            string etcDir = Path.Combine(myDocsPath, "Ezy Estimator");
+            string reportsDir = Path.Combine(etcDir, "Reports");
+            string matsDir = Path.Combine(etcDir, "Materials");
+            string favDir = Path.Combine(etcDir, "Favorites");
+            string projDir = Path.Combine(etcDir, "Projects");
+            string projFilesDir = Path.Combine(projDir, "Project Files");
 
             try
             {
@@ -99,40 +99,40 @@ namespace InstallerCL
                 {
                     foreach (string item in reports)
                     {
-                        if (!File.Exists(reportsDir + "\\" + item) &&
-                            File.Exists(installDir + "\\AppFiles\\" + item))
+                        if (!File.Exists(Path.Combine(reportsDir, item)) &&
+                            File.Exists(Path.Combine(installDir, "AppFiles", item)))
                         {
-                            File.Copy(installDir + "\\AppFiles\\" + item,
-                                reportsDir + "\\" + item);
+                            File.Copy(Path.Combine(installDir, "AppFiles", item),
+                                Path.Combine(reportsDir, item));
                         }
                     }
                 }
 
                 if (Directory.Exists(matsDir))
                 {
-                    if (!File.Exists(matsDir + "\\" + matsDB) &&
-                        File.Exists(installDir + "\\AppFiles\\" + matsDB))
+                    if (!File.Exists(Path.Combine(matsDir, matsDB)) &&
+                        File.Exists(Path.Combine(installDir, "AppFiles", matsDB)))
                     {
-                        File.Copy(installDir + "\\AppFiles\\" + matsDB, matsDir + "\\" + matsDB);
+                        File.Copy(Path.Combine(installDir, "AppFiles", matsDB), Path.Combine(matsDir, matsDB));
                     }
                 }
 
                 if (Directory.Exists(etcDir))
                 {
-                    if (!File.Exists(etcDir + "\\AddressBooks.eab"))
+                    if (!File.Exists(Path.Combine(etcDir, "AddressBooks.eab")))
                     {
-                        if (File.Exists(installDir + "\\AppFiles\\AddressBooks.eab"))
-                            File.Copy(installDir + "\\AppFiles\\AddressBooks.eab", etcDir + "\\AddressBooks.eab");
+                        if (File.Exists(Path.Combine(installDir, "AppFiles", "AddressBooks.eab")))
+                            File.Copy(Path.Combine(installDir, "AppFiles", "AddressBooks.eab"), Path.Combine(etcDir, "AddressBooks.eab"));
 
-                        File.Delete(installDir + "\\AppFiles\\AddressBooks.eab");
+                        File.Delete(Path.Combine(installDir, "AppFiles", "AddressBooks.eab"));
                     }
                 }
 
                 if (Directory.Exists(projDir) &&
-                    !File.Exists((projDir + "\\Home Build - Detached2.eze")))
+                    !File.Exists((Path.Combine(projDir, "Home Build - Detached2.eze"))))
                 {
-                    File.Copy((installDir + "\\AppFiles\\Home Build - Detached2.eze"),
-                        projDir + "\\Home Build - Detached2.eze");
+                    File.Copy((Path.Combine(installDir, "AppFiles", "Home Build - Detached2.eze")),
+                        Path.Combine(projDir, "Home Build - Detached2.eze"));
                 }
             }
             catch (Exception e)
