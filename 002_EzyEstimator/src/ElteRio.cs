@@ -5,8 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ElteRioClassLibrary;
-using ElteRio.Controls.XtraControls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
@@ -19,9 +17,9 @@ using ComponentGo.Calendars;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Helpers;
-using ElteRio.Properties;
+using EzyEstimator.Properties;
 
-namespace ElteRio
+namespace EzyEstimator
 {
     /// <summary>
     /// Main form class

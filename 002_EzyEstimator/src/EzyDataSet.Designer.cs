@@ -405,14 +405,6 @@ namespace EzyEstimator {
 
             private global::System.Data.DataColumn columnNeedsUpdate;
 
-            private MaterialsDataTableRowChangeEventHandler MaterialsDataTableRowChanging;
-
-            private MaterialsDataTableRowChangeEventHandler MaterialsDataTableRowChanged;
-
-            private MaterialsDataTableRowChangeEventHandler MaterialsDataTableRowDeleting;
-
-            private MaterialsDataTableRowChangeEventHandler MaterialsDataTableRowDeleted;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MaterialsDataTableDataTable() {
                 this.TableName = "MaterialsDataTable";

@@ -443,7 +443,7 @@ namespace EzyEstimator
             get { return enableTheSkillListControls; }
             set
             {
-
+                enableTheSkillListControls = value;
                 addTaskPersDropDownButton.Enabled = value ? EnableEditControls : value; ;
 
             }
@@ -488,9 +488,9 @@ namespace EzyEstimator
 
             ctrl.DataBindings[0].WriteValue();
 
-            if (TaskNameChanged != null)
+            if (taskNamechanged != null)
             {
-                TaskNameChanged(sender, e);
+                taskNamechanged(sender, e);
             }
 
         }
@@ -564,9 +564,9 @@ namespace EzyEstimator
                 ctrl.DataBindings[0].WriteValue();
             }
 
-            if (ControlValueChanged != null)
+            if (taskControlValueChanged != null)
             {
-                ControlValueChanged(sender, e);
+                taskControlValueChanged(sender, e);
             }
             finishDateDateEdit.DataBindings[0].ReadValue();
 
@@ -606,7 +606,7 @@ namespace EzyEstimator
             if (isTaskControlsEnabled)
             {
                 durationCalcEdit.Properties.ReadOnly = unitComboBoxEdit.Properties.ReadOnly = matsCalcCheckEdit.Checked;
-                if (!unitComboBoxEdit.Enabled) { unitComboBoxEdit.SelectedItem = "Hours"; }
+                if (unitComboBoxEdit.Properties.ReadOnly) { unitComboBoxEdit.SelectedItem = "Hours"; }
             }
             controlValueChanged(sender, e);
         }
@@ -722,49 +722,49 @@ namespace EzyEstimator
 
         private void renameNode_Click(object sender, EventArgs e)
         {
-            if (renameNodeClick != null)
-                renameNodeClick(sender, e);
+            if (renameMenuItemClicked != null)
+                renameMenuItemClicked(sender, e);
         }
 
         private void deleteNodeButton_Click(object sender, EventArgs e)
         {
-            if (deleteNodeClick != null)
-                deleteNodeClick(sender, e);
+            if (deleteNodeButtonClicked != null)
+                deleteNodeButtonClicked(sender, e);
         }
 
         private void saveTaskButton_Click(object sender, EventArgs e)
         {
-            if (saveTaskClick != null)
-                saveTaskClick(sender, e);
+            if (saveTaskButtonClicked != null)
+                saveTaskButtonClicked(sender, e);
         }
 
         private void saveJobPageButton_Click(object sender, EventArgs e)
         {
-            if (saveJobPageClick != null)
-                saveJobPageClick(sender, e);
+            if (saveJobButtonClicked != null)
+                saveJobButtonClicked(sender, e);
         }
 
         private void updateItemButton_Click(object sender, EventArgs e)
         {
-            if (updateItemClick != null)
-                updateItemClick(sender, e);
+            if (updateItemButtonClicked != null)
+                updateItemButtonClicked(sender, e);
         }
         private void newSubNodeButton_Click(object sender, EventArgs e)
         {
-            if (newSubNodeClick != null)
-                newSubNodeClick(sender, e);
+            if (newSubRootButtonClicked != null)
+                newSubRootButtonClicked(sender, e);
         }
 
         private void newRootNodeButton_Click(object sender, EventArgs e)
         {
-            if (newRootNodeClick != null)
-                newRootNodeClick(sender, e);
+            if (newRootButtonClicked != null)
+                newRootButtonClicked(sender, e);
         }
 
         private void addItemButton_Click(object sender, EventArgs e)
         {
-            if (addItemButtonClick != null)
-                addItemButtonClick(sender, e);
+            if (addItemButtonClicked != null)
+                addItemButtonClicked(sender, e);
         }
 
 

@@ -9,7 +9,6 @@ using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraReports.Parameters;
-using CustomControls;
 using ComponentGo.Calendars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

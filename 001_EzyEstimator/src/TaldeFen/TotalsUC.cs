@@ -300,11 +300,11 @@ namespace EzyEstimator
         }
         private void DoShowMenu(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hi, DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            DevExpress.XtraGrid.Menu.GridViewColumnChooser col = null;
+            GridViewColumnChooser col = null;
 
             if (hi.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column)
             {
-                col = new DevExpress.XtraGrid.Menu.GridViewColumnChooser(view);
+                col = new GridViewColumnChooser(view);
                 col.Init(hi);
                 col.Show(hi.HitPoint);
             }

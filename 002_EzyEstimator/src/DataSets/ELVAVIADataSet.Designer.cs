@@ -111,8 +111,6 @@ namespace EzyEstimator {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProjectsDataTableDataTable : global::System.Data.TypedTableBase<ProjectsDataTableRow> {
             private global::System.Data.DataColumn columnCustID;
             private global::System.Data.DataColumn columnProjectTitle;

@@ -10,7 +10,6 @@ using System.IO;
 using System.Drawing.Imaging;
 using DevExpress.XtraEditors;
 using EzyEstimator.Modules;
-using CarbonSkin2;
 using ComponentGo.Calendars;
 
 namespace EzyEstimator

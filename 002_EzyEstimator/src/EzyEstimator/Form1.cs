@@ -2,14 +2,12 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using EzyEstimatorData;
 using DevExpress.XtraEditors;
 using EzyEstimator.Dialogues;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars;
-using EzyEstimator.TaskControl;
 using System.Data.SqlClient;
 using EzyEstimator.Modules;
 using ComponentFactory.Krypton.Toolkit;
@@ -513,25 +511,5 @@ namespace EzyEstimator
             SetSkin(e.Item.Caption);
         }
         #endregion
-
-        private LaborSelectUC laborSelectUC1;
-        private Modules.TaskAndTaskListGridUC taskAndTaskListGridUC1;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraEditors.PanelControl taskAndMaterialPanelControl;
-        private DevExpress.XtraEditors.PanelControl projectPanelControl;
-        private DevExpress.XtraEditors.PanelControl resourcesPanelControl;
-        private AddressBookXtraUserControl addressBookXtraUserControl1;
-        private TimeSheetUC timeSheetUC1;
-        private DevExpress.XtraEditors.PanelControl totalsPanelControl;
-        private TotalsUC totalsUC1;
-        private TotalsSummaryUC totalsSummaryUC1;
-        public EzyDataSet ezyDataSet1;
-        private BrowserUC browserUC1;
-        private DevExpress.XtraEditors.PanelControl TimeSheetsPanelControl;
-        private TimeSheetsSummary timeSheetsSummary1;
-        private MaterialsDBForm matForm;
-        
-        private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1;
-        public Color[] skinColors;
     }
 }

@@ -470,14 +470,6 @@ namespace EzyEstimator {
             
             private global::System.Data.DataColumn columnAddressBookName;
             
-            private AddressBooksDataTableRowChangeEventHandler AddressBooksDataTableRowChanging;
-            
-            private AddressBooksDataTableRowChangeEventHandler AddressBooksDataTableRowChanged;
-            
-            private AddressBooksDataTableRowChangeEventHandler AddressBooksDataTableRowDeleting;
-            
-            private AddressBooksDataTableRowChangeEventHandler AddressBooksDataTableRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AddressBooksDataTableDataTable() {
                 this.TableName = "AddressBooksDataTable";

@@ -19,13 +19,10 @@ using DevExpress.XtraTreeList;
 using DevExpress.Utils;
 using System.Windows.Forms;
 using ComponentGo.Calendars;
-using PelvoVia.CZGridViewNavigator ;
 using EzyEstimator.Properties;
-using PelvoVia.CZFileSelector;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Skins;
 using ComponentFactory.Krypton.Toolkit;
-using PelvoVia.BindingEventQueue;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 

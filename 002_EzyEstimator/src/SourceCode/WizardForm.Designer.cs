@@ -1,4 +1,4 @@
-namespace ElteRio
+namespace EzyEstimator
 {
     partial class WizardForm
     {
@@ -68,7 +68,7 @@ namespace ElteRio
             this.hyperLinkEdit1.Properties.Appearance.Options.UseForeColor = true;
             this.hyperLinkEdit1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.hyperLinkEdit1.Properties.Caption = "View The Getting Started Tutorial";
-            this.hyperLinkEdit1.Properties.Image = global::ElteRio.Properties.Resources.Help1;
+            this.hyperLinkEdit1.Properties.Image = global::EzyEstimator.Properties.Resources.Help1;
             this.hyperLinkEdit1.Size = new System.Drawing.Size(194, 22);
             this.hyperLinkEdit1.TabIndex = 2;
             this.hyperLinkEdit1.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.hyperLinkEdit1_OpenLink);
@@ -85,7 +85,7 @@ namespace ElteRio
             this.hyperLinkEdit3.Properties.Appearance.Options.UseForeColor = true;
             this.hyperLinkEdit3.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.hyperLinkEdit3.Properties.Caption = "Create A New Project";
-            this.hyperLinkEdit3.Properties.Image = global::ElteRio.Properties.Resources.NewDocumentHS;
+            this.hyperLinkEdit3.Properties.Image = global::EzyEstimator.Properties.Resources.NewDocumentHS;
             this.hyperLinkEdit3.Size = new System.Drawing.Size(194, 22);
             this.hyperLinkEdit3.TabIndex = 1;
             this.hyperLinkEdit3.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.hyperLinkEdit1_OpenLink);
@@ -102,7 +102,7 @@ namespace ElteRio
             this.hyperLinkEdit4.Properties.Appearance.Options.UseForeColor = true;
             this.hyperLinkEdit4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.hyperLinkEdit4.Properties.Caption = "Open A Project";
-            this.hyperLinkEdit4.Properties.Image = global::ElteRio.Properties.Resources.openfolderHS;
+            this.hyperLinkEdit4.Properties.Image = global::EzyEstimator.Properties.Resources.openfolderHS;
             this.hyperLinkEdit4.Size = new System.Drawing.Size(173, 22);
             this.hyperLinkEdit4.TabIndex = 0;
             this.hyperLinkEdit4.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.hyperLinkEdit1_OpenLink);
@@ -252,7 +252,7 @@ namespace ElteRio
             this.onlineVideosHyperLinkEdit.Properties.Appearance.Options.UseForeColor = true;
             this.onlineVideosHyperLinkEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.onlineVideosHyperLinkEdit.Properties.Caption = "View \'How To\' Videos Online";
-            this.onlineVideosHyperLinkEdit.Properties.Image = global::ElteRio.Properties.Resources.Film;
+            this.onlineVideosHyperLinkEdit.Properties.Image = global::EzyEstimator.Properties.Resources.Film;
             this.onlineVideosHyperLinkEdit.Size = new System.Drawing.Size(194, 22);
             this.onlineVideosHyperLinkEdit.TabIndex = 14;
             this.onlineVideosHyperLinkEdit.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.onlineVideosHyperLinkEdit_OpenLink);
@@ -261,7 +261,7 @@ namespace ElteRio
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackgroundImageLayoutStore = System.Windows.Forms.ImageLayout.Stretch;
-            this.BackgroundImageStore = global::ElteRio.Properties.Resources.welcomeScreen5;
+            this.BackgroundImageStore = global::EzyEstimator.Properties.Resources.welcomeScreen5;
             this.CancelButton = this.simpleButton1;
             this.ClientSize = new System.Drawing.Size(578, 262);
             this.Controls.Add(this.onlineVideosHyperLinkEdit);

@@ -1,9 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ElteRio.Utilities;
 
-namespace ElteRio
+namespace EzyEstimator
 {
     public partial class WizardForm : DevExpress.XtraEditors.XtraForm
     {

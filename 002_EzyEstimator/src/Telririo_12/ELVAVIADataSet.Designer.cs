@@ -5,13 +5,6 @@ namespace EzyEstimator {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ELVAVIADataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ELVAVIADataSet : global::System.Data.DataSet {
         
         /// <summary>
@@ -987,17 +980,6 @@ namespace EzyEstimator {
                     return this.eventAction;
                 }
             }
-        }
-
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class ConversationsDataTableRowChangeEvent : global::System.EventArgs {
-            
-            private ConversationsDataTableRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
         }
     }
 }

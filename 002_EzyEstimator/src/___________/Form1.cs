@@ -22,9 +22,7 @@ namespace EzyEstimator
     using DevExpress.Utils;
     using DevExpress.Utils.Menu;
     using DevExpress.Utils.Win;
-    using EasyEstimatorClassLibrary;
     using EzyEstimator;
-    using EzyEstimator.Coordinators;
     using EzyEstimator.Dialogues;
     using EzyEstimator.Modules;
     using System;

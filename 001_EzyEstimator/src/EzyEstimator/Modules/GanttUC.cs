@@ -320,9 +320,9 @@ namespace EzyEstimator.Modules
         private void predecessorRepositoryItemComboBox_EditValueChanged(object sender, EventArgs e)
         {
             this.ganttGridView.PostEditor();
-            if (this.bu != null)
+            if (this.predecessorSelectionChangedHandler != null)
             {
-                this.bu(sender, e);
+                this.predecessorSelectionChangedHandler(sender, e);
             }
         }
 
@@ -359,9 +359,9 @@ namespace EzyEstimator.Modules
             Image termImage = e.Item.Glyph;
             TaskResource taskResource = this.GetTaskResource(this.jobPageID, this.taskNumber);
             taskResource.TermType = AppointmentTermConvertor.GetTerminatorType(termString);
-            if (this.bv != null)
+            if (this.terminatorTypeChangedHandler != null)
             {
-                this.bv(sender, e);
+                this.terminatorTypeChangedHandler(sender, e);
             }
         }
 
@@ -517,9 +517,9 @@ namespace EzyEstimator.Modules
         private void appointmentTextBarListItem_ListItemClick(object sender, ListItemClickEventArgs e)
         {
             this.appointmentTextBarListItem.ItemIndex = e.Index;
-            if (this.bw != null)
+            if (this.appTextChangedHandler != null)
             {
-                this.bw(sender, e);
+                this.appTextChangedHandler(sender, e);
             }
         }
 
@@ -530,9 +530,9 @@ namespace EzyEstimator.Modules
         private void percCompBarEditItem_EditValueChanged(object sender, EventArgs e)
         {
             this.ganttGridView.PostEditor();
-            if ((!this.internalTaskSelection && !this.extTaskSelectionChange) && (this.bx != null))
+            if ((!this.internalTaskSelection && !this.extTaskSelectionChange) && (this.appProgressChangedHandler != null))
             {
-                this.bx(sender, e);
+                this.appProgressChangedHandler(sender, e);
             }
         }
 
@@ -594,9 +594,9 @@ namespace EzyEstimator.Modules
 
         private void appTextAlignBarButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (this.bz != null)
+            if (this.appTextAlignmentChangedHandler != null)
             {
-                this.bz(sender, e);
+                this.appTextAlignmentChangedHandler(sender, e);
             }
             this.resourceScheduler1.Refresh();
         }
@@ -637,9 +637,9 @@ namespace EzyEstimator.Modules
 
         private void appTextureBarEditItem_EditValueChanged(object sender, EventArgs e)
         {
-            if ((!this.internalTaskSelection && !this.extTaskSelectionChange) && (this.cb != null))
+            if ((!this.internalTaskSelection && !this.extTaskSelectionChange) && (this.appTextureChangedHandler != null))
             {
-                this.cb(sender, e);
+                this.appTextureChangedHandler(sender, e);
             }
         }
 
@@ -647,9 +647,9 @@ namespace EzyEstimator.Modules
         {
             if (!this.internalTaskSelection && !this.extTaskSelectionChange)
             {
-                if (this.ca != null)
+                if (this.appColorChangedHandler != null)
                 {
-                    this.ca(sender, e);
+                    this.appColorChangedHandler(sender, e);
                 }
                 this.SetSelectedAppointmentColor(this.resourceScheduler1.FocusedAppointment);
             }

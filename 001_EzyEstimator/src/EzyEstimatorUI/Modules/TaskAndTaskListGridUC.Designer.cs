@@ -189,7 +189,7 @@ namespace EzyEstimator.Modules
             this.TotalPrice = new DevExpress.XtraGrid.Columns.GridColumn();
             this.TotalWasteCost = new DevExpress.XtraGrid.Columns.GridColumn();
             this.MaterialDataBase = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.skillOrMaterialsHeader = new Modules.XtraUserControl1();
+            this.skillOrMaterialsHeader = new XtraUserControl1();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.markCompletedCheckItem = new DevExpress.XtraBars.BarCheckItem();
             this.repositoryItemImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
@@ -2241,11 +2241,11 @@ namespace EzyEstimator.Modules
             this.skillOrMaterialsHeader.SplitterControl = null;
             this.skillOrMaterialsHeader.TabIndex = 2;
             this.skillOrMaterialsHeader.Tag = "modulestaskpersandtaskmats.html";
-            this.skillOrMaterialsHeader.newItemButton3Click += new Modules.XtraUserControl1.NewItemButtonClick3(this.skillOrMaterialsHeader_newItemButton3Click);
-            this.skillOrMaterialsHeader.labelClicked += new Modules.XtraUserControl1.LabelClicked(this.skillOrMaterialsHeader_labelClicked);
-            this.skillOrMaterialsHeader.newItemButton2Click += new Modules.XtraUserControl1.NewItemButtonClick2(this.skillOrMaterialsHeader_newItemButton2Click);
-            this.skillOrMaterialsHeader.newItemButtonClick += new Modules.XtraUserControl1.NewItemButtonClick(this.skillOrMaterialsHeader_newItemButtonClick);
-            this.skillOrMaterialsHeader.deleteButtonClicked += new Modules.XtraUserControl1.DeleteButtonClicked(this.skillOrMaterialsHeader_deleteButtonClicked);
+            this.skillOrMaterialsHeader.newItemButton3Click += new XtraUserControl1.NewItemButtonClick3(this.skillOrMaterialsHeader_newItemButton3Click);
+            this.skillOrMaterialsHeader.labelClicked += new XtraUserControl1.LabelClicked(this.skillOrMaterialsHeader_labelClicked);
+            this.skillOrMaterialsHeader.newItemButton2Click += new XtraUserControl1.NewItemButtonClick2(this.skillOrMaterialsHeader_newItemButton2Click);
+            this.skillOrMaterialsHeader.newItemButtonClick += new XtraUserControl1.NewItemButtonClick(this.skillOrMaterialsHeader_newItemButtonClick);
+            this.skillOrMaterialsHeader.deleteButtonClicked += new XtraUserControl1.DeleteButtonClicked(this.skillOrMaterialsHeader_deleteButtonClicked);
             this.gridColumn1.Name = "gridColumn1";
             this.markCompletedCheckItem.Caption = "Mark Completed";
             this.markCompletedCheckItem.Id = 2;
@@ -2289,9 +2289,9 @@ namespace EzyEstimator.Modules
             this.Name = "TaskAndTaskListGridUC";
             this.RightEdgeVisible = false;
             this.Size = new System.Drawing.Size(776, 558);
-            this.navBackButtonClick += new Modules.XtraUserControl1.NavBackButtonClick(this.TaskAndTaskListGridUC_navBackButtonClick);
-            this.colorChanged += new Modules.XtraUserControl1.ColorChanged(this.TaskAndTaskListGridUC_colorChanged);
-            this.navForwardButtonClick += new Modules.XtraUserControl1.NavForwardButtonClick(this.TaskAndTaskListGridUC_navForwardButtonClick);
+            this.navBackButtonClick += new XtraUserControl1.NavBackButtonClick(this.TaskAndTaskListGridUC_navBackButtonClick);
+            this.colorChanged += new XtraUserControl1.ColorChanged(this.TaskAndTaskListGridUC_colorChanged);
+            this.navForwardButtonClick += new XtraUserControl1.NavForwardButtonClick(this.TaskAndTaskListGridUC_navForwardButtonClick);
             this.Controls.SetChildIndex(this.headerPanel, 0);
             this.Controls.SetChildIndex(this.xtraTabControl1, 0);
             this.Controls.SetChildIndex(this.splitContainer1, 0);

@@ -25,48 +25,48 @@ namespace EzyEstimator.Modules
 
 		public event GanttUC.SelectedTaskChanged selectedTaskChanged
 		{
-			add { bs += value; }
-			remove { bs -= value; }
+			add { selectedTaskChangedHandler += value; }
+			remove { selectedTaskChangedHandler -= value; }
 		}
 		public event GanttUC.TaskAppointmentDragged taskAppointmentDragged
 		{
-			add { bt += value; }
-			remove { bt -= value; }
+			add { taskAppointmentDraggedHandler += value; }
+			remove { taskAppointmentDraggedHandler -= value; }
 		}
 		public event GanttUC.PredecessorSelectionChanged predecessorSelectionChanged
 		{
-			add { bu += value; }
-			remove { bu -= value; }
+			add { predecessorSelectionChangedHandler += value; }
+			remove { predecessorSelectionChangedHandler -= value; }
 		}
 		public event GanttUC.TerminatorTypeChanged terminatorTypeChanged
 		{
-			add { bv += value; }
-			remove { bv -= value; }
+			add { terminatorTypeChangedHandler += value; }
+			remove { terminatorTypeChangedHandler -= value; }
 		}
 		public event GanttUC.AppTextChanged appTextChanged
 		{
-			add { bw += value; }
-			remove { bw -= value; }
+			add { appTextChangedHandler += value; }
+			remove { appTextChangedHandler -= value; }
 		}
 		public event GanttUC.AppProgressChanged appProgressChanged
 		{
-			add { bx += value; }
-			remove { bx -= value; }
+			add { appProgressChangedHandler += value; }
+			remove { appProgressChangedHandler -= value; }
 		}
 		public event GanttUC.AppTextAlignmentChanged appTextAlignmentChanged
 		{
-			add { bz += value; }
-			remove { bz -= value; }
+			add { appTextAlignmentChangedHandler += value; }
+			remove { appTextAlignmentChangedHandler -= value; }
 		}
 		public event GanttUC.AppColorChanged appColorChanged
 		{
-			add { ca += value; }
-			remove { ca -= value; }
+			add { appColorChangedHandler += value; }
+			remove { appColorChangedHandler -= value; }
 		}
 		public event GanttUC.AppTextureChanged appTextureChanged
 		{
-			add { cb += value; }
-			remove { cb -= value; }
+			add { appTextureChangedHandler += value; }
+			remove { appTextureChangedHandler -= value; }
 		}
 		#endregion
 		#region public
@@ -209,8 +209,8 @@ namespace EzyEstimator.Modules
 					int tNum = (int)dR["TaskNumber"];
 					this.TaskSelectionChanged(tNum,jPID);
 					this.internalTaskSelection = true;
-					if (this.bs != null)
-						this.bs(sender, new AppointmentEventArgs(resourceScheduler1.FocusedAppointment));
+					if (this.selectedTaskChangedHandler != null)
+						this.selectedTaskChangedHandler(sender, new AppointmentEventArgs(resourceScheduler1.FocusedAppointment));
 					this.internalTaskSelection = false;
 				}
 			}
@@ -397,8 +397,8 @@ namespace EzyEstimator.Modules
 						taskNumber = tNum;
 						this.internalTaskSelection = true;
 						this.ganttGridView.FocusedRowHandle = GetRowPosition(GetTaskResource(this.jobPageID, this.taskNumber));
-						if (this.bs != null)
-							this.bs(sender,e);
+						if (this.selectedTaskChangedHandler != null)
+							this.selectedTaskChangedHandler(sender,e);
 						this.percCompBarEditItem.EditValue = (decimal)e.Appointment.Progress/100;
 						Appointment app = e.Appointment;
 						SetTextureBarEditEditValue(app);
@@ -417,8 +417,8 @@ namespace EzyEstimator.Modules
 					this.internalTaskSelection = true;
 					tR.GetAppointment.Selected = true;
 					this.ganttGridView.FocusedRowHandle = GetRowPosition(tR);
-					if (this.bs != null)
-						this.bs(sender,e);
+					if (this.selectedTaskChangedHandler != null)
+						this.selectedTaskChangedHandler(sender,e);
 					this.percCompBarEditItem.EditValue = (decimal)tR.GetAppointment.Progress/100;
 					this.internalTaskSelection = false;
 
@@ -648,17 +648,17 @@ namespace EzyEstimator.Modules
 			taskNumber = (int) parentAppointment.Tag;
 			draggedStartDate = parentAppointment.Start;
 			internalTaskSelection = true;
-			if (this.bt != null)
-				this.bt(sender,e);
+			if (this.taskAppointmentDraggedHandler != null)
+				this.taskAppointmentDraggedHandler(sender,e);
 			internalTaskSelection = false;
 			jobPageID = (int)e.Appointment.Resource.Tag;
 			taskNumber = (int) e.Appointment.Tag;
 			internalTaskSelection = true;
-			if (this.bs != null)
-				this.bs(sender,e);
+			if (this.selectedTaskChangedHandler != null)
+				this.selectedTaskChangedHandler(sender,e);
 			internalTaskSelection = false;
-			if (this.bu != null)
-				this.bu(sender,e);
+			if (this.predecessorSelectionChangedHandler != null)
+				this.predecessorSelectionChangedHandler(sender,e);
 			UpdateGanttRowHeaderValues();
 		}
 		public void UpdateGanttRowHeaderValues()

@@ -224,8 +224,8 @@ namespace EzyEstimator.Modules {
         }
 
         void SetJustTaskSelection(bool state) {
-            if (evtInvokeSetJustTaskSelection != null)
-                evtInvokeSetJustTaskSelection(this, state);
+            if (justTaskSelectionChanged != null)
+                justTaskSelectionChanged(this, state);
         }
 
         public void AddJobPageTab(int jPID, string jPName, bool markCompleted, bool locked) {
@@ -449,8 +449,8 @@ namespace EzyEstimator.Modules {
             }
         }
         void colChooser_columnVisibilityChanged(object sender, DevExpress.XtraGrid.Columns.GridColumn e) {
-            if (evtInvokeColumnVisibilityChanged != null)
-                evtInvokeColumnVisibilityChanged(sender, e);
+            if (columnSelectionChanged != null)
+                columnSelectionChanged(sender, e);
         }
 
         public void ShowTaskPersonnelGrid() {
@@ -508,8 +508,8 @@ namespace EzyEstimator.Modules {
             if (this.taskBinding.Position != -1) {
                 SetTaskPersonnelFilter();
                 SetMaterialsFilter();
-                if (evtInvokeTaskChanged != null)
-                    evtInvokeTaskChanged(sender, e);
+                if (rowSelectionChanged != null)
+                    rowSelectionChanged(sender, e);
 
                 if (!IsJobPageLocked) {
                     if (taskBinding.Position == 0)
@@ -539,8 +539,8 @@ namespace EzyEstimator.Modules {
 
         void taskPersonnelBinding_CurrentChanged(object sender, EventArgs e) {
             EnableTheTaskPersonnelDeleteButton();
-            if (this.evtInvokeTaskPersonnelChanged != null)
-                evtInvokeTaskPersonnelChanged(sender, e);
+            if (this.taskPersonnelSelectionChanged != null)
+                taskPersonnelSelectionChanged(sender, e);
         }
 
         void EnableTheMaterialsDeleteButton() {
@@ -555,8 +555,8 @@ namespace EzyEstimator.Modules {
 
         void materialsBinding_CurrentChanged(object sender, EventArgs e) {
             EnableTheMaterialsDeleteButton();
-            if (this.evtInvokeMaterialsChanged != null)
-                evtInvokeMaterialsChanged(sender, e);
+            if (this.materialsSelectionChanged != null)
+                materialsSelectionChanged(sender, e);
         }
 
         void EnableTheTaskPersonnelDeleteButton() {
@@ -589,8 +589,8 @@ namespace EzyEstimator.Modules {
                 this.taskGridView.MakeRowVisible(0, true);
                 this.taskGridControl.Focus();
                 this.xtraTabControl1.MakePageVisible(e.Page);
-                if (evtInvokeTaskChanged != null && !flipBack) {
-                    evtInvokeTaskChanged(sender, e);
+                if (rowSelectionChanged != null && !flipBack) {
+                    rowSelectionChanged(sender, e);
                 }
             } else {
                 NewItemButtonEnabled = false;
@@ -633,17 +633,17 @@ namespace EzyEstimator.Modules {
 
         }
         private void skillOrMaterialsHeader_newItemButtonClick(object sender, EventArgs e) {
-            if (evtInvokeNewMatAndPersonChanged != null)
-                evtInvokeNewMatAndPersonChanged(sender, e);
+            if (newMaterialButtonClicked != null)
+                newMaterialButtonClicked(sender, e);
         }
         private void skillOrMaterialsHeader_deleteButtonClicked(object sender, EventArgs e) {
-            if (evtInvokeDeleteMatOrPerson != null)
-                evtInvokeDeleteMatOrPerson(sender, e);
+            if (deleteMatOrPersonButtonClicked != null)
+                deleteMatOrPersonButtonClicked(sender, e);
         }
 
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e) {
-            if(NavBackButtonEnabled && evtInvokeDeleteJobPage != null)
-                evtInvokeDeleteJobPage(sender, e);
+            if(NavBackButtonEnabled && deleteContextMenuClick != null)
+                deleteContextMenuClick(sender, e);
         }
 
         private void renameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -654,8 +654,8 @@ namespace EzyEstimator.Modules {
             gke.Focus();
             if (gke.Result == DialogResult.OK) {
                 xtraTabControl1.SelectedTabPage.Text = gke.PageName;
-                if(evtInvokeRenameJobPage != null)
-                    evtInvokeRenameJobPage(sender, e);
+                if(jobPageNameChanged != null)
+                    jobPageNameChanged(sender, e);
             }
         }
         public void UpdateJobPageTab(int jPID, string jpName, bool markCompleted, bool locked) {

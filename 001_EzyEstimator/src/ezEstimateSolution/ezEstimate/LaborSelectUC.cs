@@ -125,9 +125,9 @@ namespace EzyEstimator
 
 	    private void overtimeUC1_labelClicked(object sender, MouseEventArgs e)
 	    {
-	        if (fm != null)
+	        if (timeLabelClicked != null)
 	        {
-	            fm(sender, e);
+	            timeLabelClicked(sender, e);
 	        }
 	    }
 
@@ -262,9 +262,9 @@ namespace EzyEstimator
 			controlValueChanged(sender, e);
 
 			// If the listener is set, fire the event
-			if(fa != null)
+			if(taskTimeSettingsChanged != null)
 			{
-                fa(sender, e);
+                taskTimeSettingsChanged(sender, e);
 			}
 		}
 
@@ -302,9 +302,9 @@ namespace EzyEstimator
         private void formulaComboBoxEdit_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // If the listener is set, fire the event
-            if (fb != null)
+            if (formulaSelectionChanged != null)
             {
-                fb(sender, e);
+                formulaSelectionChanged(sender, e);
             }
         }
         /// <summary>
@@ -312,9 +312,9 @@ namespace EzyEstimator
         /// </summary>
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            if (this.fc != null)
+            if (this.labAndMatsTabChanged != null)
             {
-                fc(sender, e);
+                labAndMatsTabChanged(sender, e);
             }
         }
 
@@ -323,9 +323,9 @@ namespace EzyEstimator
         /// </summary>
         private void materialsSelectUC1_materialNameSearchButtonClicked(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (fd != null)
+            if (treeListSearchButtonClicked != null)
             {
-                fd(sender, e);
+                treeListSearchButtonClicked(sender, e);
             }
         }
 
@@ -334,9 +334,9 @@ namespace EzyEstimator
         /// </summary>
         private void materialsSelectUC1_materialsTypeChanged(object sender, EventArgs e)
         {
-            if (fp != null)
+            if (matsTypeChanged != null)
             {
-                fp(sender, e);
+                matsTypeChanged(sender, e);
             }
         }
 
@@ -345,9 +345,9 @@ namespace EzyEstimator
         /// </summary>
         private void materialsSelectUC1_textControlChanged(object sender, EventArgs e)
         {
-            if (fn != null)
+            if (matsTextControlChanged != null)
             {
-                fn(sender, e);
+                matsTextControlChanged(sender, e);
             }
         }
 
@@ -356,9 +356,9 @@ namespace EzyEstimator
         /// </summary>
         private void materialsSelectUC1_valueControlChanged(object sender, EventArgs e)
         {
-            if (this.fo != null)
+            if (this.matsValueControlChanged != null)
             {
-                fo(sender, e);
+                matsValueControlChanged(sender, e);
             }
         }
 

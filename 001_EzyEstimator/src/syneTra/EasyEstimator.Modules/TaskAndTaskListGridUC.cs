@@ -85,14 +85,14 @@ namespace EzyEstimator.Modules
         [Description("Indicates that a Task appointment has been dragged to a new position")]
         private void ganttUC1_taskAppointmentDragged(object sender, AppointmentEventArgs e)
         {
-            if (ds != null && !IsJobPageLocked)
-                ds.Invoke(sender, e);
+            if (ganttTaskAppointmentDragged != null && !IsJobPageLocked)
+                ganttTaskAppointmentDragged.Invoke(sender, e);
         }
 
         private void ganttUC1_predecessorSelectionChanged(object sender, EventArgs e)
         {
-            if (dw != null)
-                dw.Invoke(sender, e);
+            if (ganttTaskAppointmentPredecessorChanged != null)
+                ganttTaskAppointmentPredecessorChanged.Invoke(sender, e);
         }
 
         private void repositoryItemProgressBar1_FormatEditValue(object sender, DevExpress.XtraEditors.Controls.ConvertEditValueEventArgs e)
@@ -255,32 +255,32 @@ namespace EzyEstimator.Modules
         private void ganttUC1_terminatorTypeChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             
-            if (dx != null)
-                dx.Invoke(sender, e);
+            if (ganttTerminatorTypeChanged != null)
+                ganttTerminatorTypeChanged.Invoke(sender, e);
         }
 
         private void ganttUC1_appTextChanged(object sender, DevExpress.XtraBars.ListItemClickEventArgs e)
         {
-            if (dy != null)
-                dy.Invoke(sender, e);
+            if (ganttAppTextChanged != null)
+                ganttAppTextChanged.Invoke(sender, e);
         }
 
         private void skillOrMaterialsHeader_labelClicked(object sender, MouseEventArgs e)
         {
-            if (dz != null)
-                dz.Invoke(sender, e);
+            if (skillOrMaterialsHeaderLabelClicked != null)
+                skillOrMaterialsHeaderLabelClicked.Invoke(sender, e);
         }
 
         private void ganttUC1_appProgressChanged(object sender, EventArgs e)
         {
-            if (ea != null)
-                ea.Invoke(sender, e);
+            if (ganttAppProgressChanged != null)
+                ganttAppProgressChanged.Invoke(sender, e);
         }
 
         private void ganttUC1_appTextAlignmentChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (eb != null)
-                eb.Invoke(sender, e);
+            if (ganttAppTextAlignmentChanged != null)
+                ganttAppTextAlignmentChanged.Invoke(sender, e);
         }
 
         private void TaskAndTaskListGridUC_Resize(object sender, EventArgs e)
@@ -297,14 +297,14 @@ namespace EzyEstimator.Modules
 
         private void ganttUC1_appTextureChanged(object sender, EventArgs e)
         {
-            if (ec != null)
-                ec.Invoke(sender, e);
+            if (ganttAppTexureChanged != null)
+                ganttAppTexureChanged.Invoke(sender, e);
         }
 
         private void ganttUC1_appColorChanged(object sender, EventArgs e)
         {
-            if (ed != null)
-                ed.Invoke(sender, e);
+            if (ganttAppColorChanged != null)
+                ganttAppColorChanged.Invoke(sender, e);
         }
         private void TaskAndTaskListGridUC_navForwardButtonClick(object sender, EventArgs e)
         {
@@ -316,8 +316,8 @@ namespace EzyEstimator.Modules
 
         private void taskToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (ee != null)
-                ee.Invoke(sender, e);
+            if (taskToolStripMenuItemClick != null)
+                taskToolStripMenuItemClick.Invoke(sender, e);
         }
 
         public void SetTaskToolStripButtonsEnabled(bool cutEnabled, bool copyEnabled, bool pasteEnabled, bool deleteEnabled)
@@ -366,11 +366,11 @@ namespace EzyEstimator.Modules
             }
         }
 
-        private void xtraTabControl1_TabPageMoved(object sender, DevExpress.XtraTab.TabDragEventArgs e)
+        private void xtraTabControl1_TabPageMoved(object sender, TabDragEventArgs e)
         {
             jobPageIDsChanging = true;
-            if (this.ef != null)
-                this.ef.Invoke(this.xtraTabControl1, new TabDragEventArgs(e.TabPage, e.NewIndex));
+            if (this.jobPageTabMoved != null)
+                this.jobPageTabMoved.Invoke(this.xtraTabControl1, new TabDragEventArgs(e.TabPage, e.NewIndex));
             jobPageIDsChanging = false;
             SetTaskFilter();
         }
@@ -404,8 +404,8 @@ namespace EzyEstimator.Modules
 
         private void skillOrMaterialsHeader_newItemButton3Click(object sender, EventArgs e)
         {
-            if (eg != null)
-                eg.Invoke(sender, e);
+            if (splitMaterialButtonClicked != null)
+                splitMaterialButtonClicked.Invoke(sender, e);
         }
 
         private void materialsContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
@@ -435,14 +435,14 @@ namespace EzyEstimator.Modules
 
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (dt != null)
-                dt.Invoke(sender, e);
+            if (jobPageNameChanged != null)
+                jobPageNameChanged.Invoke(sender, e);
         }
 
         private void tagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (dt != null)
-                dt.Invoke(sender, e);
+            if (jobPageNameChanged != null)
+                jobPageNameChanged.Invoke(sender, e);
         }
 
         private void newItemButton_Click(object sender, EventArgs e)

@@ -17,11 +17,7 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Layout;
 
-using EasyEstimatorClassLibrary;
 using EzyEstimator.Dialogues;
-using EzyEstimator.Reports;
-using EzyEstimator.Email;
-using EzyEstimator.Reports.Supplier_Reports;
 
 namespace EzyEstimator
 {
@@ -503,7 +499,6 @@ namespace EzyEstimator
 
     #region - Master Project Functions -
 
-    private bool isMastProj;
     public bool IsMastProj
     {
       get { return isMastProj; }
@@ -582,7 +577,6 @@ namespace EzyEstimator
       }
     }
 
-    private bool loadLocalAB;
     public bool LoadLocalAB
     {
       get { return loadLocalAB; }

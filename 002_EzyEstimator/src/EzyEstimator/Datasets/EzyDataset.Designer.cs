@@ -16,7 +16,6 @@ namespace EzyEstimator {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProjectsDataTableRow : global::System.Data.DataRow {
 
 

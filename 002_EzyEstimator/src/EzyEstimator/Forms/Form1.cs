@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using EasyEstimatorClassLibrary;
 using DevExpress.Data.Filtering;
 using DevExpress.Skins;
 using DevExpress.XtraPrinting;

@@ -16,16 +16,11 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.State;
 using DevExpress.XtraTab.ViewInfo;
 using ComponentGo.Core;
-using EasyEstimatorClassLibrary;
-using EzyEstimator.ActivateDialog;
 using EzyEstimator.Modules;
-using EzyEstimator.Skins;
-using EzyEstimator.TaskAndTaskList;
 using EzyEstimator.Properties;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid;
-using EzyEstimator.Helper_Classes;
 
 namespace EzyEstimator
 {

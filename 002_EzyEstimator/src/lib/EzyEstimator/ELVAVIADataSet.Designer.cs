@@ -793,7 +793,6 @@ namespace EzyEstimator {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ContactDataTableRow : global::System.Data.DataRow {
             
             private ContactDataTableDataTable tableContactDataTable;

@@ -2,11 +2,6 @@ namespace EzyEstimator.Modules
 {
     public partial class TaskAndTaskListGridUC : XtraUserControl1
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         private DevExpress.XtraGrid.Columns.GridColumn TaskID;
         private DevExpress.XtraGrid.Columns.GridColumn Task;
         private DevExpress.XtraGrid.Columns.GridColumn LinkToNext;
@@ -207,19 +202,6 @@ namespace EzyEstimator.Modules
         private bool jobPageChanged;
         private bool lockedColumnsLockImage;
         private bool autoShowMatsJobPageAndTaskCols;
-
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
     }
 }

@@ -239,9 +239,6 @@ namespace EzyEstimator {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class FormulaDataTableDataTable : global::System.Data.TypedTableBase<FormulaDataTableRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -551,8 +548,8 @@ namespace EzyEstimator {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.FormulaDataTableRowChanged != null)) {
-                    this.FormulaDataTableRowChanged(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
+                if ((this.formulaDataTableRowChanged != null)) {
+                    this.formulaDataTableRowChanged(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
                 }
             }
             
@@ -560,8 +557,8 @@ namespace EzyEstimator {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.FormulaDataTableRowChanging != null)) {
-                    this.FormulaDataTableRowChanging(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
+                if ((this.formulaDataTableRowChanging != null)) {
+                    this.formulaDataTableRowChanging(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
                 }
             }
             
@@ -569,8 +566,8 @@ namespace EzyEstimator {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.FormulaDataTableRowDeleted != null)) {
-                    this.FormulaDataTableRowDeleted(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
+                if ((this.formulaDataTableRowDeleted != null)) {
+                    this.formulaDataTableRowDeleted(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
                 }
             }
             
@@ -578,8 +575,8 @@ namespace EzyEstimator {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.FormulaDataTableRowDeleting != null)) {
-                    this.FormulaDataTableRowDeleting(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
+                if ((this.formulaDataTableRowDeleting != null)) {
+                    this.formulaDataTableRowDeleting(this, new FormulaDataTableRowChangeEvent(((FormulaDataTableRow)(e.Row)), e.Action));
                 }
             }
             

@@ -14,13 +14,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using EzyEstimator.Common;
 using EzyEstimator.Dialogues;
-using EzyEstimator.Fields;
-using EzyEstimator.Gantt;
 using EzyEstimator.Modules;
 using EzyEstimator.Properties;
-using EzyEstimator.SplashScrn;
 using Microsoft.Win32;
 
 namespace EzyEstimator

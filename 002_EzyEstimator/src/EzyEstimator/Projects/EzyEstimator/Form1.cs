@@ -9,11 +9,9 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraBars;
 using System.IO;
 using System.Xml.Linq;
-using EasyEstimatorClassLibrary;
 using DevExpress.Utils;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using CarbonSkin2;
 
 using DevExpress.Utils.Menu;
 
@@ -24,7 +22,6 @@ using System.Reflection;
 using EzyEstimator.Modules;
 using EzyEstimator.Dialogues;
 using EzyEstimator.Properties;
-using EzyEstimator.Helpers;
 
 namespace EzyEstimator
 {

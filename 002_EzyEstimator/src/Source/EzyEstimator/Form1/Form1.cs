@@ -45,23 +45,6 @@ namespace EzyEstimator
 
         #region Fields
 
-        private LaborSelectUC laborSelectUC1;
-        private TaskAndTaskListGridUC taskAndTaskListGridUC1;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage resourcesTabPage;
-        private PanelControl projectPanelControl;
-        private PanelControl resourcesPanelControl;
-        private AddressBookXtraUserControl addressBookXtraUserControl1;
-        private ContractorRates contractorRates1;
-        private GlobalDataSet globalDataSet1;
-        private TimeSheetUC timeSheetUC1;
-        private TotalsUC totalsUC1;
-        private TotalsSummaryUC totalsSummaryUC1;
-        public EzyDataSet ezyDataSet1;
-        private BrowserUC browserUC1;
-        private TimeSheetsSummary timeSheetsSummary1;
-        private MaterialsDBForm matForm;
-        private bool projectSaved = false;
 
         #endregion
 
@@ -71,8 +54,6 @@ namespace EzyEstimator
 
         #region Methods
         #region Color Methods
-
-        public Color[] skinReversedColors = new Color[10];
 
         private void ColorChanger(Color[] colors)
         {

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.Utils.SerializableAppearanceObject (DevExpress WinForms): an AppearanceObject.
+namespace DevExpress.Utils
+{
+    public class SerializableAppearanceObject : AppearanceObject
+    {
+    }
+}

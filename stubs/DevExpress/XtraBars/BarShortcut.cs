@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraBars.BarShortcut (DevExpress WinForms): the keys of an item's shortcut.
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key) { Key = key; }
+        public Keys Key { get; private set; }
+    }
+}

@@ -1,0 +1,51 @@
+// Stand-in for DevExpress.XtraBars.BarSubItem (DevExpress WinForms): a drop-down of the items of its LinksPersistInfo; raises Popup when opened.
+using System;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarSubItem : BarItem
+    {
+        public event EventHandler Popup;
+
+        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+        public BarItemLinkCollection ItemLinks { get { return new BarItemLinkCollection(this); } }
+
+        protected override ToolStripItem CreateToolStripItem()
+        {
+            ToolStripDropDownButton button = new ToolStripDropDownButton();
+            button.DropDownOpening += (s, e) =>
+            {
+                button.DropDownItems.Clear();
+                foreach (LinkPersistInfo link in LinksPersistInfo)
+                {
+                    if (link.BeginGroup && button.DropDownItems.Count > 0) button.DropDownItems.Add(new ToolStripSeparator());
+                    ToolStripItem item = link.Item.ToolStripItem;
+                    if (item is ToolStripButton)
+                    {
+                        // a menu shows buttons as menu items
+                        BarItem barItem = link.Item;
+                        ToolStripMenuItem menuItem = new ToolStripMenuItem(barItem.Caption, barItem.Glyph, (o, a) => barItem.PerformClick()) { Enabled = barItem.Enabled };
+                        button.DropDownItems.Add(menuItem);
+                    }
+                    else button.DropDownItems.Add(item);
+                }
+                Popup?.Invoke(this, EventArgs.Empty);
+            };
+            button.DropDownItems.Add(new ToolStripMenuItem());
+            return button;
+        }
+    }
+
+    /// <summary>Adds items to a submenu at run time.</summary>
+    public class BarItemLinkCollection
+    {
+        readonly BarSubItem owner;
+
+        internal BarItemLinkCollection(BarSubItem owner) { this.owner = owner; }
+
+        public void Add(BarItem item) { owner.LinksPersistInfo.Add(new LinkPersistInfo(item)); }
+        public void Clear() { owner.LinksPersistInfo.Clear(); }
+        public int Count { get { return owner.LinksPersistInfo.Count; } }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for DevExpress.XtraEditors.GroupControl (DevExpress WinForms): a GroupBox with an appearance and look-and-feel.
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public GroupControl()
+        {
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool ShowCaption { get; set; } = true;
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in for DevExpress.XtraEditors.ListBoxControl (DevExpress WinForms): a ListBox with an appearance and look-and-feel.
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class ListBoxControl : ListBox, BaseControl, ISupportInitialize
+    {
+        ToolTip toolTip;
+        SuperToolTip superTip;
+
+        public ListBoxControl()
+        {
+            IntegralHeight = false;
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public HighlightStyle HighlightedItemStyle { get; set; }
+        public StyleController StyleController { get; set; }
+
+        public object GetViewInfo() { return new ViewInfo.BaseListBoxViewInfo(this); }
+        public int ItemCount { get { return Items.Count; } }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public SuperToolTip SuperTip
+        {
+            get { return superTip; }
+            set
+            {
+                superTip = value;
+                if (toolTip == null) toolTip = new ToolTip();
+                toolTip.SetToolTip(this, value == null ? "" : value.GetText());
+            }
+        }
+    }
+
+    public enum HighlightStyle { Default, Standard, Skinned, Striped }
+}

@@ -1,0 +1,164 @@
+// Stand-in for DevExpress.XtraEditors.TextEdit (DevExpress WinForms): a TextBox whose EditValue is kept in step with its text; raises EditValueChanging/EditValueChanged.
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : TextBox, BaseEdit
+    {
+        readonly RepositoryItem properties;
+        object editValue;
+        bool updating;
+        ToolTip toolTip;
+        SuperToolTip superTip;
+
+        public TextEdit()
+        {
+            properties = CreateProperties();
+            properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            properties.Appearance.Changed += (s, e) => properties.Appearance.ApplyTo(this);
+        }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public event QueryDisplayTextEventHandler QueryDisplayText;
+
+        protected virtual RepositoryItem CreateProperties() { return new RepositoryItemTextEdit(); }
+
+        public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)properties; } }
+        RepositoryItem BaseEdit.Properties { get { return properties; } }
+
+        public bool IsModified { get; set; }
+        public StyleController StyleController { get; set; }
+        public string ErrorText { get; set; }
+
+        public SuperToolTip SuperTip
+        {
+            get { return superTip; }
+            set
+            {
+                superTip = value;
+                if (toolTip == null) toolTip = new ToolTip();
+                toolTip.SetToolTip(this, value == null ? "" : value.GetText());
+            }
+        }
+
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, false); }
+        }
+
+        /// <summary>Sets the value as the editor does, asking EditValueChanging first; returns false when refused.</summary>
+        protected bool SetEditValue(object value, bool fromText)
+        {
+            if (Equals(editValue, value))
+            {
+                if (!fromText) RefreshText();
+                return true;
+            }
+            ChangingEventArgs e = new ChangingEventArgs(editValue, value);
+            OnEditValueChanging(e);
+            if (e.Cancel)
+            {
+                RefreshText();
+                return false;
+            }
+            editValue = e.NewValue;
+            IsModified = fromText;
+            if (!fromText) RefreshText();
+            OnEditValueChanged(EventArgs.Empty);
+            return true;
+        }
+
+        protected virtual void OnEditValueChanging(ChangingEventArgs e)
+        {
+            EditValueChanging?.Invoke(this, e);
+        }
+
+        protected virtual void OnEditValueChanged(EventArgs e)
+        {
+            EditValueChanged?.Invoke(this, e);
+        }
+
+        /// <summary>The text shown for a value: the display format (or a numeric/date mask), then QueryDisplayText.</summary>
+        protected virtual string GetDisplayText(object value)
+        {
+            string text;
+            RepositoryItemTextEdit p = properties as RepositoryItemTextEdit;
+            if (p != null && string.IsNullOrEmpty(p.DisplayFormat.FormatString) && value is IFormattable f
+                && p.Mask.MaskType != MaskType.None && p.Mask.MaskType != MaskType.RegEx && p.Mask.MaskType != MaskType.Simple
+                && p.Mask.MaskType != MaskType.Regular && !string.IsNullOrEmpty(p.Mask.EditMask))
+            {
+                try { text = f.ToString(p.Mask.EditMask, null); }
+                catch (FormatException) { text = value.ToString(); }
+            }
+            else if (p != null)
+                text = p.DisplayFormat.GetDisplayText(value);
+            else
+                text = value == null || value == DBNull.Value ? "" : value.ToString();
+            if (QueryDisplayText != null)
+            {
+                QueryDisplayTextEventArgs qe = new QueryDisplayTextEventArgs(value, text);
+                QueryDisplayText(this, qe);
+                text = qe.DisplayText;
+            }
+            return text;
+        }
+
+        /// <summary>The value for the typed text: a number where the value or mask is numeric, else the text.</summary>
+        protected virtual object ParseText(string text)
+        {
+            RepositoryItemTextEdit p = properties as RepositoryItemTextEdit;
+            bool numeric = editValue is decimal || editValue is double || editValue is int || editValue is float
+                || (p != null && p.Mask.MaskType == MaskType.Numeric);
+            if (numeric)
+            {
+                decimal d;
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return d;
+            }
+            return text;
+        }
+
+        public void RefreshText()
+        {
+            updating = true;
+            try { base.Text = GetDisplayText(editValue); }
+            finally { updating = false; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set { SetEditValue(ParseText(value ?? ""), false); }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!updating)
+                SetEditValue(ParseText(base.Text), true);
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (!updating) RefreshText();
+        }
+
+        protected virtual void OnPropertiesChanged()
+        {
+            ReadOnly = properties.ReadOnly || (properties is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard);
+            if (properties is RepositoryItemTextEdit t)
+            {
+                if (t.MaxLength > 0) MaxLength = t.MaxLength;
+                CharacterCasing = t.CharacterCasing;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress.XtraEditors.XtraForm (DevExpress WinForms): a Form with an appearance and look-and-feel.
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        public XtraForm()
+        {
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+}

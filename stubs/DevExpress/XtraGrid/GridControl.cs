@@ -1,0 +1,130 @@
+// Stand-in for DevExpress.XtraGrid.GridControl (DevExpress WinForms): a Panel holding a DataGridView that shows the
+// rows of its MainView; the data comes from DataSource/DataMember through the BindingContext it shares with its parent.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : Panel, ISupportInitialize
+    {
+        object dataSource;
+        string dataMember = string.Empty;
+        BaseView mainView;
+
+        public GridControl()
+        {
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                RowHeadersVisible = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                BackgroundColor = System.Drawing.SystemColors.Window,
+            };
+            Controls.Add(Grid);
+            LevelTree = new GridLevelNode();
+        }
+
+        /// <summary>The DataGridView that shows the main view's rows.</summary>
+        public DataGridView Grid { get; private set; }
+
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public GridLevelNode LevelTree { get; private set; }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public bool UseEmbeddedNavigator { get; set; }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; OnDataChanged(); }
+        }
+
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? string.Empty; OnDataChanged(); }
+        }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                mainView = value;
+                if (value != null)
+                {
+                    value.GridControl = this;
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                }
+                OnDataChanged();
+            }
+        }
+
+        public BaseView FocusedView { get { return mainView; } }
+
+        /// <summary>The list manager of DataSource/DataMember in the shared BindingContext, or null.</summary>
+        public CurrencyManager Manager
+        {
+            get
+            {
+                if (dataSource == null || BindingContext == null) return null;
+                try { return BindingContext[dataSource, dataMember] as CurrencyManager; }
+                catch (ArgumentException) { return null; }
+            }
+        }
+
+        void OnDataChanged()
+        {
+            if (mainView != null) mainView.Rebind();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            OnDataChanged();
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { OnDataChanged(); }
+
+        public void ForceInitialize() { OnDataChanged(); }
+
+        public override void Refresh()
+        {
+            if (mainView != null) mainView.RefreshData();
+            base.Refresh();
+        }
+    }
+
+    /// <summary>The navigator bar under the grid: only its settings are kept.</summary>
+    public class ControlNavigator
+    {
+        public Padding Margin { get; set; }
+        public bool Visible { get; set; }
+    }
+
+    /// <summary>A detail level of the grid: the relation and the view that shows it.</summary>
+    public class GridLevelNode
+    {
+        public GridLevelNode() { Nodes = new GridLevelNodeCollection(); }
+
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public GridLevelNodeCollection Nodes { get; private set; }
+    }
+
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        public void AddRange(GridLevelNode[] nodes) { foreach (GridLevelNode node in nodes) Add(node); }
+    }
+}

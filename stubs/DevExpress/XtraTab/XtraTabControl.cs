@@ -1,0 +1,82 @@
+// Stand-in for DevExpress.XtraTab.XtraTabControl (DevExpress WinForms): a TabControl of XtraTabPages; raises SelectedPageChanged.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        XtraTabPage previousPage;
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public DefaultBoolean HeaderAutoFill { get; set; }
+        public object Images { get; set; }
+        public DefaultBoolean MultiLine { get; set; }
+        public TabPageImagePosition PageImagePosition { get; set; }
+
+        /// <summary>Index of the first page whose PageVisible is set, or -1.</summary>
+        public int FirstVisiblePageIndex
+        {
+            get
+            {
+                for (int i = 0; i < TabPages.Count; i++)
+                    if (!(TabPages[i] is XtraTabPage) || ((XtraTabPage)TabPages[i]).PageVisible) return i;
+                return -1;
+            }
+        }
+
+        /// <summary>The page whose tab is under the mouse, or null.</summary>
+        public XtraTabPage HotTrackedTabPage
+        {
+            get
+            {
+                System.Drawing.Point point = PointToClient(Control.MousePosition);
+                for (int i = 0; i < TabCount; i++)
+                    if (GetTabRect(i).Contains(point)) return TabPages[i] as XtraTabPage;
+                return null;
+            }
+        }
+
+        public void MakePageVisible(XtraTabPage page) { }
+
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set { SelectedTab = value; }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return SelectedIndex; }
+            set { SelectedIndex = value; }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            XtraTabPage page = SelectedTabPage;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previousPage, page));
+            previousPage = page;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+
+    public enum TabPageImagePosition { None, Near, Far, Center }
+
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+}

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraTreeList.Data.UnboundColumnType (DevExpress WinForms): the value type of an unbound column.
+namespace DevExpress.XtraTreeList.Data
+{
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+}
