@@ -1,8 +1,8 @@
 // EzyDataSet: the DataSet-level parts that no piece of the first commit holds (constructor, table properties,
 // relation fields, the row event classes), written in the style of the generated pieces.
 namespace EzyEstimator {
-        
-        
+    
+    
     public partial class EzyDataSet : global::System.Data.DataSet, global::DevExpress.Data.IDataDictionary {
         
         private TaskDataTableDataTable tableTaskDataTable;

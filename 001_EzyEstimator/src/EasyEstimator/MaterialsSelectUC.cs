@@ -325,7 +325,7 @@ namespace EzyEstimator
             foreach (Control c in tableLayoutPanel1.Controls)
             {
                 BaseEdit edit = c as BaseEdit;
-                if (edit != null && edit != updatedTextBox)
+                if (edit != null && edit != (BaseEdit)updatedTextBox)
                     edit.Properties.ReadOnly = !enable;
             }
         }
@@ -469,12 +469,21 @@ namespace EzyEstimator
             this.notesLabel = AddRow(9, 0, "Notes:", this.notesMemoEdit, "notesMemoEdit", 3);
             this.tableLayoutPanel1.RowCount = 10;
 
-            foreach (BaseEdit valueEdit in new BaseEdit[] { this.quantityCalcEdit, this.materialCostCalcEdit, this.markUpSpinEdit,
-                this.materialPriceCalcEdit, this.wasteSpinEdit, this.conversionCalcEdit, this.laborDurationCalcEdit, this.formulaComboBoxEdit })
-                valueEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
-            foreach (BaseEdit textEdit in new BaseEdit[] { this.materialNameButtonEdit, this.unitTextEdit, this.supplierTextEdit,
-                this.codeTextEdit, this.partNumberTextEdit, this.updatedTextBox, this.notesMemoEdit })
-                textEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.quantityCalcEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.materialCostCalcEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.markUpSpinEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.materialPriceCalcEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.wasteSpinEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.conversionCalcEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.laborDurationCalcEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.formulaComboBoxEdit.EditValueChanged += new System.EventHandler(this.valueControl_EditValueChanged);
+            this.materialNameButtonEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.unitTextEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.supplierTextEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.codeTextEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.partNumberTextEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.updatedTextBox.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
+            this.notesMemoEdit.EditValueChanged += new System.EventHandler(this.textControl_EditValueChanged);
             // 
             // MaterialsSelectUC
             // 
@@ -486,7 +495,7 @@ namespace EzyEstimator
             this.ResumeLayout(false);
         }
 
-        private Label AddRow(int row, int column, string caption, BaseEdit edit, string name, int span)
+        private Label AddRow(int row, int column, string caption, Control edit, string name, int span)
         {
             Label label = new Label();
             label.AutoSize = true;

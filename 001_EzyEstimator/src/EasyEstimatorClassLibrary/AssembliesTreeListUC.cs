@@ -414,7 +414,7 @@ namespace EzyEstimator
                 if (e.Button.Index == 0)
                 {
                     this.searchResults = searchButtonClicked(sender, searchStr);
-                    index = 0;
+                    index = this.searchIndex = 0;
                 }
                 else
                 {
@@ -460,6 +460,7 @@ namespace EzyEstimator
             TreeListNode foundNode = this.assTreeView.Nodes.FirstNode;
             if (foundNode == null)
             {
+                PopUpProgress.OperationDone = true;
                 return;
             }
             assTreeView.BeginUnboundLoad();

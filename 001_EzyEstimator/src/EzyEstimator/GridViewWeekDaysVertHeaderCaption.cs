@@ -16,7 +16,8 @@ namespace EzyEstimator
         public enum TextDirection : int
         {
             UP = -90,
-            DOWN = 90
+            DOWN = 90,
+            DownToUp = UP //the name the time sheet callers use: text read from the bottom up
         }
 
         // Create a custom draw event handler for the ColumnHeaderCustomDraw event

@@ -18,7 +18,6 @@ namespace EzyEstimator
     using DevExpress.XtraPrinting.Preview;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTreeList;
     using DevExpress.Utils;
     using DevExpress.Utils.Menu;
     using DevExpress.Utils.Win;

@@ -12,6 +12,9 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; }
         public string SkinName { get; set; } = "Caramel";
 
+        /// <summary>The skin in use: the default look-and-feel's unless this one is set apart.</summary>
+        public string ActiveSkinName { get { return UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName; } }
+
         public void SetSkinStyle(string skinName)
         {
             SkinName = skinName;

@@ -13,5 +13,6 @@ namespace DevExpress.XtraBars
         public bool AllowAllUp { get; set; }
         public int GroupIndex { get; set; }
         public BarShortcut ItemShortcut { get; set; }
+        public bool ActAsDropDown { get; set; }
     }
 }

@@ -27,6 +27,14 @@ namespace DevExpress.XtraBars
 
         public event ItemClickEventHandler ItemClick;
 
+        System.Collections.Generic.List<BarItemLink> links;
+
+        /// <summary>The links of this item (one, made once).</summary>
+        public System.Collections.Generic.IList<BarItemLink> Links
+        {
+            get { return links ?? (links = new System.Collections.Generic.List<BarItemLink> { BarItemLink.For(this) }); }
+        }
+
         public BarManager Manager { get; set; }
         public string Name { get; set; }
         public int Id { get; set; }

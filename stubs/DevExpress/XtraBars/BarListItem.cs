@@ -27,6 +27,7 @@ namespace DevExpress.XtraBars
         public StringList Strings { get; } = new StringList();
         public int ItemIndex { get; set; } = -1;
         public bool ShowChecks { get; set; }
+        public bool ShowNumbers { get; set; }
 
         protected override ToolStripItem CreateToolStripItem()
         {

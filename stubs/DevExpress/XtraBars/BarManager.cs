@@ -10,15 +10,19 @@ namespace DevExpress.XtraBars
 {
     public class BarManager : Component, ISupportInitialize
     {
-        public BarManager() { }
-        public BarManager(IContainer container) { if (container != null) container.Add(this); }
+        public BarManager() { Items = new BarManagerItems(this); }
+        public BarManager(IContainer container) : this() { if (container != null) container.Add(this); }
 
         public Control Form { get; set; }
         public Bars Bars { get; } = new Bars();
-        public List<BarItem> Items { get; } = new List<BarItem>();
+        public BarManagerItems Items { get; }
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public int MaxItemId { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
+        /// <summary>A new item id: MaxItemId, which then goes up by one.</summary>
+        public int GetNewItemId() { return MaxItemId++; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
@@ -43,6 +47,22 @@ namespace DevExpress.XtraBars
                 height += bar.ToolStrip.PreferredSize.Height;
             }
             if (host is BarDockControl && height > 0) host.Height = height;
+        }
+    }
+
+    /// <summary>The items of a BarManager; an item added gets the manager as its Manager.</summary>
+    public class BarManagerItems : System.Collections.ObjectModel.Collection<BarItem>
+    {
+        readonly BarManager manager;
+
+        internal BarManagerItems(BarManager manager) { this.manager = manager; }
+
+        public void AddRange(BarItem[] items) { foreach (BarItem item in items) Add(item); }
+
+        protected override void InsertItem(int index, BarItem item)
+        {
+            base.InsertItem(index, item);
+            if (item != null) item.Manager = manager;
         }
     }
 }

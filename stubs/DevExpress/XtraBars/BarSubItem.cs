@@ -7,6 +7,8 @@ namespace DevExpress.XtraBars
     public class BarSubItem : BarItem
     {
         public event EventHandler Popup;
+        /// <summary>Raised when the submenu opens, before its items are shown.</summary>
+        public event EventHandler GetItemData;
 
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public BarItemLinkCollection ItemLinks { get { return new BarItemLinkCollection(this); } }
@@ -17,6 +19,7 @@ namespace DevExpress.XtraBars
             button.DropDownOpening += (s, e) =>
             {
                 button.DropDownItems.Clear();
+                GetItemData?.Invoke(this, EventArgs.Empty);
                 foreach (LinkPersistInfo link in LinksPersistInfo)
                 {
                     if (link.BeginGroup && button.DropDownItems.Count > 0) button.DropDownItems.Add(new ToolStripSeparator());
@@ -38,14 +41,21 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Adds items to a submenu at run time.</summary>
-    public class BarItemLinkCollection
+    public class BarItemLinkCollection : System.Collections.Generic.IEnumerable<BarItemLink>
     {
         readonly BarSubItem owner;
 
         internal BarItemLinkCollection(BarSubItem owner) { this.owner = owner; }
 
-        public void Add(BarItem item) { owner.LinksPersistInfo.Add(new LinkPersistInfo(item)); }
+        public BarItemLink Add(BarItem item) { owner.LinksPersistInfo.Add(new LinkPersistInfo(item)); return BarItemLink.For(item); }
         public void Clear() { owner.LinksPersistInfo.Clear(); }
         public int Count { get { return owner.LinksPersistInfo.Count; } }
+
+        public System.Collections.Generic.IEnumerator<BarItemLink> GetEnumerator()
+        {
+            foreach (LinkPersistInfo link in owner.LinksPersistInfo) yield return BarItemLink.For(link.Item);
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 }

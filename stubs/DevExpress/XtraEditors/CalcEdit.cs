@@ -14,6 +14,9 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() { return new RepositoryItemCalcEdit(); }
         public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)base.Properties; } }
 
+        /// <summary>The calculator drop-down is not shown, so there is none to close.</summary>
+        public void ClosePopup() { }
+
         public decimal Value
         {
             get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue); }

@@ -25,6 +25,12 @@ namespace DevExpress.XtraEditors
         public object GetViewInfo() { return new ViewInfo.BaseListBoxViewInfo(this); }
         public int ItemCount { get { return Items.Count; } }
 
+        /// <summary>Keeps at least one row high: Mono's ListBox throws when it selects a row it cannot show.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, System.Math.Max(height, ItemHeight + 8), specified);
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
 

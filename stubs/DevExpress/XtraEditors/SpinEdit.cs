@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.SpinEdit (DevExpress WinForms): a ButtonEdit holding a decimal Value kept within MinValue..MaxValue (no limits when both are 0); Up/Down keys step it.
+// Stand-in for DevExpress.XtraEditors.SpinEdit (DevExpress WinForms): a ButtonEdit holding a decimal Value; Value and typed text are kept within
+// MinValue..MaxValue (no limits when both are 0; changing a limit leaves the value as it is); Up/Down keys step it.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -56,13 +57,6 @@ namespace DevExpress.XtraEditors
         {
             object o = base.ParseText(text);
             return o is decimal d ? Clamp(d) : (object)Value;
-        }
-
-        protected override void OnPropertiesChanged()
-        {
-            base.OnPropertiesChanged();
-            if (EditValue != null && EditValue != DBNull.Value && Clamp(Value) != Value)
-                Value = Value;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

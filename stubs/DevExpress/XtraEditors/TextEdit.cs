@@ -17,6 +17,9 @@ namespace DevExpress.XtraEditors
         ToolTip toolTip;
         SuperToolTip superTip;
 
+        /// <summary>Whether the editor (its text box) has the focus.</summary>
+        public bool EditorContainsFocus { get { return ContainsFocus; } }
+
         public TextEdit()
         {
             properties = CreateProperties();
@@ -48,6 +51,9 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The value EditValue had before its last change.</summary>
+        public object OldEditValue { get; private set; }
+
         public virtual object EditValue
         {
             get { return editValue; }
@@ -69,6 +75,7 @@ namespace DevExpress.XtraEditors
                 RefreshText();
                 return false;
             }
+            OldEditValue = editValue;
             editValue = e.NewValue;
             IsModified = fromText;
             if (!fromText) RefreshText();

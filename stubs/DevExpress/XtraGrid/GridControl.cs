@@ -30,6 +30,13 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = System.Drawing.SystemColors.Window,
             };
             Controls.Add(Grid);
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.GotFocus += (s, e) => { if (mainView != null) mainView.RaiseGotFocus(e); };
+            Grid.Enter += (s, e) => OnEnter(e);
             LevelTree = new GridLevelNode();
         }
 
@@ -72,6 +79,12 @@ namespace DevExpress.XtraGrid
 
         public BaseView FocusedView { get { return mainView; } }
 
+        public override ContextMenuStrip ContextMenuStrip
+        {
+            get { return base.ContextMenuStrip; }
+            set { base.ContextMenuStrip = value; Grid.ContextMenuStrip = value; }
+        }
+
         /// <summary>The list manager of DataSource/DataMember in the shared BindingContext, or null.</summary>
         public CurrencyManager Manager
         {
@@ -83,15 +96,28 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        bool rebinding;
+
         void OnDataChanged()
         {
-            if (mainView != null) mainView.Rebind();
+            if (mainView == null || rebinding) return;
+            rebinding = true;
+            try { mainView.Rebind(); }
+            finally { rebinding = false; }
         }
 
         protected override void OnBindingContextChanged(EventArgs e)
         {
             base.OnBindingContextChanged(e);
             OnDataChanged();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnDataChanged();
+            ColumnView view = mainView as ColumnView;
+            if (view != null) view.OnShown();
         }
 
         public void BeginInit() { }

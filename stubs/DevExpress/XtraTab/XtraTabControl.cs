@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraTab.XtraTabControl (DevExpress WinForms): a TabControl of XtraTabPages; raises SelectedPageChanged.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -10,6 +11,9 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         XtraTabPage previousPage;
+        readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
+        bool hidingPage;
+        TabHeaderLocation headerLocation;
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 
@@ -65,9 +69,64 @@ namespace DevExpress.XtraTab
             previousPage = page;
         }
 
+        public TabHeaderLocation HeaderLocation
+        {
+            get { return headerLocation; }
+            set
+            {
+                headerLocation = value;
+                Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : value == TabHeaderLocation.Left ? TabAlignment.Left :
+                    value == TabHeaderLocation.Right ? TabAlignment.Right : TabAlignment.Top;
+            }
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            XtraTabPage page = e.Control as XtraTabPage;
+            if (page == null || hidingPage) return;
+            page.TabControl = this;
+            if (previousPage == null) previousPage = SelectedTabPage ?? page;
+            if (!allPages.Contains(page)) allPages.Add(page);
+            if (!page.PageVisible) UpdatePageVisibility(page);
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            XtraTabPage page = e.Control as XtraTabPage;
+            if (page == null || hidingPage) return;
+            allPages.Remove(page);
+            page.TabControl = null;
+        }
+
+        /// <summary>Takes a page's tab out (PageVisible false) or puts it back in its place (PageVisible true).</summary>
+        internal void UpdatePageVisibility(XtraTabPage page)
+        {
+            hidingPage = true;
+            try
+            {
+                if (!page.PageVisible && TabPages.Contains(page))
+                    TabPages.Remove(page);
+                else if (page.PageVisible && !TabPages.Contains(page) && allPages.Contains(page))
+                {
+                    int index = 0;
+                    foreach (XtraTabPage p in allPages)
+                    {
+                        if (p == page) break;
+                        if (TabPages.Contains(p)) index++;
+                    }
+                    TabPages.Insert(index, page);
+                }
+            }
+            finally { hidingPage = false; }
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
+
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
 
     public class TabPageChangedEventArgs : EventArgs
     {

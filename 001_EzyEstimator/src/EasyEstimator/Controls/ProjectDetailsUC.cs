@@ -22,7 +22,9 @@ namespace EzyEstimator
             AWARDED,
             PENDING,
             LOST,
-            LOCKED
+            LOCKED,
+            Completed = LOCKED, //the older callers' name for a locked project
+            Actual //costs only, no prices are calculated; no status choice gives it
         }
 
         public delegate void ProjectStatusChanged(object sender, ProjectStatus e);

@@ -10,5 +10,12 @@ namespace DevExpress.Utils.Drawing
         public Graphics Graphics { get; }
 
         public Pen GetPen(Color color) { return new Pen(color); }
+
+        public void FillRectangle(Brush brush, Rectangle bounds) { Graphics.FillRectangle(brush, bounds); }
+
+        public void DrawString(string text, Font font, Brush brush, Rectangle bounds, StringFormat format)
+        {
+            Graphics.DrawString(text, font ?? SystemFonts.DefaultFont, brush, bounds, format);
+        }
     }
 }

@@ -60,4 +60,12 @@ namespace DevExpress.XtraEditors.Controls
     public enum EditValueChangedFiringMode { Default, Buffered }
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+
+    public class OpenLinkEventArgs : EventArgs
+    {
+        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
+        public object EditValue { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 }

@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.HighlightStyle HighlightedItemStyle { get; set; }
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
+        public bool AutoComplete { get; set; } = true;
 
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
         public event System.ComponentModel.CancelEventHandler QueryPopUp;

@@ -13,6 +13,8 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime NullDate { get; set; } = DateTime.MinValue;
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
+        public bool ShowPopupShadow { get; set; } = true;
+        public DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; } = DevExpress.XtraEditors.Controls.ShowDropDown.SingleClick;
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit (DevExpress WinForms): changing a limit raises PropertiesChanged so the editor keeps its value within them.
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit (DevExpress WinForms): the limits and step of a SpinEdit.
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit

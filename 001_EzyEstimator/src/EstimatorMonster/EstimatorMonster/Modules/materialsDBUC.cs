@@ -142,6 +142,10 @@ namespace EzyEstimator.Modules
 			//deleteToolStripMenuItem_ItemClick -----------------------
 			this.materialsTreeListUC.deleteToolStripMenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(deleteToolStripMenuItem_ItemPress);
 
+			//sortedColumnChanged and materialTypeUpdated
+			this.materialsTreeListUC.sortedColumnChanged += new MaterialsTreeListUC.SortedColumnChanged(materialsTreeListUC1_sortedColumnChanged);
+			this.materialsTreeListUC.materialTypeUpdated += new MaterialsTreeListUC.MaterialTypeUpdated(materialsTreeListUC1_materialTypeUpdated);
+
 			//nodeValueChanged
 			this.materialsTreeListUC.materialsTreeView.CellValueChanged += new CellValueChangedEventHandler(materialsTreeView_CellValueChanged);
 
@@ -887,7 +891,7 @@ namespace EzyEstimator.Modules
 
 			TreeListNode newNode = this.materialsTreeListUC.materialsTreeView.AppendNode(this.materialsTreeListUC.CreateNodeDataRowArray(nodeDataRow), this.materialsTreeListUC.materialsTreeView.FocusedNode);
 			newNode.Tag = nodeDataRow;
-			newNode.ImageIndex =  newNode.SelectImageIndex = this.GetImageIndex(nodeDataRow);
+			newNode.ImageIndex =  newNode.SelectImageIndex = this.materialsTreeListUC.GetImageIndex(nodeDataRow);
 			newNode.TreeList.FocusedNode = newNode;
 
 			this.materialsTreeListUC.UpdateNodeDataValues();

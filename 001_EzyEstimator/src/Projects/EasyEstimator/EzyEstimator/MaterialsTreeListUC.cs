@@ -554,6 +554,7 @@ namespace EzyEstimator
              TreeListNode n = materialsTreeView.Nodes.FirstNode;
              if(n == null)
              {
+                 PopUpProgress.OperationDone = true;
                  return;
              }
             materialsTreeView.BeginUnboundLoad();

@@ -94,7 +94,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             if (updating > 0) return;
-            object focused = focusedRowHandle >= 0 && focusedRowHandle < rows.Count ? rows[focusedRowHandle] : null;
+            object focused = FocusedRowHandle >= 0 && FocusedRowHandle < rows.Count ? rows[FocusedRowHandle] : null;
             rows = BuildRows();
             ShowRows();
             int handle = focused == null ? InvalidRowHandle : IndexOfRow(focused);
@@ -161,11 +161,48 @@ namespace DevExpress.XtraGrid.Views.Base
             return InvalidRowHandle;
         }
 
+        DataGridView hooked;
+
+        /// <summary>Listens to the DataGridView: the current row moves the focused row, an edit raises CellValueChanged,
+        /// and the shown text goes through CustomColumnDisplayText.</summary>
+        void Hook(DataGridView grid)
+        {
+            if (hooked == grid) return;
+            hooked = grid;
+            grid.CurrentCellChanged += (s, e) =>
+            {
+                if (GridControl == null || GridControl.MainView != this || grid.CurrentCell == null) return;
+                int handle = grid.CurrentCell.RowIndex;
+                if (handle != focusedRowHandle) SetFocusedRowHandle(handle, true);
+            };
+            grid.CellValueChanged += (s, e) =>
+            {
+                if (GridControl == null || GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+                if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, grid[e.ColumnIndex, e.RowIndex].Value));
+            };
+            grid.CellFormatting += (s, e) =>
+            {
+                if (GridControl == null || GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || CustomColumnDisplayText == null) return;
+                GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+                if (column == null) return;
+                try
+                {
+                    string text = e.Value == null || e.Value == DBNull.Value ? string.Empty : column.DisplayFormat.GetDisplayText(e.Value);
+                    CustomColumnDisplayTextEventArgs args = new CustomColumnDisplayTextEventArgs(column, e.Value, text, e.RowIndex);
+                    CustomColumnDisplayText(this, args);
+                    if (args.DisplayText != text) { e.Value = args.DisplayText; e.FormattingApplied = true; }
+                }
+                catch (Exception) { } // a handler that cannot show this cell leaves the plain text
+            };
+        }
+
         /// <summary>Shows the rows in the GridControl's DataGridView.</summary>
         protected virtual void ShowRows()
         {
             if (GridControl == null || GridControl.MainView != this) return;
             DataGridView grid = GridControl.Grid;
+            Hook(grid);
             grid.SuspendLayout();
             List<GridColumn> visible = Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList();
             if (grid.Columns.Count != visible.Count || !visible.Select(c => c.FieldName).SequenceEqual(grid.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName)))
@@ -216,6 +253,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridViewRow row = GridControl.Grid.Rows[handle];
                 if (!row.Selected) { GridControl.Grid.ClearSelection(); row.Selected = true; }
             }
+            // like the real grid, the first row is focused when the data is first shown (the handle is made), not before
+            bool shown = GridControl != null && GridControl.IsHandleCreated;
+            if (previous == InvalidRowHandle && !shown) { focusedRowHandle = InvalidRowHandle; pendingFocus = handle; return; }
             if (previous != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
         }
 
@@ -235,9 +275,17 @@ namespace DevExpress.XtraGrid.Views.Base
             return -1;
         }
 
+        int pendingFocus = InvalidRowHandle;
+
+        /// <summary>Focuses the row waiting for the grid to be shown.</summary>
+        internal void OnShown()
+        {
+            if (focusedRowHandle == InvalidRowHandle && pendingFocus != InvalidRowHandle) SetFocusedRowHandle(pendingFocus, false);
+        }
+
         public int FocusedRowHandle
         {
-            get { return focusedRowHandle; }
+            get { return focusedRowHandle != InvalidRowHandle ? focusedRowHandle : pendingFocus; }
             set { SetFocusedRowHandle(value, true); }
         }
 
@@ -259,7 +307,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
 
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : null; }
-        public object GetFocusedRow() { return GetRow(focusedRowHandle); }
+        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
 
         public DataRow GetDataRow(int rowHandle)
         {
@@ -267,9 +315,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return rowView == null ? null : rowView.Row;
         }
 
-        public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
+        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
-        public int[] GetSelectedRows() { return focusedRowHandle >= 0 ? new[] { focusedRowHandle } : new int[0]; }
+        public int[] GetSelectedRows() { return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0]; }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -282,8 +330,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
@@ -315,7 +363,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 property.SetValue(row, value);
             }
             RefreshRow(rowHandle);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            // the handlers get the value as the data stored it (converted to the column's type)
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
         }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
@@ -323,8 +372,8 @@ namespace DevExpress.XtraGrid.Views.Base
             SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
         }
 
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
 
         public void AddNewRow()
         {
@@ -346,13 +395,13 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
         }
 
-        public void DeleteSelectedRows() { DeleteRow(focusedRowHandle); }
+        public void DeleteSelectedRows() { DeleteRow(FocusedRowHandle); }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
-        public void MoveNext() { if (focusedRowHandle + 1 < rows.Count) FocusedRowHandle = focusedRowHandle + 1; }
-        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, focusedRowHandle + delta); }
+        public void MoveNext() { if (FocusedRowHandle + 1 < rows.Count) FocusedRowHandle = FocusedRowHandle + 1; }
+        public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
+        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, FocusedRowHandle + delta); }
 
         public void SelectRow(int rowHandle) { FocusedRowHandle = rowHandle; }
         public void ClearSelection() { }
