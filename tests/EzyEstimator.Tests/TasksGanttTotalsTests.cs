@@ -153,5 +153,71 @@ namespace EzyEstimator.Tests
                 Assert.Equal("All Jobs", invoice["InvoiceJob"]);
             }
         }
+
+        [Fact]
+        public void JobPageTabsShowTheirOwnTasks()
+        {
+            EzyDataSet ds = new EzyDataSet();
+            int[] pageIDs = new int[2];
+            for (int p = 0; p < 2; p++)
+            {
+                EzyDataSet.JobPageDataTableRow page = ds.JobPageDataTable.NewJobPageDataTableRow();
+                page.JobPageName = "Page " + p;
+                ds.JobPageDataTable.AddJobPageDataTableRow(page);
+                pageIDs[p] = page.JobPageID;
+                for (int n = 1; n <= 2 + p; n++)
+                {
+                    EzyDataSet.TaskDataTableRow task = ds.TaskDataTable.NewTaskDataTableRow();
+                    task.Task = "Task " + p + "." + n;
+                    task.JobPageID = page.JobPageID;
+                    task.TaskNumber = n;
+                    ds.TaskDataTable.AddTaskDataTableRow(task);
+                }
+            }
+            using (Form form = new Form())
+            {
+                TaskAndTaskListGridUC jobs = new TaskAndTaskListGridUC();
+                form.Controls.Add(jobs);
+                jobs.TaskGridDataTable = ds.TaskDataTable;
+                jobs.JobPageTabDataTable = ds.JobPageDataTable;
+                jobs.TaskPersonnelAndMatsDataTable = ds.TaskListDataTable;
+                jobs.MaterialsDataTable = ds.MaterialsDataTable;
+                jobs.StartUp();
+                jobs.SetTabPage(pageIDs[1]);
+                Assert.Equal(pageIDs[1], jobs.GetJobPageID);
+                Assert.Equal(3, jobs.GetTaskCount);
+                Assert.Equal(3, jobs.GetLastTaskNumber);
+            }
+        }
+
+        [Fact]
+        public void MiscellaneousItemPriceIsItsCostMarkedUp()
+        {
+            EzyDataSet ds = new EzyDataSet();
+            using (Form form = new Form())
+            using (TaskAndTaskListGridUC jobs = new TaskAndTaskListGridUC())
+            {
+                TotalsUC totals = new TotalsUC();
+                form.Controls.Add(totals);
+                totals.JobPageDataTable = ds.JobPageDataTable;
+                totals.MiscellaneousDataTable = ds.MiscellaneousDataTable;
+                totals.StartUp(jobs.taskPersonnelGridView, jobs.taskGridView, jobs.materialsGridView);
+                int changes = 0;
+                totals.miscellaneousItemChanged += (sender, e) => changes++;
+                DataRow item = ds.MiscellaneousDataTable.NewRow();
+                item["Item"] = "Skip bin";
+                item["Cost"] = 0m;
+                item["MarkUp"] = 0m;
+                item["Price"] = 0m;
+                ds.MiscellaneousDataTable.Rows.Add(item);
+                DevExpress.XtraGrid.Views.Grid.GridView misc = totals.miscellaneousGridView;
+
+                misc.SetRowCellValue(0, misc.Columns["Cost"], 200m);
+                Assert.Equal(200m, item["Price"]);
+                misc.SetRowCellValue(0, misc.Columns["MarkUp"], 0.25m);
+                Assert.Equal(250m, item["Price"]);
+                Assert.True(changes >= 2);
+            }
+        }
     }
 }

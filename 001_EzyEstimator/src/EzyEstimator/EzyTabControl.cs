@@ -29,8 +29,7 @@ namespace EzyEstimator
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
-			int index = this.GetTabIndexAt(e.Location);
-			this.draggedPage = (this.allowTabPageMove && e.Button == MouseButtons.Left && index >= 0) ? this.TabPages[index] as XtraTabPage : null;
+			this.draggedPage = (this.allowTabPageMove && e.Button == MouseButtons.Left) ? this.GetPageAt(e.Location) : null;
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)
@@ -38,7 +37,8 @@ namespace EzyEstimator
 			base.OnMouseUp(e);
 			XtraTabPage page = this.draggedPage;
 			this.draggedPage = null;
-			int newIndex = this.GetTabIndexAt(e.Location);
+			XtraTabPage target = this.GetPageAt(e.Location);
+			int newIndex = target == null ? -1 : this.TabPages.IndexOf(target);
 			if (page == null || newIndex < 0 || newIndex == this.TabPages.IndexOf(page))
 				return;
 			this.MovePage(page, newIndex);
@@ -62,14 +62,14 @@ namespace EzyEstimator
 			return true;
 		}
 
-		private int GetTabIndexAt(Point point)
+		private XtraTabPage GetPageAt(Point point)
 		{
 			for (int i = 0; i < this.TabCount; i++)
 			{
 				if (this.GetTabRect(i).Contains(point))
-					return i;
+					return base.TabPages[i] as XtraTabPage;
 			}
-			return -1;
+			return null;
 		}
 	}
 

@@ -1,4 +1,4 @@
-namespace EzyEstimator
+namespace EzyEstimator.Dialogues
 {
     partial class AddressBookXtraForm
     {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-namespace EzyEstimator
+namespace EzyEstimator.Dialogues
 {
     /// <summary>
     /// The floating window of the Address Book: the main form moves its AddressBookXtraUserControl

@@ -38,7 +38,7 @@ namespace EzyEstimator
             this.favoritesButton = new DevExpress.XtraEditors.SimpleButton();
             this.historyButton = new DevExpress.XtraEditors.SimpleButton();
             this.addFavoriteButton = new DevExpress.XtraEditors.SimpleButton();
-            this.browserFavoritesUC1 = new EzyEstimator.BrowserFavoritesUC();
+            this.browserFavoritesUC1 = new EzyEstimator.BrowserUC.FavoritesListUC();
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
             this.toolPanelControl.SuspendLayout();
             this.SuspendLayout();

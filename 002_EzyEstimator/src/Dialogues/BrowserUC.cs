@@ -45,6 +45,19 @@ namespace EzyEstimator
             public string Image { get { return image; } }
         }
 
+        /// <summary>
+        /// The favorites and history pane, listing the rows of the BrowserFavOrHistoryDataTable so that
+        /// its open, edit and delete buttons hand over the selected row.
+        /// </summary>
+        public class FavoritesListUC : BrowserFavoritesUC
+        {
+            public void SetItems(DataView items)
+            {
+                listBox1.DisplayMember = "LocationName";
+                listBox1.DataSource = items;
+            }
+        }
+
         public delegate void BrowserAddFavOrHistoryItem(object sender, FavOrHistoryItem e);
         /// <summary>
         /// A page is to be added to the favorites or to the history.
@@ -67,6 +80,7 @@ namespace EzyEstimator
         private string altNavAddress = "";
         private string lastNavigatedPage = "";
         private DataView favOrHistoryDataView;
+        private bool favoritesListBound = false;
 
         /// <summary>
         /// BrowserUC constructor is used to create all the User Interface components.
@@ -81,6 +95,7 @@ namespace EzyEstimator
             browserFavoritesUC1.OpenFavorite += new EventHandler(browserFavoritesUC1_OpenFavorite);
             browserFavoritesUC1.AddNewFavorite += new EventHandler(browserFavoritesUC1_AddNewFavorite);
             browserFavoritesUC1.DeleteFavorite += new EventHandler(browserFavoritesUC1_DeleteFavorite);
+            browserFavoritesUC1.EditFavorite += new EventHandler(browserFavoritesUC1_EditFavorite);
             browserFavoritesUC1.labelClicked += new XtraUserControl1.LabelClicked(browserFavoritesUC1_labelClicked);
         }
 
@@ -209,15 +224,14 @@ namespace EzyEstimator
 
         private void FillTheFavoritesList()
         {
-            browserFavoritesUC1.DeleteItems();
-
             if (favOrHistoryDataView.Table == null)
                 return;
 
             favOrHistoryDataView.RowFilter = "Category = '" + CurrentCategory + "'";
-            foreach (DataRowView drv in favOrHistoryDataView)
+            if (!favoritesListBound)
             {
-                browserFavoritesUC1.AddItem(drv["LocationName"] as string ?? drv["LocationURL"] as string ?? "", true);
+                ((FavoritesListUC)browserFavoritesUC1).SetItems(favOrHistoryDataView);
+                favoritesListBound = true;
             }
         }
 
@@ -348,6 +362,25 @@ namespace EzyEstimator
 
             browserDeleteFavOrHistoryItem(drv, delete);
             FillTheFavoritesList();
+        }
+
+        private void browserFavoritesUC1_EditFavorite(object sender, EventArgs e)
+        {
+            DataRowView drv = FindFavOrHistoryItem(sender);
+            if (drv == null)
+                return;
+
+            using (GeneralOkCancelTextEntry nameEntry = new GeneralOkCancelTextEntry())
+            {
+                nameEntry.Text = "Edit " + CurrentCategory + " Item";
+                nameEntry.PageName = drv["LocationName"] as string ?? "";
+                nameEntry.ShowDialog(this);
+                if (nameEntry.Result == DialogResult.OK && nameEntry.PageName.Trim().Length > 0)
+                {
+                    drv["LocationName"] = nameEntry.PageName.Trim();
+                    drv.EndEdit();
+                }
+            }
         }
 
         private void browserFavoritesUC1_labelClicked(object sender, MouseEventArgs e)

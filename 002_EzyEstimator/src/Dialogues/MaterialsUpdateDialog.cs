@@ -144,7 +144,7 @@ namespace EzyEstimator
 
             if (!isMaterialsUpdateNeeded)
             {
-                XtraMessageBox.Show("The Materials are up to date.", "Materials Check", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("No Materials need updating from the open Materials Database.", "Materials Check", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

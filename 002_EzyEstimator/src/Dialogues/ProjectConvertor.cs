@@ -78,7 +78,7 @@ namespace EzyEstimator
             {
                 foreach (DataColumn column in table.Columns)
                 {
-                    if (column.ReadOnly || column.AutoIncrement || column.Expression.Length > 0)
+                    if (column.ReadOnly || column.AutoIncrement || column.Expression.Length > 0 || IsKeyColumn(column))
                         continue;
 
                     object defaultValue = GetDefaultValue(column);
@@ -94,6 +94,26 @@ namespace EzyEstimator
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Keys and references to other rows keep their empty values (a 0 would point at no row).
+        /// </summary>
+        private static bool IsKeyColumn(DataColumn column)
+        {
+            foreach (Constraint constraint in column.Table.Constraints)
+            {
+                DataColumn[] columns = constraint is UniqueConstraint ? ((UniqueConstraint)constraint).Columns
+                    : ((ForeignKeyConstraint)constraint).Columns;
+                if (Array.IndexOf(columns, column) >= 0)
+                    return true;
+            }
+            foreach (DataRelation relation in column.Table.ParentRelations)
+            {
+                if (Array.IndexOf(relation.ChildColumns, column) >= 0)
+                    return true;
+            }
+            return false;
         }
 
         private static object GetDefaultValue(DataColumn column)

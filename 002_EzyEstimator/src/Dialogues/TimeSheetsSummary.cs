@@ -159,13 +159,13 @@ namespace EzyEstimator
                     }
                 }
 
-                jobRow.Row["TotalJobHours"] = jobHours;
-                jobRow.Row["TotalJobActualHours"] = jobActualHours;
-                jobRow.Row["TotalJobActualHoursPlusMinus"] = jobHours - jobActualHours;
-                jobRow.Row["TotalJobLaborCost"] = jobLabor;
-                jobRow.Row["TotalJobExpensesCost"] = jobExpenses;
-                jobRow.Row["TotalJobInvoiceCost"] = jobInvoices;
-                jobRow.Row["ActualProfit"] = GetDecimal(jobRow.Row, "TotalPrice") - (jobLabor + jobExpenses + jobInvoices);
+                SetValue(jobRow.Row, "TotalJobHours", jobHours);
+                SetValue(jobRow.Row, "TotalJobActualHours", jobActualHours);
+                SetValue(jobRow.Row, "TotalJobActualHoursPlusMinus", jobHours - jobActualHours);
+                SetValue(jobRow.Row, "TotalJobLaborCost", jobLabor);
+                SetValue(jobRow.Row, "TotalJobExpensesCost", jobExpenses);
+                SetValue(jobRow.Row, "TotalJobInvoiceCost", jobInvoices);
+                SetValue(jobRow.Row, "ActualProfit", GetDecimal(jobRow.Row, "TotalPrice") - (jobLabor + jobExpenses + jobInvoices));
 
                 hours += jobHours;
                 matsCost += jobInvoices;
@@ -195,20 +195,20 @@ namespace EzyEstimator
 
             decimal actualCost = laborCost + matsCost + expensesCost + miscCost;
 
-            projRow["TotalsProjectHours"] = hours;
-            projRow["TotalsProjectActualHours"] = actualHours;
-            projRow["TotalsProjectActualHoursPlusMinus"] = hours - actualHours;
-            projRow["TotalsProjectHoursPercentage"] = Percentage(actualHours, hours);
+            SetValue(projRow.Row, "TotalsProjectHours", hours);
+            SetValue(projRow.Row, "TotalsProjectActualHours", actualHours);
+            SetValue(projRow.Row, "TotalsProjectActualHoursPlusMinus", hours - actualHours);
+            SetValue(projRow.Row, "TotalsProjectHoursPercentage", Percentage(actualHours, hours));
 
             SetCostRow(projRow, "Labor", laborCost, "TotalsLaborCost", "TotalsLaborPrice");
             SetCostRow(projRow, "Mats", matsCost, "TotalsMatsCost", "TotalsMatsPrice");
             SetCostRow(projRow, "Expenses", expensesCost, "TotalsExpCost", "TotalsExpPrice");
             SetCostRow(projRow, "Misc", miscCost, "TotalsMiscCost", "TotalsMiscPrice");
 
-            projRow["TotalsProjectActualCost"] = actualCost;
-            projRow["TotalsProjectActualPercentage"] = Percentage(actualCost, GetDecimal(projRow.Row, "TotalsCost"));
-            projRow["TotalsProjectActualprofit"] = GetDecimal(projRow.Row, "TotalsPrice") - actualCost;
-            projRow["TotalsProjectAdjustedProfit"] = GetDecimal(projRow.Row, "TotalsAdjustedPrice") - GetDecimal(projRow.Row, "TotalsTax") - actualCost;
+            SetValue(projRow.Row, "TotalsProjectActualCost", actualCost);
+            SetValue(projRow.Row, "TotalsProjectActualPercentage", Percentage(actualCost, GetDecimal(projRow.Row, "TotalsCost")));
+            SetValue(projRow.Row, "TotalsProjectActualprofit", GetDecimal(projRow.Row, "TotalsPrice") - actualCost);
+            SetValue(projRow.Row, "TotalsProjectAdjustedProfit", GetDecimal(projRow.Row, "TotalsAdjustedPrice") - GetDecimal(projRow.Row, "TotalsTax") - actualCost);
 
             ControlsReadValues();
         }
@@ -229,6 +229,17 @@ namespace EzyEstimator
             return Convert.ToDecimal(row[column]);
         }
 
+        /// <summary>
+        /// Writes the value only when it changed, so that an unchanged Project is not marked as changed.
+        /// </summary>
+        private static void SetValue(DataRow row, string column, decimal value)
+        {
+            if (row.Table.Columns.Contains(column) && (!(row[column] is decimal) || (decimal)row[column] != value))
+            {
+                row[column] = value;
+            }
+        }
+
         private static decimal Percentage(decimal actual, decimal estimate)
         {
             return estimate == 0 ? 0 : Math.Round(actual / estimate * 100, 2);
@@ -237,9 +248,9 @@ namespace EzyEstimator
         private static void SetCostRow(DataRowView projRow, string name, decimal actualCost, string estimateColumn, string priceColumn)
         {
             string prefix = "TotalsProject" + name;
-            projRow[prefix + "Cost"] = actualCost;
-            projRow[prefix + "Profit"] = GetDecimal(projRow.Row, priceColumn) - actualCost;
-            projRow[prefix + "Percentage"] = Percentage(actualCost, GetDecimal(projRow.Row, estimateColumn));
+            SetValue(projRow.Row, prefix + "Cost", actualCost);
+            SetValue(projRow.Row, prefix + "Profit", GetDecimal(projRow.Row, priceColumn) - actualCost);
+            SetValue(projRow.Row, prefix + "Percentage", Percentage(actualCost, GetDecimal(projRow.Row, estimateColumn)));
         }
 
         /// <summary>

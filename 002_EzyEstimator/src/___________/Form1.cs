@@ -20,7 +20,6 @@ namespace EzyEstimator
     using DevExpress.XtraTab;
     using DevExpress.Utils;
     using DevExpress.Utils.Menu;
-    using DevExpress.Utils.Win;
     using EzyEstimator;
     using EzyEstimator.Dialogues;
     using EzyEstimator.Modules;

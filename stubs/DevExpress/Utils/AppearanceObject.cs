@@ -14,6 +14,8 @@ namespace DevExpress.Utils
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        /// <summary>The horizontal alignment of the text (that of TextOptions).</summary>
+        public HorzAlignment HAlignment { get { return TextOptions.HAlignment; } set { TextOptions.HAlignment = value; } }
         public Color BackColor { get { return backColor; } set { backColor = value; OnChanged(); } }
         public Color BackColor2 { get { return backColor2; } set { backColor2 = value; OnChanged(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; OnChanged(); } }

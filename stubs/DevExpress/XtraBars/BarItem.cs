@@ -98,12 +98,29 @@ namespace DevExpress.XtraBars
             if (shown == null) return;
             shown.Text = caption;
             shown.Image = glyph;
-            shown.DisplayStyle = glyph != null && PaintStyle != BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
-            if (glyph == null) shown.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            bool showGlyph = glyph != null && !IsBlank(glyph);
+            shown.DisplayStyle = showGlyph && PaintStyle != BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
+            if (!showGlyph) shown.DisplayStyle = ToolStripItemDisplayStyle.Text;
             shown.ToolTipText = SuperTip != null ? SuperTip.GetText() : (Hint ?? caption);
             shown.Enabled = enabled;
             shown.Visible = visibility != BarItemVisibility.Never;
             if (Alignment == BarItemLinkAlignment.Right) shown.Alignment = ToolStripItemAlignment.Right;
+        }
+
+        /// <summary>A glyph of one colour (a placeholder image) shows nothing: the caption is shown instead.</summary>
+        static bool IsBlank(Image image)
+        {
+            Bitmap bitmap = image as Bitmap;
+            if (bitmap == null || bitmap.Width * bitmap.Height > 4096) return false;
+            try
+            {
+                Color first = bitmap.GetPixel(0, 0);
+                for (int x = 0; x < bitmap.Width; x++)
+                    for (int y = 0; y < bitmap.Height; y++)
+                        if (bitmap.GetPixel(x, y) != first) return false;
+                return true;
+            }
+            catch (Exception) { return false; }
         }
 
         public void PerformClick()

@@ -28,7 +28,18 @@ namespace DevExpress.XtraBars
                     {
                         // a menu shows buttons as menu items
                         BarItem barItem = link.Item;
-                        ToolStripMenuItem menuItem = new ToolStripMenuItem(barItem.Caption, barItem.Glyph, (o, a) => barItem.PerformClick()) { Enabled = barItem.Enabled };
+                        BarCheckItem checkItem = barItem as BarCheckItem;
+                        ToolStripMenuItem menuItem = new ToolStripMenuItem(barItem.Caption, barItem.Glyph, (o, a) =>
+                        {
+                            // a check item is checked or unchecked by the click, before ItemClick
+                            if (checkItem != null) checkItem.Checked = !checkItem.Checked;
+                            barItem.PerformClick();
+                        })
+                        {
+                            Enabled = barItem.Enabled,
+                            Visible = barItem.Visibility != BarItemVisibility.Never,
+                            Checked = checkItem != null && checkItem.Checked
+                        };
                         button.DropDownItems.Add(menuItem);
                     }
                     else button.DropDownItems.Add(item);

@@ -6,9 +6,12 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         public PopupMenu() { }
+
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupMenu(IContainer container) { if (container != null) container.Add(this); }
 
         public event CancelEventHandler BeforePopup;

@@ -6,5 +6,6 @@ namespace DevExpress.XtraEditors
     public interface BaseControl
     {
         ControlBindingsCollection DataBindings { get; }
+        DevExpress.Utils.ToolTipController ToolTipController { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace DevExpress.XtraEditors
 {
     public class CheckEdit : CheckBox, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public CheckEdit()
         {
             Properties.PropertiesChanged += (s, e) =>

@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors
 {
     public class HyperLinkEdit : LinkLabel, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         readonly RepositoryItemHyperLinkEdit properties = new RepositoryItemHyperLinkEdit();
         object editValue;
 

@@ -8,6 +8,7 @@ namespace DevExpress.XtraEditors
 {
     public class ListBoxControl : ListBox, BaseControl, ISupportInitialize
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         ToolTip toolTip;
         SuperToolTip superTip;
 

@@ -7,6 +7,7 @@ namespace DevExpress.XtraEditors
 {
     public class RadioGroup : Panel, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public RepositoryItem Properties { get; } = new RepositoryItem();
         public object EditValue { get; set; }
     }

@@ -21,6 +21,7 @@ namespace DevExpress.XtraEditors
             inner.Panel1.Controls.Add(Panel1);
             inner.Panel2.Controls.Add(Panel2);
             inner.SplitterMoved += (s, e) => SplitterMoved?.Invoke(this, EventArgs.Empty);
+            inner.SizeChanged += (s, e) => ApplyPosition();
             Controls.Add(inner);
         }
 
@@ -59,6 +60,8 @@ namespace DevExpress.XtraEditors
         void ApplyPosition()
         {
             if (wantedPosition < 0) return;
+            int room = (inner.Orientation == Orientation.Vertical ? inner.Width : inner.Height) - inner.SplitterWidth - inner.Panel2MinSize;
+            if (wantedPosition > room) return; // not laid out yet: applied when it has room
             try
             {
                 inner.SplitterDistance = wantedPosition;

@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : TextBox, BaseEdit
     {
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         readonly RepositoryItem properties;
         object editValue;
         bool updating;

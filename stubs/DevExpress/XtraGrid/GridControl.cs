@@ -30,6 +30,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = System.Drawing.SystemColors.Window,
             };
             Controls.Add(Grid);
+            Grid.DataError += (s, e) => e.ThrowException = false; // a value a cell cannot show or take is left as it is
             Grid.MouseDown += (s, e) => OnMouseDown(e);
             Grid.MouseUp += (s, e) => OnMouseUp(e);
             Grid.MouseClick += (s, e) => OnMouseClick(e);

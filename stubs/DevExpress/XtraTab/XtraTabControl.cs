@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraTab.XtraTabControl (DevExpress WinForms): a TabControl of XtraTabPages; raises SelectedPageChanged.
+// TabPages holds every page, also those whose PageVisible is false (their tabs are taken out of the TabControl).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,8 +15,17 @@ namespace DevExpress.XtraTab
         readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
         bool hidingPage;
         TabHeaderLocation headerLocation;
+        XtraTabPageCollection pages;
 
         public event TabPageChangedEventHandler SelectedPageChanged;
+
+        /// <summary>All the pages, shown or not, in their order.</summary>
+        public new XtraTabPageCollection TabPages
+        {
+            get { return pages ?? (pages = new XtraTabPageCollection(this)); }
+        }
+
+        internal List<XtraTabPage> AllPages { get { return allPages; } }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -42,7 +52,7 @@ namespace DevExpress.XtraTab
             {
                 System.Drawing.Point point = PointToClient(Control.MousePosition);
                 for (int i = 0; i < TabCount; i++)
-                    if (GetTabRect(i).Contains(point)) return TabPages[i] as XtraTabPage;
+                    if (GetTabRect(i).Contains(point)) return base.TabPages[i] as XtraTabPage;
                 return null;
             }
         }
@@ -52,13 +62,29 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { SelectedTab = value; }
+            set { SelectedTab = value; RaiseIfNoHandle(); }
+        }
+
+        /// <summary>A TabControl without a handle raises no SelectedIndexChanged: raise SelectedPageChanged for a page
+        /// selected by code before the control is shown, as the real control does.</summary>
+        void RaiseIfNoHandle()
+        {
+            XtraTabPage page = SelectedTabPage;
+            if (IsHandleCreated || page == previousPage) return;
+            XtraTabPage previous = previousPage;
+            previousPage = page;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, page));
         }
 
         public int SelectedTabPageIndex
         {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
+            get { return SelectedTabPage == null ? -1 : allPages.IndexOf(SelectedTabPage); }
+            set
+            {
+                if (value >= 0 && value < allPages.Count && base.TabPages.Contains(allPages[value]))
+                    SelectedTab = allPages[value];
+                RaiseIfNoHandle();
+            }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -106,20 +132,53 @@ namespace DevExpress.XtraTab
             hidingPage = true;
             try
             {
-                if (!page.PageVisible && TabPages.Contains(page))
-                    TabPages.Remove(page);
-                else if (page.PageVisible && !TabPages.Contains(page) && allPages.Contains(page))
-                {
-                    int index = 0;
-                    foreach (XtraTabPage p in allPages)
-                    {
-                        if (p == page) break;
-                        if (TabPages.Contains(p)) index++;
-                    }
-                    TabPages.Insert(index, page);
-                }
+                if (!page.PageVisible && base.TabPages.Contains(page))
+                    base.TabPages.Remove(page);
+                else if (page.PageVisible && !base.TabPages.Contains(page) && allPages.Contains(page))
+                    ShowTab(page);
             }
             finally { hidingPage = false; }
+        }
+
+        /// <summary>Where a page's tab goes among the tabs shown: after the shown pages that come before it.</summary>
+        int ShownIndexOf(XtraTabPage page)
+        {
+            int index = 0;
+            foreach (XtraTabPage p in allPages)
+            {
+                if (p == page) break;
+                if (base.TabPages.Contains(p)) index++;
+            }
+            return index;
+        }
+
+        internal void InsertPage(int index, XtraTabPage page)
+        {
+            if (allPages.Contains(page)) RemovePage(page);
+            allPages.Insert(Math.Max(0, Math.Min(index, allPages.Count)), page);
+            page.TabControl = this;
+            if (previousPage == null) previousPage = SelectedTabPage ?? page;
+            if (!page.PageVisible) return;
+            hidingPage = true;
+            try { ShowTab(page); }
+            finally { hidingPage = false; }
+        }
+
+        /// <summary>Puts a page's tab in its place (Add when it goes last, as TabControl selects a first page added so).</summary>
+        void ShowTab(XtraTabPage page)
+        {
+            int index = ShownIndexOf(page);
+            if (index >= base.TabPages.Count) base.TabPages.Add(page);
+            else base.TabPages.Insert(index, page);
+        }
+
+        internal void RemovePage(XtraTabPage page)
+        {
+            allPages.Remove(page);
+            hidingPage = true;
+            try { if (base.TabPages.Contains(page)) base.TabPages.Remove(page); }
+            finally { hidingPage = false; }
+            page.TabControl = null;
         }
 
         public void BeginInit() { }

@@ -20,6 +20,7 @@ namespace DevExpress.XtraTreeList
         readonly TreeView view = new TreeView();
         readonly List<TreeListColumn> sortedColumns = new List<TreeListColumn>();
         readonly Dictionary<TreeListNode, DataRowView> records = new Dictionary<TreeListNode, DataRowView>();
+        readonly Dictionary<TreeListNode, TreeNode> viewNodes = new Dictionary<TreeListNode, TreeNode>();
         TreeListNode focusedNode;
         TreeListColumn focusedColumn;
         int loadCount, sortCount, initCount;
@@ -177,7 +178,11 @@ namespace DevExpress.XtraTreeList
                     for (TreeListNode p = value.ParentNode; p != null; p = p.ParentNode)
                         p.SetExpandedSilently(true);
                 FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, value));
-                NodeChanged(null);
+                TreeNode viewNode;
+                if (value != null && viewNodes.TryGetValue(value, out viewNode) && viewNode.TreeView == view)
+                    ShowSelected(viewNode);
+                else
+                    NodeChanged(null);
             }
         }
 
@@ -439,6 +444,23 @@ namespace DevExpress.XtraTreeList
             if (IsHandleCreated) BeginInvoke(action); else action();
         }
 
+        void ShowSelected(TreeNode viewNode)
+        {
+            if (showingView)
+                return;
+            showingView = true;
+            try { view.SelectedNode = viewNode; }
+            finally { showingView = false; }
+        }
+
+        /// <summary>Shows a node's new text in the plain view.</summary>
+        internal void NodeTextChanged(TreeListNode node)
+        {
+            TreeNode viewNode;
+            if (viewNodes.TryGetValue(node, out viewNode))
+                viewNode.Text = Convert.ToString(node.GetValue(0));
+        }
+
         /// <summary>Redraws the plain view after a change, unless an unbound load is open.</summary>
         internal void NodeChanged(TreeListNode node)
         {
@@ -449,6 +471,7 @@ namespace DevExpress.XtraTreeList
             {
                 view.BeginUpdate();
                 view.Nodes.Clear();
+                viewNodes.Clear();
                 TreeNode focused = null;
                 Fill(view.Nodes, Nodes, ref focused);
                 view.SelectedNode = focused;
@@ -466,6 +489,7 @@ namespace DevExpress.XtraTreeList
             {
                 TreeNode viewNode = new TreeNode(Convert.ToString(node.GetValue(0))) { Tag = node, ImageIndex = node.ImageIndex, SelectedImageIndex = node.SelectImageIndex };
                 target.Add(viewNode);
+                viewNodes[node] = viewNode;
                 if (node == focusedNode) focused = viewNode;
                 if (node.Nodes.Count > 0)
                     Fill(viewNode.Nodes, node.Nodes, ref focused);

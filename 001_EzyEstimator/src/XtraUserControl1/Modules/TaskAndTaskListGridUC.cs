@@ -205,7 +205,7 @@ namespace EzyEstimator.Modules {
                 for (int rowIndex = 0; rowIndex < this.jobPageTabDataView.Table.Rows.Count; rowIndex++) {
                     DataRow row = this.jobPageTabDataView.Table.Rows[rowIndex];
                     if (row.RowState != DataRowState.Deleted) {
-                        AddJobPageTab((int)row["JobPageID"], (string)row["JobPageName"], (bool)row["MarkCompleted"], false);
+                        AddJobPageTab((int)row["JobPageID"], (string)row["JobPageName"], (bool)row["Tag"], (bool)row["Locked"]);
                     }
                 }
             }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using DevExpress.Data.Filtering;
 using DevExpress.Skins;
 using DevExpress.XtraPrinting;
 using System.Windows;

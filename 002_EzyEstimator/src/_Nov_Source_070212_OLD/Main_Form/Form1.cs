@@ -7,19 +7,16 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.State;
 using DevExpress.XtraTab.ViewInfo;
 using ComponentGo.Core;
 using EzyEstimator.Modules;
 using EzyEstimator.Properties;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid;
 
 namespace EzyEstimator

@@ -179,6 +179,7 @@ namespace DevExpress.XtraGrid.Columns
                 Add(info);
                 info.Column.SortOrder = info.SortOrder;
                 info.Column.SortIndex = Count - 1;
+                if (Count - 1 < view.GroupedSortCount) info.Column.GroupIndex = Count - 1; // the first GroupCount sorts group the rows
             }
             view.RefreshData();
         }

@@ -91,7 +91,7 @@ namespace DevExpress.XtraTreeList.Nodes
                 Array.Resize(ref values, i + 1);
             values[i] = value;
             if (TreeList != null)
-                TreeList.NodeChanged(this);
+                TreeList.NodeTextChanged(this);
         }
 
         int IndexOf(object columnID)

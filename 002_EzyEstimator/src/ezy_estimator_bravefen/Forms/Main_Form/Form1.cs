@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraExport;
 using EzyEstimator.Modules;
 using System.Reflection;
 using DevExpress.XtraGrid;

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,6 +17,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public const int InvalidRowHandle = int.MinValue;
 
         CurrencyManager manager;
+        DataView shownView;
         List<object> rows = new List<object>();
         int focusedRowHandle = InvalidRowHandle;
         int updating;
@@ -40,6 +42,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler ShownEditor;
         public event CancelEventHandler ShowingEditor;
         public event InitNewRowEventHandler InitNewRow;
+
+        /// <summary>How many of the SortInfo sorts group the rows (GridView.GroupCount).</summary>
+        internal virtual int GroupedSortCount { get { return 0; } }
 
         public GridColumnCollection Columns { get; private set; }
         public GridColumnSortInfoCollection SortInfo { get; private set; }
@@ -107,15 +112,18 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             List<object> result = new List<object>();
             IList list = manager == null ? null : manager.List;
-            if (list == null) return result;
+            if (list == null) { shownView = null; return result; }
             string filter = ActiveFilterEnabled ? ActiveFilter.NonColumnFilter : string.Empty;
             string sort = SortString();
             DataView source = list as DataView;
+            shownView = source;
             if (source != null && (filter.Length > 0 || sort.Length > 0))
             {
                 string rowFilter = source.RowFilter;
                 if (filter.Length > 0) rowFilter = rowFilter.Length > 0 ? "(" + rowFilter + ") AND (" + filter + ")" : filter;
                 DataView view = new DataView(source.Table, rowFilter, sort.Length > 0 ? sort : source.Sort, source.RowStateFilter);
+                if (shownView == null || shownView == source || shownView.RowFilter != view.RowFilter || shownView.Sort != view.Sort) shownView = view;
+                else view = shownView;
                 foreach (DataRowView rowView in view)
                 {
                     object same = FindInList(list, rowView.Row);
@@ -172,29 +180,168 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CurrentCellChanged += (s, e) =>
             {
                 if (GridControl == null || GridControl.MainView != this || grid.CurrentCell == null) return;
-                int handle = grid.CurrentCell.RowIndex;
-                if (handle != focusedRowHandle) SetFocusedRowHandle(handle, true);
+                int handle = HandleAt(grid.CurrentCell.RowIndex);
+                if (handle >= 0 && handle != focusedRowHandle) SetFocusedRowHandle(handle, true);
             };
             grid.CellValueChanged += (s, e) =>
             {
-                if (GridControl == null || GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (GridControl == null || GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || building) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-                if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, grid[e.ColumnIndex, e.RowIndex].Value));
+                int handle = HandleAt(e.RowIndex);
+                if (column == null || handle < 0) return;
+                if (gridRows != null)
+                {
+                    // grouped rows are shown unbound: the edit goes to the data here
+                    DataRowView rowView = GetRow(handle) as DataRowView;
+                    try { if (rowView != null) rowView.Row[column.FieldName] = grid[e.ColumnIndex, e.RowIndex].Value ?? DBNull.Value; }
+                    catch (Exception) { return; } // a value the column cannot hold is not taken
+                }
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, GetRowCellValue(handle, column)));
             };
             grid.CellFormatting += (s, e) =>
             {
                 if (GridControl == null || GridControl.MainView != this || e.RowIndex < 0 || e.ColumnIndex < 0 || CustomColumnDisplayText == null) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-                if (column == null) return;
+                int handle = HandleAt(e.RowIndex);
+                if (column == null || handle < 0) return;
                 try
                 {
                     string text = e.Value == null || e.Value == DBNull.Value ? string.Empty : column.DisplayFormat.GetDisplayText(e.Value);
-                    CustomColumnDisplayTextEventArgs args = new CustomColumnDisplayTextEventArgs(column, e.Value, text, e.RowIndex);
+                    CustomColumnDisplayTextEventArgs args = new CustomColumnDisplayTextEventArgs(column, e.Value, text, handle);
                     CustomColumnDisplayText(this, args);
                     if (args.DisplayText != text) { e.Value = args.DisplayText; e.FormattingApplied = true; }
                 }
                 catch (Exception) { } // a handler that cannot show this cell leaves the plain text
             };
+            grid.RowPostPaint += (s, e) =>
+            {
+                int handle = HandleAt(e.RowIndex);
+                if (GridControl == null || GridControl.MainView != this || handle >= 0 || handle == InvalidRowHandle) return;
+                GroupRow group = groups[-handle - 1];
+                Rectangle bounds = new Rectangle(grid.RowHeadersVisible ? grid.RowHeadersWidth : 0, e.RowBounds.Top, e.RowBounds.Width, e.RowBounds.Height);
+                e.Graphics.FillRectangle(SystemBrushes.ControlLight, bounds);
+                e.Graphics.DrawString((group.Collapsed ? "+ " : "- ") + GroupText(group), grid.Font, SystemBrushes.ControlText, bounds.X + 4, bounds.Y + 3);
+            };
+            grid.CellClick += (s, e) =>
+            {
+                int handle = HandleAt(e.RowIndex);
+                if (GridControl != null && GridControl.MainView == this && handle < 0 && handle != InvalidRowHandle) ToggleGroup(-handle - 1);
+            };
+        }
+
+        /// <summary>A group row of a grouped view: its column and value, its first data row, whether it is collapsed.</summary>
+        class GroupRow
+        {
+            public GridColumn Column;
+            public object Key;
+            public int First;
+            public bool Collapsed;
+        }
+
+        readonly List<GroupRow> groups = new List<GroupRow>();
+        List<int> gridRows; // grid row -> row handle (group rows negative) while grouped, else null (the same numbers)
+        bool building;
+
+        /// <summary>The row handle shown at a row of the DataGridView.</summary>
+        protected int HandleAt(int gridRow)
+        {
+            if (gridRows == null) return gridRow;
+            return gridRow >= 0 && gridRow < gridRows.Count ? gridRows[gridRow] : InvalidRowHandle;
+        }
+
+        /// <summary>The row of the DataGridView that shows a row handle, or -1.</summary>
+        protected int GridRowOf(int handle)
+        {
+            if (gridRows == null) return handle >= 0 && GridControl != null && handle < GridControl.Grid.Rows.Count ? handle : -1;
+            return gridRows.IndexOf(handle);
+        }
+
+        string GroupText(GroupRow group)
+        {
+            string text = group.Column.DisplayFormat.GetDisplayText(group.Key);
+            CustomColumnDisplayTextEventArgs args = new CustomColumnDisplayTextEventArgs(group.Column, group.Key, group.Column.Caption + ": " + text, group.First);
+            try { CustomColumnDisplayText?.Invoke(this, args); }
+            catch (Exception) { }
+            return args.DisplayText;
+        }
+
+        /// <summary>Asks the handlers (GridView: GroupRowCollapsing/GroupRowExpanding) before a group opens or closes.</summary>
+        protected virtual bool AllowGroupToggle(int groupRowHandle, bool expanding) { return true; }
+
+        void ToggleGroup(int index)
+        {
+            GroupRow group = groups[index];
+            if (!AllowGroupToggle(-index - 1, group.Collapsed)) return;
+            SetGroupCollapsed(group, !group.Collapsed);
+        }
+
+        void SetGroupCollapsed(GroupRow group, bool collapsed)
+        {
+            group.Collapsed = collapsed;
+            if (gridRows == null || GridControl == null) return;
+            DataGridView grid = GridControl.Grid;
+            for (int i = 0; i < gridRows.Count; i++)
+            {
+                int handle = gridRows[i];
+                if (handle >= 0 && GroupOf(handle) == group)
+                {
+                    if (collapsed && grid.CurrentCell != null && grid.CurrentCell.RowIndex == i) grid.CurrentCell = null;
+                    grid.Rows[i].Visible = !collapsed;
+                }
+            }
+            grid.InvalidateRow(gridRows.IndexOf(-groups.IndexOf(group) - 1));
+        }
+
+        GroupRow GroupOf(int handle)
+        {
+            GroupRow found = null;
+            foreach (GroupRow group in groups) if (group.First <= handle) found = group;
+            return found;
+        }
+
+        /// <summary>Opens or closes every group.</summary>
+        protected void SetAllGroupsCollapsed(bool collapsed)
+        {
+            foreach (GroupRow group in groups) if (group.Collapsed != collapsed) SetGroupCollapsed(group, collapsed);
+        }
+
+        /// <summary>Shows grouped rows unbound: a group row before each group's data rows.</summary>
+        void ShowGroupedRows(DataGridView grid, GridColumn groupColumn)
+        {
+            Dictionary<object, bool> collapsed = new Dictionary<object, bool>();
+            foreach (GroupRow group in groups) if (group.Key != null) collapsed[group.Key] = group.Collapsed;
+            building = true;
+            try
+            {
+                if (grid.DataSource != null) grid.DataSource = null;
+                grid.Rows.Clear();
+                groups.Clear();
+                gridRows = new List<int>();
+                object last = new object();
+                for (int h = 0; h < rows.Count; h++)
+                {
+                    object key = GetRowCellValue(h, groupColumn.FieldName);
+                    if (!Equals(key, last))
+                    {
+                        bool wasCollapsed;
+                        groups.Add(new GroupRow { Column = groupColumn, Key = key, First = h, Collapsed = key != null && collapsed.TryGetValue(key, out wasCollapsed) && wasCollapsed });
+                        grid.Rows[grid.Rows.Add()].ReadOnly = true;
+                        gridRows.Add(-groups.Count);
+                        last = key;
+                    }
+                    object[] values = new object[grid.Columns.Count];
+                    for (int c = 0; c < values.Length; c++)
+                    {
+                        GridColumn column = grid.Columns[c].Tag as GridColumn;
+                        object value = column == null ? null : GetRowCellValue(h, column.FieldName);
+                        values[c] = value == DBNull.Value ? null : value;
+                    }
+                    int index = grid.Rows.Add(values);
+                    gridRows.Add(h);
+                    if (groups[groups.Count - 1].Collapsed) grid.Rows[index].Visible = false;
+                }
+            }
+            finally { building = false; }
         }
 
         /// <summary>Shows the rows in the GridControl's DataGridView.</summary>
@@ -210,25 +357,29 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.Columns.Clear();
                 foreach (GridColumn column in visible)
                 {
-                    DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn
-                    {
-                        DataPropertyName = column.FieldName,
-                        HeaderText = column.Caption,
-                        Name = column.Name ?? column.FieldName,
-                        Width = column.Width > 0 ? column.Width : 75,
-                        ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly,
-                        Tag = column,
-                    };
+                    // a check editor shows as a check box, every other editor as text
+                    DataGridViewColumn gridColumn = column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit
+                        ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    gridColumn.DataPropertyName = column.FieldName;
+                    gridColumn.HeaderText = column.Caption;
+                    gridColumn.Name = column.Name ?? column.FieldName;
+                    gridColumn.Width = column.Width > 0 ? column.Width : 75;
+                    gridColumn.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly || (column.ColumnEdit != null && column.ColumnEdit.ReadOnly);
+                    gridColumn.Tag = column;
                     if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString)) gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
                     grid.Columns.Add(gridColumn);
                 }
             }
-            DataView source = manager == null ? null : manager.List as DataView;
-            grid.DataSource = null;
-            if (rows.Count > 0 && rows.All(r => r is DataRowView))
+            GridColumn groupColumn = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).FirstOrDefault();
+            if (groupColumn != null && rows.All(r => r is DataRowView))
+                ShowGroupedRows(grid, groupColumn);
+            else
             {
-                BindingSource binding = new BindingSource { DataSource = rows.Cast<DataRowView>().ToList() };
-                grid.DataSource = binding;
+                // a DataView is shown as it is (the same list manager when it is the source); other lists as they are
+                gridRows = null;
+                groups.Clear();
+                object shown = shownView ?? (object)(manager == null ? null : manager.List);
+                if (!ReferenceEquals(grid.DataSource, shown)) grid.DataSource = shown;
             }
             grid.ResumeLayout();
         }
@@ -248,10 +399,11 @@ namespace DevExpress.XtraGrid.Views.Base
                     finally { syncing = false; }
                 }
             }
-            if (GridControl != null && GridControl.MainView == this && handle >= 0 && handle < GridControl.Grid.Rows.Count)
+            int gridRow = GridControl != null && GridControl.MainView == this && handle >= 0 ? GridRowOf(handle) : -1;
+            if (gridRow >= 0)
             {
-                DataGridViewRow row = GridControl.Grid.Rows[handle];
-                if (!row.Selected) { GridControl.Grid.ClearSelection(); row.Selected = true; }
+                DataGridViewRow row = GridControl.Grid.Rows[gridRow];
+                if (!row.Selected && row.Visible) { GridControl.Grid.ClearSelection(); row.Selected = true; }
             }
             // like the real grid, the first row is focused when the data is first shown (the handle is made), not before
             bool shown = GridControl != null && GridControl.IsHandleCreated;
@@ -306,7 +458,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
 
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : null; }
+        /// <summary>The data row of a handle; for a group row, its first data row (so group handlers find their group).</summary>
+        public object GetRow(int rowHandle)
+        {
+            if (rowHandle < 0 && rowHandle != InvalidRowHandle && -rowHandle - 1 < groups.Count) rowHandle = groups[-rowHandle - 1].First;
+            return IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
+        }
         public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
 
         public DataRow GetDataRow(int rowHandle)
@@ -409,8 +566,25 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle)
         {
-            if (GridControl != null && GridControl.MainView == this && rowHandle >= 0 && rowHandle < GridControl.Grid.Rows.Count)
-                GridControl.Grid.InvalidateRow(rowHandle);
+            int gridRow = GridControl != null && GridControl.MainView == this ? GridRowOf(rowHandle) : -1;
+            if (gridRow < 0) return;
+            if (gridRows != null)
+            {
+                // unbound rows take the data's values again
+                DataGridView grid = GridControl.Grid;
+                building = true;
+                try
+                {
+                    for (int c = 0; c < grid.Columns.Count; c++)
+                    {
+                        GridColumn column = grid.Columns[c].Tag as GridColumn;
+                        object value = column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+                        grid[c, gridRow].Value = value == DBNull.Value ? null : value;
+                    }
+                }
+                finally { building = false; }
+            }
+            GridControl.Grid.InvalidateRow(gridRow);
         }
 
         public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }

@@ -57,7 +57,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
 
-        public int GroupCount { get { return Math.Max(groupCount, Columns.Count(c => c.GroupIndex >= 0)); } set { groupCount = value; } }
+        public int GroupCount
+        {
+            get { return Math.Max(groupCount, Columns.Count(c => c.GroupIndex >= 0)); }
+            set
+            {
+                groupCount = value;
+                for (int i = 0; i < SortInfo.Count; i++) SortInfo[i].Column.GroupIndex = i < value ? i : -1;
+                RefreshData();
+            }
+        }
+
+        internal override int GroupedSortCount { get { return groupCount; } }
 
         public int TopRowIndex
         {
@@ -82,7 +93,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
-            if (GridControl == null || GridControl.MainView != this || rowHandle < 0 || rowHandle >= GridControl.Grid.Rows.Count) return;
+            if (GridControl == null || GridControl.MainView != this) return;
+            rowHandle = GridRowOf(rowHandle);
+            if (rowHandle < 0) return;
             DataGridView grid = GridControl.Grid;
             int shown = Math.Max(1, grid.DisplayedRowCount(false));
             if (rowHandle < grid.FirstDisplayedScrollingRowIndex || rowHandle >= grid.FirstDisplayedScrollingRowIndex + shown)
@@ -92,8 +105,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
+        public void ExpandAllGroups() { SetAllGroupsCollapsed(false); }
+        public void CollapseAllGroups() { SetAllGroupsCollapsed(true); }
+
+        protected override bool AllowGroupToggle(int groupRowHandle, bool expanding)
+        {
+            RowAllowEventArgs e = new RowAllowEventArgs(groupRowHandle, true);
+            if (expanding) GroupRowExpanding?.Invoke(this, e); else GroupRowCollapsing?.Invoke(this, e);
+            return e.Allow;
+        }
         public void InvalidateColumnHeader(GridColumn column) { Invalidate(); }
         public void InvalidateFooter() { Invalidate(); }
         public void BestFitColumns() { }
@@ -115,7 +135,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     break;
                 case DataGridViewHitTestType.Cell:
                     info.HitTest = GridHitTest.RowCell;
-                    info.RowHandle = hit.RowIndex;
+                    info.RowHandle = HandleAt(hit.RowIndex);
                     break;
                 case DataGridViewHitTestType.TopLeftHeader:
                     info.HitTest = GridHitTest.ColumnPanel;
