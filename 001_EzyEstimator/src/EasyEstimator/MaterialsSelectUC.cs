@@ -350,8 +350,13 @@ namespace EzyEstimator
                 return false;
             if (materialsBinding.Position == -1 || materialsBinding.Position != oldPosition)
                 return false;
-            Control ctrl = sender as Control;
+            BaseEdit ctrl = sender as BaseEdit;
             if (ctrl == null || ctrl.DataBindings.Count == 0)
+                return false;
+            //the bindings refill the controls when the selection moves: only a value unlike the row's is an edit
+            object rowValue = GetSelectedMaterial[ctrl.DataBindings[0].BindingMemberInfo.BindingField];
+            object editValue = ctrl.EditValue;
+            if (Equals(rowValue, editValue) || (rowValue == DBNull.Value && (editValue == null || "".Equals(editValue))))
                 return false;
             ctrl.DataBindings[0].WriteValue();
             return true;

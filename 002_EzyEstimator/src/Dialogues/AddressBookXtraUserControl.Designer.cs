@@ -265,8 +265,8 @@ namespace EzyEstimator
             this.HeaderText = "Address Book";
             this.Name = "AddressBookXtraUserControl";
             this.Size = new System.Drawing.Size(260, 600);
-            this.Controls.SetChildIndex(this.panelControl1, 0);
             this.Controls.SetChildIndex(this.headerPanel, 0);
+            this.Controls.SetChildIndex(this.panelControl1, 0);
             this.detailsPanelControl.ResumeLayout(false);
             this.panelControl1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -50,6 +50,7 @@ namespace EzyEstimator
         };
 
         private List<PreferenceEditor> editors = new List<PreferenceEditor>();
+        private ToolTip pathToolTip = new ToolTip();
         private DataTable abDataTable;
         private bool customFieldsChanged = false;
 
@@ -242,7 +243,7 @@ namespace EzyEstimator
             label.Location = new Point(8, top + 3);
             label.Size = new Size(220, 14);
             editor.Location = new Point(232, top);
-            if (editor.Width < 60 || editor.Width > 260)
+            if (!(editor is CheckBox))
             {
                 editor.Width = 220;
             }
@@ -301,6 +302,7 @@ namespace EzyEstimator
                 {
                     text.Tag = kind;
                     text.DoubleClick += new EventHandler(pathTextBox_DoubleClick);
+                    pathToolTip.SetToolTip(text, "Double-click to browse");
                 }
                 editor = text;
             }

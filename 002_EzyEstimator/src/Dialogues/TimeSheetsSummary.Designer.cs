@@ -132,8 +132,8 @@ namespace EzyEstimator
             this.HeaderText = "Cost Tracking Summary";
             this.Name = "TimeSheetsSummary";
             this.Size = new System.Drawing.Size(330, 330);
-            this.Controls.SetChildIndex(this.panelControl3, 0);
             this.Controls.SetChildIndex(this.headerPanel, 0);
+            this.Controls.SetChildIndex(this.panelControl3, 0);
             this.panelControl1.ResumeLayout(false);
             this.panelControl3.ResumeLayout(false);
             this.ResumeLayout(false);

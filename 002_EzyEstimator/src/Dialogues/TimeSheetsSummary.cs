@@ -297,10 +297,10 @@ namespace EzyEstimator
                     for (int col = 0; col < 4; col++)
                     {
                         string format = (row == 0 && col < 3) ? "N2" : (col == 3 ? "0.##'%'" : "C2");
-                        valueTextEdits[row * 4 + col].DataBindings.Add(new Binding("Text", projectDataView, summaryRows[row][col + 1], true, DataSourceUpdateMode.Never, "", format));
+                        valueTextEdits[row * 4 + col].DataBindings.Add(CreateBinding(summaryRows[row][col + 1], format));
                     }
                 }
-                adjustedProfitTextEdit.DataBindings.Add(new Binding("Text", projectDataView, "TotalsProjectAdjustedProfit", true, DataSourceUpdateMode.Never, "", "C2"));
+                adjustedProfitTextEdit.DataBindings.Add(CreateBinding("TotalsProjectAdjustedProfit", "C2"));
 
                 projBinding = this.BindingContext[projectDataView];
             }
@@ -308,6 +308,20 @@ namespace EzyEstimator
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Timesheets summary Bindings failed");
             }
+        }
+
+        /// <summary>
+        /// A read-only binding of a Project column showing its value in format.
+        /// </summary>
+        private Binding CreateBinding(string column, string format)
+        {
+            Binding binding = new Binding("Text", projectDataView, column);
+            binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            binding.Format += delegate(object sender, ConvertEventArgs e)
+            {
+                e.Value = e.Value is decimal ? ((decimal)e.Value).ToString(format) : "";
+            };
+            return binding;
         }
 
         private void ControlsReadValues()

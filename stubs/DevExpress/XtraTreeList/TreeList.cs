@@ -18,6 +18,7 @@ namespace DevExpress.XtraTreeList
     public class TreeList : Panel, ISupportInitialize
     {
         readonly TreeView view = new TreeView();
+        readonly Panel header = new Panel();
         readonly List<TreeListColumn> sortedColumns = new List<TreeListColumn>();
         readonly Dictionary<TreeListNode, DataRowView> records = new Dictionary<TreeListNode, DataRowView>();
         readonly Dictionary<TreeListNode, TreeNode> viewNodes = new Dictionary<TreeListNode, TreeNode>();
@@ -37,11 +38,45 @@ namespace DevExpress.XtraTreeList
             view.BeforeExpand += (s, e) => ViewExpandRequest(e, true);
             view.BeforeCollapse += (s, e) => ViewExpandRequest(e, false);
             view.AfterSelect += (s, e) => { if (!showingView && e.Node != null) FocusedNode = (TreeListNode)e.Node.Tag; };
-            view.MouseDown += (s, e) => { SelectNodeAt(e.Location); OnMouseDown(e); };
-            view.MouseUp += (s, e) => OnMouseUp(e);
-            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            view.MouseDown += (s, e) => { SelectNodeAt(e.Location); OnMouseDown(Moved(e, view)); };
+            view.MouseUp += (s, e) => OnMouseUp(Moved(e, view));
+            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(Moved(e, view));
             view.DoubleClick += (s, e) => OnDoubleClick(e);
+            // the column headers: captions of the visible columns, shown while OptionsView.ShowColumns
+            header.Dock = DockStyle.Top;
+            header.Height = 18;
+            header.Paint += PaintHeader;
+            header.MouseDown += (s, e) => OnMouseDown(Moved(e, header));
+            header.MouseUp += (s, e) => OnMouseUp(Moved(e, header));
+            OptionsView.Changed += (s, e) => { header.Visible = OptionsView.ShowColumns; NodeChanged(null); };
             Controls.Add(view);
+            Controls.Add(header);
+        }
+
+        static MouseEventArgs Moved(MouseEventArgs e, Control from)
+        {
+            return new MouseEventArgs(e.Button, e.Clicks, e.X + from.Left, e.Y + from.Top, e.Delta);
+        }
+
+        List<TreeListColumn> VisibleColumns()
+        {
+            List<TreeListColumn> visible = new List<TreeListColumn>();
+            foreach (TreeListColumn column in Columns)
+                if (column.Visible) visible.Add(column);
+            visible.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
+            return visible;
+        }
+
+        void PaintHeader(object sender, PaintEventArgs e)
+        {
+            int x = 0;
+            foreach (TreeListColumn column in VisibleColumns())
+            {
+                Rectangle r = new Rectangle(x, 0, column.Width, header.Height - 1);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+                TextRenderer.DrawText(e.Graphics, column.Caption, Font, r, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                x += column.Width;
+            }
         }
 
         public TreeListNodes Nodes { get; }
@@ -408,6 +443,17 @@ namespace DevExpress.XtraTreeList
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
             TreeListHitInfo info = new TreeListHitInfo { MousePoint = pt, HitInfoType = HitInfoType.Empty };
+            if (header.Visible && header.Bounds.Contains(pt))
+            {
+                int x = 0;
+                foreach (TreeListColumn column in VisibleColumns())
+                {
+                    if (pt.X < x + column.Width)
+                        return new TreeListHitInfo { MousePoint = pt, HitInfoType = HitInfoType.Column, Column = column };
+                    x += column.Width;
+                }
+                return info;
+            }
             TreeNode viewNode = view.GetNodeAt(view.PointToClient(PointToScreen(pt)));
             if (viewNode != null)
             {
@@ -453,17 +499,33 @@ namespace DevExpress.XtraTreeList
             finally { showingView = false; }
         }
 
+        /// <summary>The first cell; while the columns show, the node's other visible cells follow it.</summary>
+        string DisplayText(TreeListNode node)
+        {
+            string text = Convert.ToString(node.GetValue(0));
+            if (!OptionsView.ShowColumns)
+                return text;
+            foreach (TreeListColumn column in VisibleColumns())
+            {
+                if (column.AbsoluteIndex == 0) continue;
+                string cell = column.Format.GetDisplayText(node.GetValue(column));
+                if (cell != "") text += "  |  " + cell;
+            }
+            return text;
+        }
+
         /// <summary>Shows a node's new text in the plain view.</summary>
         internal void NodeTextChanged(TreeListNode node)
         {
             TreeNode viewNode;
             if (viewNodes.TryGetValue(node, out viewNode))
-                viewNode.Text = Convert.ToString(node.GetValue(0));
+                viewNode.Text = DisplayText(node);
         }
 
         /// <summary>Redraws the plain view after a change, unless an unbound load is open.</summary>
         internal void NodeChanged(TreeListNode node)
         {
+            header.Invalidate();
             if (loadCount > 0 || initCount > 0)
                 return;
             showingView = true;
@@ -487,7 +549,7 @@ namespace DevExpress.XtraTreeList
         {
             foreach (TreeListNode node in nodes)
             {
-                TreeNode viewNode = new TreeNode(Convert.ToString(node.GetValue(0))) { Tag = node, ImageIndex = node.ImageIndex, SelectedImageIndex = node.SelectImageIndex };
+                TreeNode viewNode = new TreeNode(DisplayText(node)) { Tag = node, ImageIndex = node.ImageIndex, SelectedImageIndex = node.SelectImageIndex };
                 target.Add(viewNode);
                 viewNodes[node] = viewNode;
                 if (node == focusedNode) focused = viewNode;
@@ -503,7 +565,16 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListOptionsView
     {
-        public bool ShowColumns { get; set; } = true;
+        bool showColumns = true;
+
+        internal event EventHandler Changed;
+
+        public bool ShowColumns
+        {
+            get { return showColumns; }
+            set { showColumns = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
+
         public bool AutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowHorzLines { get; set; } = true;
