@@ -100,8 +100,6 @@ namespace DevExpress.XtraTreeList
             set { view.ImageList = value as ImageList; }
         }
 
-        public object StateImageList { get; set; }
-
         #region Events
         public event BeforeExpandEventHandler BeforeExpand;
         public event NodeEventHandler AfterExpand;
@@ -238,28 +236,6 @@ namespace DevExpress.XtraTreeList
         {
             foreach (TreeListNode node in AllNodes(Nodes))
                 node.Expanded = false;
-        }
-
-        public void ExpandAll()
-        {
-            BeginUnboundLoad();
-            for (int i = 0; i < 100; i++) // children appear as their parents expand
-            {
-                bool any = false;
-                foreach (TreeListNode node in AllNodes(Nodes))
-                    if (!node.Expanded && node.HasChildren) { node.Expanded = true; any = node.Expanded || any; }
-                if (!any) break;
-            }
-            EndUnboundLoad();
-        }
-
-        /// <summary>Finds the first node (depth first, as the nodes stand) whose cell in the column equals the value.</summary>
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
-        {
-            foreach (TreeListNode node in AllNodes(Nodes))
-                if (Equals(node.GetValue(fieldName), value))
-                    return node;
-            return null;
         }
 
         static IEnumerable<TreeListNode> AllNodes(TreeListNodes nodes)
@@ -586,7 +562,6 @@ namespace DevExpress.XtraTreeList
     {
         public bool AllowExpandOnDblClick { get; set; } = true;
         public bool PopulateServiceColumns { get; set; }
-        public bool Editable { get; set; } = true;
     }
 
     public class TreeListOptionsMenu
@@ -598,7 +573,6 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool MultiSelect { get; set; }
     }
 
     public class TreeListAppearanceCollection

@@ -77,7 +77,6 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowMoveToCustomizationForm { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
     }
@@ -105,15 +104,6 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn ColumnByName(string name)
         {
             return list.Find(c => c.Name == name);
-        }
-
-        public TreeListColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
-
-        public TreeListColumn Add()
-        {
-            TreeListColumn column = new TreeListColumn();
-            Add(column);
-            return column;
         }
 
         public void Add(TreeListColumn column)
