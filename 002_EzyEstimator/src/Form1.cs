@@ -20,7 +20,7 @@ namespace EzyEstimator {
             //fix the time of day to always start on Project time for new tasks
             //(i.e. if the start day is before daily start time, it is set to daily start time... 
             // or if the start day is after daily finish time it is set to the following day and the start time is set)
-            if (currentStart.TimeOfDay >= taskRow.DailyStart.AddHours(taskRow.HoursPerDay).TimeOfDay) {
+            if (currentStart.TimeOfDay >= taskRow.DailyStart.AddHours((double)taskRow.HoursPerDay).TimeOfDay) {
                 //set the time to 00:00:00 first
                 currentStart = currentStart.Subtract(currentStart.TimeOfDay);
 

@@ -37,6 +37,56 @@ namespace EzyEstimator
             }
         }
 
+        // opens a Master Project file (.emp): the creator picks the project in the selector,
+        // a contractor gets the project that his login belongs to
+        private void OpenELVAVIA(string empFile)
+        {
+            if (!System.IO.File.Exists(empFile))
+                return;
+
+            // setup the Application as if just opening
+            SetApplicationToStartUpMode();
+
+            elvaViaDataset = new ELVAVIADataSet();
+            elvaViaDataset.ReadXml(empFile, XmlReadMode.IgnoreSchema);
+            elvaViaDataset.ELVAVIADataTable[0].ELVAVIAFileLocation = empFile;
+            elvaViaDataset.AcceptChanges();
+
+            using (TELoginXtraForm login = new TELoginXtraForm())
+            {
+                login.LoginTitleText = "ELVAVIA Login";
+                login.HintTextReadOnly = true;
+                login.HintText = elvaViaDataset.CreatorDataTable[0].CreatorHint;
+
+                while (login.ShowDialog(this) != DialogResult.Cancel)
+                {
+                    if (CheckELVAVIALogin(elvaViaDataset.CreatorDataTable[0], login))
+                    {
+                        IsCreator = true;
+                        String pFileDir = "";
+                        String pFileName = "";
+                        IsMastProj = ShowELVAVIASelectorForm(ref pFileDir, ref pFileName);
+                        LoadMPFile(pFileDir, pFileName);
+                        return;
+                    }
+
+                    foreach (ELVAVIADataSet.CPDataTableRow cPRow in elvaViaDataset.CPDataTable.Rows)
+                    {
+                        if (CheckELVAVIANonCreatorLogin(login, cPRow))
+                        {
+                            IsCreator = false;
+                            LoadMPFile(cPRow.CPFileLocation, cPRow.CPName);
+                            return;
+                        }
+                    }
+
+                    if (XtraMessageBox.Show("The user name or password is incorrect!\nTry again?",
+                        "Login Error", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Cancel)
+                        return;
+                }
+            }
+        }
+
         private void pFileSelector_browseFileButtonClicked(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             if (elvaViaDataset != null & pFileSelector != null)

@@ -206,7 +206,7 @@ namespace EzyEstimator
 
         private void Assemblies_saveTaskButtonClicked(object sender, EventArgs e)
         {
-            DataRowView drView = taskAndTaskListGridUC1.GetSelectedTask;
+            DataRowView drView = (DataRowView)taskAndTaskListGridUC1.GetSelectedTask;
 
             EzyDataSet.TaskDataTableRow ezTaskRow = (EzyDataSet.TaskDataTableRow)drView.Row;
             if (ezTaskRow == null)

@@ -287,9 +287,24 @@ namespace ComponentGo.Calendars
             }
         }
 
+        /// <summary>A right click on the dates offers the available resolutions.</summary>
+        void ShowResolutionMenu(Point location)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (HoursResolutions resolution in Enum.GetValues(typeof(HoursResolutions)))
+            {
+                if ((AvailableResolutions & resolution) == 0 || menu.Items.ContainsKey(resolution.ToString())) continue;
+                HoursResolutions chosen = resolution;
+                ToolStripMenuItem item = new ToolStripMenuItem(resolution.ToString(), null, (s, a) => HoursResolution = chosen) { Name = resolution.ToString(), Checked = resolution == hoursResolution };
+                menu.Items.Add(item);
+            }
+            if (menu.Items.Count > 0) menu.Show(this, location);
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             Focus();
+            if (e.Button == MouseButtons.Right && e.Y < GetDatesHeaderHeight) ShowResolutionMenu(e.Location);
             Appointment hit = HitAppointmentTest(e.Location);
             if (hit != null)
             {

@@ -45,6 +45,8 @@ namespace DevExpress.XtraGrid
         public DataGridView Grid { get; private set; }
 
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        /// <summary>The views the grid holds (those of ViewCollection).</summary>
+        public List<BaseView> Views { get { return ViewCollection; } }
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public GridLevelNode LevelTree { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
@@ -73,9 +75,46 @@ namespace DevExpress.XtraGrid
                 {
                     value.GridControl = this;
                     if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    ColumnView columnView = value as ColumnView;
+                    if (columnView != null) columnView.FocusedRowChanged += (s, e) => ShowDetail();
                 }
                 OnDataChanged();
             }
+        }
+
+        DataGridView detail;
+
+        /// <summary>The first detail level (LevelTree) is shown under the rows: the child rows of the focused row.</summary>
+        void ShowDetail()
+        {
+            GridLevelNode node = null;
+            foreach (GridLevelNode n in LevelTree.Nodes) if (node == null && !string.IsNullOrEmpty(n.RelationName) && n.LevelTemplate is ColumnView) node = n;
+            if (node == null) return;
+            if (detail == null)
+            {
+                detail = new DataGridView
+                {
+                    Dock = DockStyle.Bottom,
+                    Height = Math.Max(80, Height / 3),
+                    ReadOnly = true,
+                    AutoGenerateColumns = false,
+                    AllowUserToAddRows = false,
+                    RowHeadersVisible = false,
+                    BackgroundColor = System.Drawing.SystemColors.Window,
+                };
+                detail.DataError += (s, e) => e.ThrowException = false;
+                Controls.Add(detail);
+                Grid.BringToFront();
+            }
+            detail.Columns.Clear();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in ((ColumnView)node.LevelTemplate).Columns)
+            {
+                if (!column.Visible) continue;
+                detail.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, HeaderText = column.Caption, Width = column.Width > 0 ? column.Width : 75 });
+            }
+            System.Data.DataRowView current = ((ColumnView)mainView).GetFocusedRow() as System.Data.DataRowView;
+            try { detail.DataSource = current == null ? null : current.CreateChildView(node.RelationName); }
+            catch (ArgumentException) { detail.DataSource = null; } // no such relation in the data
         }
 
         public BaseView FocusedView { get { return mainView; } }

@@ -4,8 +4,10 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintingSystem : Component
+    public class PrintingSystem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PrintingSystem() { }
         public PrintingSystem(IContainer container) { if (container != null) container.Add(this); }
 

@@ -193,6 +193,19 @@ namespace DevExpress.XtraTreeList
             return false;
         }
 
+        /// <summary>Expands the node's parents and scrolls the node into view.</summary>
+        public void MakeNodeVisible(TreeListNode node)
+        {
+            if (node == null)
+                return;
+            for (TreeListNode p = node.ParentNode; p != null; p = p.ParentNode)
+                p.SetExpandedSilently(true);
+            NodeChanged(null);
+            TreeNode viewNode;
+            if (viewNodes.TryGetValue(node, out viewNode) && viewNode.TreeView == view)
+                viewNode.EnsureVisible();
+        }
+
         /// <summary>Focusing raises BeforeFocusNode (which may refuse) and FocusedNodeChanged.</summary>
         public TreeListNode FocusedNode
         {

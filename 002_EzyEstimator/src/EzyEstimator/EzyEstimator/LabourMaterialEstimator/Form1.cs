@@ -213,7 +213,7 @@ namespace EzyEstimator
 
         private void contractorRates1_deleteSkillFromSkillListButton_Click(object sender, EventArgs e)
         {
-            DataRowView currentDataView = contractorRates1.GetSelectedSkillListSkill;
+            DataRowView currentDataView = (DataRowView)contractorRates1.GetSelectedSkillListSkill;
             if (currentDataView != null)
             {
                 GlobalDataSet.SkillListDataTableRow row = (GlobalDataSet.SkillListDataTableRow)currentDataView.Row;
@@ -375,7 +375,7 @@ namespace EzyEstimator
                 //ended unless trial
                 if (!trialExpired)
                 {
-                    globalDataSet1.WriteXml(folderLocation + "\\AddressBooks.eab");
+                    globalDataSet1.WriteXml(Path.Combine(folderLocation, "AddressBooks.eab"));
                 }
 
                 e.Cancel = !SaveMaterialsDataBase();

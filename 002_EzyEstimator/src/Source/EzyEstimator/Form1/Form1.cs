@@ -109,7 +109,7 @@ namespace EzyEstimator
             if (taskAndTaskListGridUC1.IsTaskPersonnelGridShown)
             {
                 DataRowView dRV;
-                dRV = taskAndTaskListGridUC1.GetSelectedPerson;
+                dRV = (DataRowView)taskAndTaskListGridUC1.GetSelectedPerson;
 
                 if (dRV == null)
                 {
@@ -135,7 +135,7 @@ namespace EzyEstimator
             else // Or the materials grid.
             {
                 DataRowView dRV;
-                dRV = taskAndTaskListGridUC1.GetSelectedMaterial;
+                dRV = (DataRowView)taskAndTaskListGridUC1.GetSelectedMaterial;
 
                 if (dRV == null)
                 {
@@ -161,7 +161,7 @@ namespace EzyEstimator
                         // Save DataSet tables
                         EnableMaterialsUCSaveButton();
                         // Now recalc totals.
-                        DataRowView dRVT = taskAndTaskListGridUC1.GetSelectedTask;
+                        DataRowView dRVT = (DataRowView)taskAndTaskListGridUC1.GetSelectedTask;
                         CalcMaterialsTotals((EzyDataSet.TaskDataTableRow)dRVT.Row);
                     }
                 }
@@ -173,7 +173,7 @@ namespace EzyEstimator
 
         private void taskAndTaskListGridUC1_deleteTaskClick(object sender, EventArgs e)
         {
-            DataRowView dRV = taskAndTaskListGridUC1.GetSelectedTask;
+            DataRowView dRV = (DataRowView)taskAndTaskListGridUC1.GetSelectedTask;
             string message = "Are you sure you want to delete this Task!";
             string task = (string)dRV["Task"];
 
@@ -200,7 +200,7 @@ namespace EzyEstimator
                 }
             }
 
-            DataRowView abovePrevTaskDRV = taskAndTaskListGridUC1.GetTaskAbove;
+            DataRowView abovePrevTaskDRV = (DataRowView)taskAndTaskListGridUC1.GetTaskAbove;
 
             int abovePrevTaskID = 0;
 

@@ -199,7 +199,7 @@ namespace EzyEstimator
             if (sv =="FirstRun")
             {
                 sv = CreateMyDocumentsFolders(sv);
-                if (!File.Exists(sv + "\\AddressBooks.eab"))
+                if (!File.Exists(Path.Combine(sv, "AddressBooks.eab")))
                 {
                     if (globalDataSet1.EventDataTable.Rows.Count == 0)
                     {
@@ -207,16 +207,16 @@ namespace EzyEstimator
                         eventRow.Event = suppliers[suppliers.Length - 1];
                         globalDataSet1.EventDataTable.AddEventDataTableRow(eventRow);
                     }
-                    globalDataSet1.WriteXml(sv + "\\AddressBooks.eab");
+                    globalDataSet1.WriteXml(Path.Combine(sv, "AddressBooks.eab"));
                     EzyEstimator.Properties.Settings.Default.PrefABSavePath = sv;
                 }
             }
      
-            if (File.Exists(sv + "\\AddressBooks.eab") & LoadLocalAB)
+            if (File.Exists(Path.Combine(sv, "AddressBooks.eab")) & LoadLocalAB)
             {
                 try
                 {
-                    globalDataSet1.ReadXml(sv + "\\AddressBooks.eab");
+                    globalDataSet1.ReadXml(Path.Combine(sv, "AddressBooks.eab"));
                     EzyEstimator.Properties.Settings.Default.PrefABSavePath = sv;
                     SetRecentProjects();
                     laborSelectUC1.UpdateFormulaList();
@@ -242,14 +242,14 @@ namespace EzyEstimator
                 {
                     try
                     {
-                        if (!Directory.Exists(defPath + "\\Ezy Estimator"))
+                        if (!Directory.Exists(Path.Combine(defPath, "Ezy Estimator")))
                         {
-                            Directory.CreateDirectory(defPath + "\\Ezy Estimator");
+                            Directory.CreateDirectory(Path.Combine(defPath, "Ezy Estimator"));
                         }
-                        defPath = defPath + "\\Ezy Estimator";
-                        globalDataSet1.WriteXml(defPath + "\\AddressBooks.eab");
+                        defPath = Path.Combine(defPath, "Ezy Estimator");
+                        globalDataSet1.WriteXml(Path.Combine(defPath, "AddressBooks.eab"));
                         EzyEstimator.Properties.Settings.Default.PrefABSavePath = defPath;
-                        globalDataSet1.ReadXml(defPath + "\\AddressBooks.eab");
+                        globalDataSet1.ReadXml(Path.Combine(defPath, "AddressBooks.eab"));
                         EzyEstimator.Properties.Settings.Default.Save();
                     }
                     catch
@@ -277,7 +277,7 @@ namespace EzyEstimator
                                 using (Ab)
                                 {
                                     globalDataSet1.ReadXml(Ab);
-                                    EzyEstimator.Properties.Settings.Default.PrefABSavePath = loadAbFile.FileName.Remove(loadAbFile.FileName.LastIndexOf("\\"));
+                                    EzyEstimator.Properties.Settings.Default.PrefABSavePath = Path.GetDirectoryName(loadAbFile.FileName);
                                 }
                             }
                         }
@@ -378,14 +378,14 @@ namespace EzyEstimator
         private static string CreateMyDocumentsFolders( string savepath)
         {
             savepath = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            EzyEstimator.Properties.Settings.Default.PrefABSavePath = savepath + "\\Ezy Estimator";
-            EzyEstimator.Properties.Settings.Default.PrefProjectsSavePath = savepath + "\\Ezy Estimator\\Projects";
-            EzyEstimator.Properties.Settings.Default.PrefReportsSavePath = savepath + "\\Ezy Estimator\\Reports";
-            EzyEstimator.Properties.Settings.Default.PrefProjectFilesSavePath = savepath + "\\Ezy Estimator\\Projects\\Project Files";
-            EzyEstimator.Properties.Settings.Default.PrefMaterialsSavePath = savepath + "\\Ezy Estimator\\Materials";
-            if (!Directory.Exists(savepath + "\\Ezy Estimator\\Favorites"))
+            EzyEstimator.Properties.Settings.Default.PrefABSavePath = Path.Combine(savepath, "Ezy Estimator");
+            EzyEstimator.Properties.Settings.Default.PrefProjectsSavePath = Path.Combine(savepath, "Ezy Estimator", "Projects");
+            EzyEstimator.Properties.Settings.Default.PrefReportsSavePath = Path.Combine(savepath, "Ezy Estimator", "Reports");
+            EzyEstimator.Properties.Settings.Default.PrefProjectFilesSavePath = Path.Combine(savepath, "Ezy Estimator", "Projects", "Project Files");
+            EzyEstimator.Properties.Settings.Default.PrefMaterialsSavePath = Path.Combine(savepath, "Ezy Estimator", "Materials");
+            if (!Directory.Exists(Path.Combine(savepath, "Ezy Estimator", "Favorites")))
             {
-                Directory.CreateDirectory(savepath + "\\Ezy Estimator\\Favorites");
+                Directory.CreateDirectory(Path.Combine(savepath, "Ezy Estimator", "Favorites"));
             }
             if (!Directory.Exists(EzyEstimator.Properties.Settings.Default.PrefABSavePath))
             {
@@ -407,7 +407,7 @@ namespace EzyEstimator
             {
                 Directory.CreateDirectory(EzyEstimator.Properties.Settings.Default.PrefMaterialsSavePath);
             }
-            return( savepath + "\\Ezy Estimator");
+            return( Path.Combine(savepath, "Ezy Estimator"));
         }
 
         private void preferencesBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

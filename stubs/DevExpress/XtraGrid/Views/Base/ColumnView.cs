@@ -265,6 +265,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return args.DisplayText;
         }
 
+        /// <summary>Sizes the header and rows as the view says (GridView).</summary>
+        protected virtual void ApplyRowLayout(DataGridView grid) { }
+
         /// <summary>Asks the handlers (GridView: GroupRowCollapsing/GroupRowExpanding) before a group opens or closes.</summary>
         protected virtual bool AllowGroupToggle(int groupRowHandle, bool expanding) { return true; }
 
@@ -381,6 +384,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 object shown = shownView ?? (object)(manager == null ? null : manager.List);
                 if (!ReferenceEquals(grid.DataSource, shown)) grid.DataSource = shown;
             }
+            ApplyRowLayout(grid);
             grid.ResumeLayout();
         }
 
@@ -647,6 +651,24 @@ namespace DevExpress.XtraGrid.Views.Base
                 default:
                     return null;
             }
+        }
+
+        /// <summary>Takes the columns of another view (field, caption, place, width and format), as a detail view
+        /// shows the same columns as the view it stands for.</summary>
+        public override void SynchronizeVisual(BaseView viewSource)
+        {
+            ColumnView source = viewSource as ColumnView;
+            if (source == null || source == this) return;
+            Columns.Clear();
+            foreach (GridColumn column in source.Columns)
+            {
+                GridColumn copy = new GridColumn { Name = column.Name, FieldName = column.FieldName, Caption = column.Caption, Width = column.Width, Tag = column.Tag };
+                copy.DisplayFormat.FormatType = column.DisplayFormat.FormatType;
+                copy.DisplayFormat.FormatString = column.DisplayFormat.FormatString;
+                Columns.Add(copy);
+                copy.VisibleIndex = column.VisibleIndex;
+            }
+            LayoutChanged();
         }
 
         public void UpdateTotalSummary() { }

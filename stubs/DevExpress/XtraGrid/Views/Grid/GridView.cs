@@ -44,9 +44,36 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public GridOptionsLayout OptionsLayout { get; } = new GridOptionsLayout();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
-        public int ColumnPanelRowHeight { get; set; } = -1;
+        int columnPanelRowHeight = -1;
+
+        /// <summary>Height of the column headers (the Gantt sets it to the chart's dates header).</summary>
+        public int ColumnPanelRowHeight
+        {
+            get { return columnPanelRowHeight; }
+            set
+            {
+                columnPanelRowHeight = value;
+                if (GridControl != null && GridControl.MainView == this) ApplyRowLayout(GridControl.Grid);
+            }
+        }
+
         public int RowHeight { get; set; } = -1;
         public int GroupRowHeight { get; set; } = -1;
+
+        protected override void ApplyRowLayout(DataGridView grid)
+        {
+            if (columnPanelRowHeight > 0)
+            {
+                grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                grid.ColumnHeadersHeight = Math.Max(4, columnPanelRowHeight);
+            }
+            if (RowHeight > 0) grid.RowTemplate.Height = RowHeight + 1;
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                int height = IsGroupRow(HandleAt(row.Index)) ? GroupRowHeight : RowHeight;
+                if (height > 0 && row.Height != height + 1) row.Height = height + 1;
+            }
+        }
         public int FooterPanelHeight { get; set; } = -1;
         public int RowSeparatorHeight { get; set; }
         public int LevelIndent { get; set; } = -1;
