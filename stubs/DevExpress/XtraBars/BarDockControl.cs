@@ -5,6 +5,6 @@ namespace DevExpress.XtraBars
 {
     public class BarDockControl : Panel
     {
-        public BarDockControl() { CausesValidation = false; }
+        public BarDockControl() { CausesValidation = false; Size = System.Drawing.Size.Empty; } // empty until a bar is put in it
     }
 }
