@@ -302,12 +302,12 @@ namespace EzyEstimator
 
             if(Settings.Default.PrefProjectFilesSavePath == "")
             {
-                newProjFilesFolder = Settings.Default.PrefProjectsSavePath + @"\Project Files\New Project Files";
-                Settings.Default.PrefProjectFilesSavePath = Settings.Default.PrefProjectsSavePath + @"\Project Files";
+                newProjFilesFolder = Path.Combine(Settings.Default.PrefProjectsSavePath, "Project Files", "New Project Files");
+                Settings.Default.PrefProjectFilesSavePath = Path.Combine(Settings.Default.PrefProjectsSavePath, "Project Files");
             }
             else
             {
-                newProjFilesFolder = Settings.Default.PrefProjectFilesSavePath + @"\New Project Files";
+                newProjFilesFolder = Path.Combine(Settings.Default.PrefProjectFilesSavePath, "New Project Files");
             }
 
             try

@@ -873,7 +873,7 @@ namespace EzyEstimator {
                 this.columnTaskNumber.DefaultValue = ((int)(0));
                 this.columnImportance.DefaultValue = ((int)(0));
                 this.columnPercentComplete.DefaultValue = ((decimal)(0m));
-                this.columnAppointmentPredecessor.DefaultValue = ((int)(0));
+                this.columnAppointmentPredecessor.DefaultValue = ((int)(-1));
                 this.columnActualLaborCost.DefaultValue = ((decimal)(0m));
                 this.columnAverageExpensesMarkUp.DefaultValue = ((decimal)(0m));
                 this.columnInvoiceCost.DefaultValue = ((decimal)(0m));
@@ -883,6 +883,7 @@ namespace EzyEstimator {
                 this.columnAppTextAlignLeft.DefaultValue = ((bool)(false));
                 this.columnAppColor.DefaultValue = ((int)(0));
                 this.columnAssignedHours.DefaultValue = ((decimal)(0m));
+                this.columnDescription.DefaultValue = ((object)(""));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1807,6 +1808,8 @@ namespace EzyEstimator {
                 this.columnCustID.AutoIncrementSeed = 1;
                 this.columnCustID.AllowDBNull = false;
                 this.columnCustID.Unique = true;
+                this.columnABID.DefaultValue = ((int)(0));
+                this.columnABCustID.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2960,6 +2963,13 @@ namespace EzyEstimator {
                 this.columnSkillID.AutoIncrementSeed = 1;
                 this.columnSkillID.AllowDBNull = false;
                 this.columnSkillID.Unique = true;
+                this.columnNumber.DefaultValue = ((int)(1));
+                this.columnSingleTime.DefaultValue = ((decimal)(0m));
+                this.columnTimeAndAHalf.DefaultValue = ((decimal)(0m));
+                this.columnDoubleTime.DefaultValue = ((decimal)(0m));
+                this.columnDoubleTimeAndAHalf.DefaultValue = ((decimal)(0m));
+                this.columnOtherTime.DefaultValue = ((decimal)(0m));
+                this.columnNeedsUpdate.DefaultValue = ((bool)(false));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3714,6 +3724,8 @@ namespace EzyEstimator {
                 this.columnCustID.AutoIncrementSeed = 1;
                 this.columnCustID.AllowDBNull = false;
                 this.columnCustID.Unique = true;
+                this.columnABID.DefaultValue = ((int)(0));
+                this.columnABCustID.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4458,6 +4470,10 @@ namespace EzyEstimator {
                 this.columnItemID.AutoIncrementSeed = 1;
                 this.columnItemID.AllowDBNull = false;
                 this.columnItemID.Unique = true;
+                this.columnCost.DefaultValue = ((decimal)(0m));
+                this.columnPrice.DefaultValue = ((decimal)(0m));
+                this.columnMarkUp.DefaultValue = ((decimal)(0m));
+                this.columnActualMiscCost.DefaultValue = ((decimal)(0m));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4812,6 +4828,9 @@ namespace EzyEstimator {
                 base.Columns.Add(this.columnDatePaid);
                 this.columnProjectID = new global::System.Data.DataColumn("ProjectID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProjectID);
+                this.columnInvoiceAmount.DefaultValue = ((decimal)(0m));
+                this.columnInvoiceAmountToRecord.DefaultValue = ((decimal)(0m));
+                this.columnInvoiceTaskID.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -782,7 +782,7 @@ namespace EzyEstimator
                             {
                                 if (miscRow.RowState != DataRowState.Deleted)
                                 {
-                                    miscRow.ActualMiscCost = miscRow.ActualMiscCost + (invRow.InvoiceAmount / ezyDataSet1.MiscellaneousDataTable.Rows.Count);
+                                    miscRow.ActualMiscCost = miscRow.ActualMiscCost + (invRow.InvoiceAmount / ezyDataSet1.MiscellaneousDataTable.Select().Length);
                                 }
                             }
                             continue;
@@ -807,7 +807,7 @@ namespace EzyEstimator
                         // Invoice for "All Jobs"
                         // split the invoice amount up between Tasks - allocating the sum to each Tasks
                         // invoice cost
-                        int taskAmount = ezyDataSet1.TaskDataTable.Rows.Count;
+                        int taskAmount = ezyDataSet1.TaskDataTable.Select().Length;
                         decimal fixedPricePer = invRow.InvoiceAmount;
                         if (taskAmount != 0 && fixedPricePer != 0)
                         {

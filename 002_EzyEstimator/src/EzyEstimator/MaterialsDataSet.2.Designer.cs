@@ -1446,6 +1446,21 @@ namespace EzyEstimator {
                 this.columnMaterialID.AllowDBNull = false;
                 this.columnMaterialID.ReadOnly = true;
                 this.columnMatGuidID.AllowDBNull = false;
+                this.columnMaterialName.DefaultValue = ((object)(""));
+                this.columnMaterialUnit.DefaultValue = ((object)(""));
+                this.columnMaterialCost.DefaultValue = ((decimal)((decimal)(0)));
+                this.columnFormulaName.DefaultValue = ((object)(""));
+                this.columnManufacturerCode.DefaultValue = ((object)(""));
+                this.columnEzyMaterialCode.DefaultValue = ((object)(""));
+                this.columnLaborDuration.DefaultValue = ((decimal)((decimal)(0)));
+                this.columnSupplier.DefaultValue = ((object)(""));
+                this.columnUpdated.DefaultValue = ((object)(""));
+                this.columnInStock.DefaultValue = ((decimal)((decimal)(0)));
+                this.columnDiscontinued.DefaultValue = ((object)(false));
+                this.columnNotes.DefaultValue = ((object)(""));
+                this.columnWaste.DefaultValue = ((decimal)((decimal)(0)));
+                this.columnConversion.DefaultValue = ((decimal)((decimal)(1)));
+                this.columnType.DefaultValue = ((object)("Material"));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -91,7 +91,7 @@ namespace EzyEstimator
                     }
 
                     // Check whether the directory exits before saving the file
-                    string curDir = saveFilePath.Remove(saveFilePath.LastIndexOf(@"\"));
+                    string curDir = Path.GetDirectoryName(saveFilePath);
                     if (Directory.Exists(curDir))
                     {
 
@@ -163,10 +163,10 @@ namespace EzyEstimator
                 if (projectFilesFolderpath == "")
                 {
                     projectFilesFolderpath = Settings.Default.PrefProjectsSavePath;
-                    projectFilesFolderpath += @"\Project Files";
+                    projectFilesFolderpath = Path.Combine(projectFilesFolderpath, "Project Files");
                     Settings.Default.PrefProjectFilesSavePath = projectFilesFolderpath;
                 }
-                projectFilesFolderpath += @"\New Project Files";
+                projectFilesFolderpath = Path.Combine(projectFilesFolderpath, "New Project Files");
 
                 string saveFilePath = "";
 
@@ -183,12 +183,12 @@ namespace EzyEstimator
                     return;
                 }
 
-                saveFilePath = saveFilePath.Remove(0, saveFilePath.LastIndexOf(@"\") + 1);
+                saveFilePath = Path.GetFileName(saveFilePath);
                 if (saveFilePath.LastIndexOf(".") != -1)
                     saveFilePath = saveFilePath.Remove(saveFilePath.LastIndexOf("."));
 
-                string newProjectFilesFolderpath = Settings.Default.PrefProjectFilesSavePath
-                                                   + @"\" + saveFilePath + " Project Files";
+                string newProjectFilesFolderpath = Path.Combine(Settings.Default.PrefProjectFilesSavePath,
+                                                   saveFilePath + " Project Files");
 
                 if (Directory.Exists(projectFilesFolderpath) &&
                     (Directory.Exists(newProjectFilesFolderpath) == false))
@@ -657,7 +657,6 @@ namespace EzyEstimator
 
         private void exitBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Form1_FormClosing(sender, new FormClosingEventArgs(CloseReason.UserClosing, false));
             this.Close();
         }
 

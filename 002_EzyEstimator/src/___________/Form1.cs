@@ -718,7 +718,7 @@ namespace EzyEstimator
                     designForm.FileName = reportsOpenFileDialog.FileName;
                     //// Do this to give the report a decent name
                     string reportName = reportsOpenFileDialog.FileName;
-                    reportName = reportName.Remove(0, reportName.LastIndexOf(@"\") + 1);
+                    reportName = Path.GetFileName(reportName);
                     int indx = reportName.LastIndexOf('.');
                     string newName = reportName;
                     if (indx != -1)

@@ -48,6 +48,17 @@ namespace DevExpress.Utils
         }
 
         public Image this[string key] { get { int i = keys.IndexOf(key); return i >= 0 && i < Count ? this[i] : null; } }
+
+        /// <summary>The image at index; an index past the end (an image the .resx stream did not keep) gives a blank image.</summary>
+        public new Image this[int index]
+        {
+            get
+            {
+                while (Count <= index) Add(new Bitmap(Math.Max(1, owner.ImageSize.Width), Math.Max(1, owner.ImageSize.Height)));
+                return base[index];
+            }
+            set { base[index] = value; }
+        }
     }
 
     /// <summary>The images of an ImageCollection as stored in a .resx.</summary>

@@ -26,10 +26,21 @@ namespace DevExpress.XtraEditors
         public object GetViewInfo() { return new ViewInfo.BaseListBoxViewInfo(this); }
         public int ItemCount { get { return Items.Count; } }
 
+        /// <summary>The text shown for the item at the index.</summary>
+        public string GetItemText(int index) { return GetItemText(Items[index]); }
+
         /// <summary>Keeps at least one row high: Mono's ListBox throws when it selects a row it cannot show.</summary>
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             base.SetBoundsCore(x, y, width, System.Math.Max(height, ItemHeight + 8), specified);
+        }
+
+        /// <summary>Skips a row that left its table while the list's binding was suspended (it has no text left to show).</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            System.Data.DataRowView view = e.Index >= 0 && e.Index < Items.Count ? Items[e.Index] as System.Data.DataRowView : null;
+            if (view == null || view.Row.RowState != System.Data.DataRowState.Detached)
+                base.OnDrawItem(e);
         }
 
         public void BeginInit() { }

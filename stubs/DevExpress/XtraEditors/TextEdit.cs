@@ -26,7 +26,19 @@ namespace DevExpress.XtraEditors
             properties = CreateProperties();
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
             properties.Appearance.Changed += (s, e) => properties.Appearance.ApplyTo(this);
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                Binding b = e.Element as Binding;
+                if (e.Action == System.ComponentModel.CollectionChangeAction.Add && b != null)
+                    b.Format += (o, a) => pushing = (Binding)o; // raised just before the binding shows its value
+            };
         }
+
+        // As on .NET, a binding does not write back while it is showing a value (Mono's Binding would, from an
+        // EditValueChanged handler calling WriteValue, and so change a row while its table is still adding it).
+        Binding pushing;
+        static readonly System.Reflection.FieldInfo bindingOn = typeof(Binding).GetField("is_binding",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -64,6 +76,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Sets the value as the editor does, asking EditValueChanging first; returns false when refused.</summary>
         protected bool SetEditValue(object value, bool fromText)
         {
+            Binding push = pushing;
+            pushing = null;
             if (Equals(editValue, value))
             {
                 if (!fromText) RefreshText();
@@ -80,8 +94,21 @@ namespace DevExpress.XtraEditors
             editValue = e.NewValue;
             IsModified = fromText;
             if (!fromText) RefreshText();
-            OnEditValueChanged(EventArgs.Empty);
+            // As on .NET, where a binding shows its value once the editor is created, a binding added to an editor not
+            // yet created shows its value without EditValueChanged (Mono shows it before it is in DataBindings).
+            if (!IsHandleCreated && BeingBound()) return true;
+            bool on = push != null && bindingOn != null && (bool)bindingOn.GetValue(push);
+            if (on) bindingOn.SetValue(push, false);
+            try { OnEditValueChanged(EventArgs.Empty); }
+            finally { if (on) bindingOn.SetValue(push, true); }
             return true;
+        }
+
+        static bool BeingBound()
+        {
+            foreach (System.Diagnostics.StackFrame frame in new System.Diagnostics.StackTrace().GetFrames())
+                if (frame.GetMethod().DeclaringType == typeof(ControlBindingsCollection)) return true;
+            return false;
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)

@@ -125,6 +125,7 @@ namespace EzyEstimator
 
     private void Form1_Shown(object sender, EventArgs e)
     {
+      if (IsDisposed) return; // closed while loading (trial expired); Mono still raises Shown
       taskAndTaskListGridUC1.ganttUC1.splitContainer1.SplitterPosition = Properties.Settings.Default.PrefGanttSplitterDistance;
       taskAndTaskListGridUC1.splitContainer1.SplitterPosition = Properties.Settings.Default.PrefTaskSplitterDistance;
       totalsUC1.splitContainer1.SplitterPosition = Properties.Settings.Default.PrefMiscSplitterDistance;
@@ -404,7 +405,7 @@ namespace EzyEstimator
       {
         if (htIDs.ContainsKey(inv.InvoiceJobPageID))
           inv.InvoiceJobPageID = (Int32)htIDs[inv.InvoiceJobPageID];
-        else
+        else if (inv.InvoiceJobPageID > 0) // 0 misc/fixed price, -1 all jobs
           inv.InvoiceJobPageID = lastPageIndex;
       }
 

@@ -200,7 +200,6 @@ namespace EzyEstimator
             if(taskSchedulerDialog.ShowDialog(this)==
                 DialogResult.OK)
             {
-                showChangeMessage = false;
                 DateTime newDate = taskSchedulerDialog.GetNewDate;
 
                 TimeSpan originalValue = new TimeSpan(taskSchedulerDialog.OriginalDate.Ticks);
@@ -210,6 +209,7 @@ namespace EzyEstimator
 
                 if (days == 0)
                     return;
+                showChangeMessage = false;
 
                 ChangeProjectStartDate(newDate, days);
 
@@ -646,7 +646,7 @@ namespace EzyEstimator
                 newTaskRow.ItemArray = (object[])row.ItemArray.Clone();
                 newTaskRow.TaskID = newTaskId;
                 newTaskRow.JobPageID = newJPId;
-                newTaskRow.JobPageName = jPRow.JobPageName;
+                newTaskRow.JobPageName = newJPRow.JobPageName;
 
                 AddAndSetTaskRow(newJPId, newTaskRow, false);
 

@@ -340,6 +340,7 @@ namespace EzyEstimator
             superToolTip6.Items.Add(toolTipItem6);
             this.tSDailyStartTimeEdit.SuperTip = superToolTip6;
             this.tSDailyStartTimeEdit.TabIndex = 163;
+            this.tSDailyStartTimeEdit.EditValueChanged += new System.EventHandler(this.useTaskOvertimeCheckEdit_CheckedChanged);
             // 
             // label17
             // 
@@ -528,6 +529,7 @@ namespace EzyEstimator
             0});
             this.tSSun25XSpinEdit.Size = new System.Drawing.Size(44, 20);
             this.tSSun25XSpinEdit.TabIndex = 160;
+            this.tSSun25XSpinEdit.EditValueChanged += new System.EventHandler(this.useTaskOvertimeCheckEdit_CheckedChanged);
             // 
             // tSMonToFriS15XSpinEdit
             // 
@@ -574,6 +576,7 @@ namespace EzyEstimator
             0});
             this.tSSat25XSpinEdit.Size = new System.Drawing.Size(44, 20);
             this.tSSat25XSpinEdit.TabIndex = 159;
+            this.tSSat25XSpinEdit.EditValueChanged += new System.EventHandler(this.useTaskOvertimeCheckEdit_CheckedChanged);
             // 
             // tSSun1XSpinEdit
             // 
@@ -641,6 +644,7 @@ namespace EzyEstimator
             superToolTip9.Items.Add(toolTipItem9);
             this.tSMonToFriS25XSpinEdit.SuperTip = superToolTip9;
             this.tSMonToFriS25XSpinEdit.TabIndex = 158;
+            this.tSMonToFriS25XSpinEdit.EditValueChanged += new System.EventHandler(this.useTaskOvertimeCheckEdit_CheckedChanged);
             // 
             // tSSun15XSpinEdit
             // 

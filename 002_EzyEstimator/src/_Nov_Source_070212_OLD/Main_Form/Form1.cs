@@ -496,18 +496,18 @@ namespace EzyEstimator
             if (Settings.Default.PrefUseSystemBrowser == false)
             {
                 xtraTabControl1.SelectedTabPageIndex = 0;
-                browserUC1.GoToItem(Application.StartupPath + @"\Ezy Estimator Help\help.html");
+                browserUC1.GoToItem(Path.Combine(Application.StartupPath, "Ezy Estimator Help", "help.html"));
             }
             else
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(Application.StartupPath + @"\Ezy Estimator Help\help.html");
+                    System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "Ezy Estimator Help", "help.html"));
                 }
                 catch
                 {
                     xtraTabControl1.SelectedTabPageIndex = 0;
-                    browserUC1.GoToItem(Application.StartupPath + @"\Ezy Estimator Help\help.html");
+                    browserUC1.GoToItem(Path.Combine(Application.StartupPath, "Ezy Estimator Help", "help.html"));
                 }
             }
         }
@@ -518,18 +518,18 @@ namespace EzyEstimator
             if (Settings.Default.PrefUseSystemBrowser == false)
             {
                 xtraTabControl1.SelectedTabPageIndex = 0;
-                browserUC1.GoToItem(Application.StartupPath + @"\Ezy Estimator Help\gettingstarted.html");
+                browserUC1.GoToItem(Path.Combine(Application.StartupPath, "Ezy Estimator Help", "gettingstarted.html"));
             }
             else
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(Application.StartupPath + @"\Ezy Estimator Help\gettingstarted.html");
+                    System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "Ezy Estimator Help", "gettingstarted.html"));
                 }
                 catch
                 {
                     xtraTabControl1.SelectedTabPageIndex = 0;
-                    browserUC1.GoToItem(Application.StartupPath + @"\Ezy Estimator Help\gettingstarted.html");
+                    browserUC1.GoToItem(Path.Combine(Application.StartupPath, "Ezy Estimator Help", "gettingstarted.html"));
                 }
             }
         }
@@ -784,18 +784,18 @@ namespace EzyEstimator
                 if (Settings.Default.PrefUseSystemBrowser == false)
                 {
                     xtraTabControl1.SelectedTabPageIndex = 0;
-                    browserUC1.GoToItem(Application.StartupPath + @"\Ezy Estimator Help\" + xtraUserControlpopUp.Tag);
+                    browserUC1.GoToItem(Path.Combine(Application.StartupPath, "Ezy Estimator Help", xtraUserControlpopUp.Tag.ToString()));
                 }
                 else
                 {
                     try
                     {
-                        System.Diagnostics.Process.Start(Application.StartupPath + @"\Ezy Estimator Help\" + xtraUserControlpopUp.Tag);
+                        System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "Ezy Estimator Help", xtraUserControlpopUp.Tag.ToString()));
                     }
                     catch
                     {
                         xtraTabControl1.SelectedTabPageIndex = 0;
-                        browserUC1.GoToItem(Application.StartupPath + @"\Ezy Estimator Help\" + xtraUserControlpopUp.Tag);
+                        browserUC1.GoToItem(Path.Combine(Application.StartupPath, "Ezy Estimator Help", xtraUserControlpopUp.Tag.ToString()));
                     }
                 }
             }

@@ -15,7 +15,7 @@ namespace EzyEstimator
             if (iLength > length)
             {
                 text = text.Remove(start, iLength - length);     //remove unwanted characters from the beginning
-                text = text.Remove(start, text.IndexOf("\\", start) - start);    //remove the whole server name
+                text = text.Remove(start, text.IndexOfAny(new[] { '\\', '/' }, start) - start);    //remove the whole server name
                 text = text.Insert(start, "...");    // add an ellipsis
             }
         }

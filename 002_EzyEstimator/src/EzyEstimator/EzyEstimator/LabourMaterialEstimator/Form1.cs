@@ -628,6 +628,7 @@ namespace EzyEstimator
             materialsDataSet1.AcceptChanges();
             //add root node and 'variable set up'
             materialsDataSet1.InitVars();
+            matForm.materialsDBUC1.DataBaseName = materialsDBFilePath = ""; // a new database is saved under a new name
             matForm.materialsDBUC1.materialsTreeListUC.StartUp(); // expand rootNode
             laborSelectUC1.materialsSelectUC1.UpdateFormulaList();
             matForm.materialsDBUC1.UpdateFormulaList();
@@ -672,7 +673,7 @@ namespace EzyEstimator
             Cursor = Cursors.WaitCursor;
             laborSelectUC1.materialsSelectUC1.EndCurrentEdit();
             laborSelectUC1.materialsSelectUC1.JustTaskselection = true;
-            int indexOf = filePath.LastIndexOf('\\');
+            int indexOf = filePath.LastIndexOf(Path.DirectorySeparatorChar);
             string fileName = "";
             if (indexOf > 0)
             {

@@ -266,6 +266,7 @@ namespace EzyEstimator
             {
                 components.Dispose();
             }
+            XtraUserControl1.focusedControlChanged -= XtraUserControl1_focusedControlChanged;
             base.Dispose(disposing);
         }
     }

@@ -89,7 +89,7 @@ namespace EzyEstimator
                     {
                         File.Delete(materialsDBFilePath);
                     }
-                    string folder = materialsDBFilePath.Remove(materialsDBFilePath.LastIndexOf("\\"));
+                    string folder = Path.GetDirectoryName(materialsDBFilePath);
                     if (Directory.Exists(folder))
                     {
                         try
@@ -216,6 +216,7 @@ namespace EzyEstimator
             {
                 try
                 {
+                    globalDataSet1.Clear(); // the first run has just written it from here: read it once, not twice
                     globalDataSet1.ReadXml(Path.Combine(sv, "AddressBooks.eab"));
                     EzyEstimator.Properties.Settings.Default.PrefABSavePath = sv;
                     SetRecentProjects();

@@ -91,6 +91,8 @@ namespace DevExpress.XtraGrid.Views.Base
         void Manager_PositionChanged(object sender, EventArgs e)
         {
             if (syncing) return;
+            // Mono's CurrencyManager raises no ListChanged for the first row added to an empty list, only this
+            if (updating == 0 && rows.Count == 0 && manager.Count > 0) RefreshData();
             int handle = GetRowHandle(manager.Position);
             SetFocusedRowHandle(handle, false);
         }
