@@ -291,7 +291,7 @@ namespace EzyEstimator
                 DateTimePicker timePicker = new DateTimePicker();
                 timePicker.Format = DateTimePickerFormat.Time;
                 timePicker.ShowUpDown = true;
-                timePicker.Value = (DateTime)value;
+                timePicker.Value = (DateTime)value < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime.Date + ((DateTime)value).TimeOfDay : (DateTime)value;
                 editor = timePicker;
             }
             else
