@@ -50,7 +50,7 @@ namespace EzyEstimator
             }
 
             string url = "www.vendor-site.example/buy.html";
-            string altUrl = Path.Combine(Application.StartupPath, "ElteRio Help", "startpage.html");
+            string altUrl = Path.Combine(Application.StartupPath, "Ezy Estimator Help", "startpage.html");
 
             if (Settings.Default.PrefGoOnlineAtStartUp)
             {

@@ -169,6 +169,10 @@ namespace EzyEstimator.Tests
                 Assert.Equal(2, ds.TaskDataTable.Rows.Count);
                 Get<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "taskGridView").FocusedRowHandle = 1;
                 Application.DoEvents();
+                // edited on the labour pane: the task selected in the grid changes and is worked out again
+                Get<CalcEdit>(labour, "quantityCalcEdit").EditValue = 1m;
+                Get<CalcEdit>(labour, "durationCalcEdit").EditValue = 2m;
+                Assert.Equal(new object[] { 0m, 2m, 2m }, new[] { ds.TaskDataTable[0]["Duration"], ds.TaskDataTable[1]["Duration"], ds.TaskDataTable[1]["TotalDays"] });
                 Click(grid, "moveUpButton_Click");
                 Assert.Equal("Task2", ds.TaskDataTable.Select("TaskNumber = 1")[0]["Task"]);
                 EzyEstimator.XtraUserControl1.FocusedControl = Get<object>(grid, "taskGridView");
@@ -176,9 +180,11 @@ namespace EzyEstimator.Tests
                 Assert.True(Clipboard.ContainsData("EzyTaskRow"));
                 Call(form, "pasteBarButtonItem_ItemClick", null, null);
                 Assert.Equal("Task2", ds.TaskDataTable.Select("TaskNumber = 3")[0]["Task"]);
+                Call(form, "cutBarButtonItem_ItemClick", null, null);
+                Assert.Equal(2, ds.TaskDataTable.Select().Length);
                 MainForm.Answers.Enqueue(DialogResult.OK);
                 Click(grid, "navForButton_Click");
-                Assert.Equal(2, ds.TaskDataTable.Select().Length);
+                Assert.Equal(1, ds.TaskDataTable.Select().Length);
             }
         }
 

@@ -359,11 +359,15 @@ namespace EzyEstimator.Tests
             using (Form1 form = MainForm.Open())
             {
                 BrowserUC browser = Get<BrowserUC>(form, "browserUC1");
-                Assert.Equal(System.IO.Path.Combine(Application.StartupPath, "ElteRio Help", "startpage.html"), browser.LastNavigatedPage);
+                // the pages ship in the program's folder (here the runner's folder is the start-up path)
+                Func<string, bool> shipped = url => System.IO.File.Exists(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Form1).Assembly.Location),
+                    url.Substring(Application.StartupPath.Length).TrimStart('/', '\\')));
+                Assert.True(shipped(browser.LastNavigatedPage)); // the start page
                 Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
                 Call(form, "helpGettingStartedBarButtonItem_ItemClick", null, null);
                 string page = System.IO.Path.Combine(Application.StartupPath, "Ezy Estimator Help", "gettingstarted.html");
                 Assert.Equal(page, browser.LastNavigatedPage);
+                Assert.True(shipped(page));
                 Assert.Equal(0, Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex);
 
                 DataTable favourites = Get<GlobalDataSet>(form, "globalDataSet1").BrowserFavOrHistoryDataTable;

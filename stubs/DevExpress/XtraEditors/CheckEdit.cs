@@ -11,11 +11,20 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public CheckEdit()
         {
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add && e.Element is Binding b) TextEdit.ShowOnCurrentChanged(b); };
             Properties.PropertiesChanged += (s, e) =>
             {
                 Text = Properties.Caption;
                 AutoCheck = !Properties.ReadOnly;
             };
+        }
+
+        // As on .NET, the binding context is the one the nearest container holds when it is asked for (Mono keeps the
+        // first one a control finds, so editors of a pane later given the form's context stayed on the pane's own).
+        public override BindingContext BindingContext
+        {
+            get { for (Control c = Parent; c != null; c = c.Parent) if (c is ContainerControl) return c.BindingContext; return base.BindingContext; }
+            set { base.BindingContext = value; }
         }
 
         ToolTip toolTip;

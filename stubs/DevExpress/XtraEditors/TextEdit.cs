@@ -30,8 +30,20 @@ namespace DevExpress.XtraEditors
             {
                 Binding b = e.Element as Binding;
                 if (e.Action == System.ComponentModel.CollectionChangeAction.Add && b != null)
+                {
                     b.Format += (o, a) => pushing = (Binding)o; // raised just before the binding shows its value
+                    ShowOnCurrentChanged(b);
+                }
             };
+        }
+
+        // As on .NET, a binding shows the new current row before the list manager's CurrentChanged handlers run (Mono
+        // shows it on PositionChanged, after them, so a pane noting the row in CurrentChanged took it for an edit).
+        internal static void ShowOnCurrentChanged(Binding b)
+        {
+            BindingManagerBase manager = b.BindingManagerBase;
+            if (manager != null)
+                manager.CurrentChanged += (o, a) => { if (manager.Position >= 0 && manager.Position < manager.Count) b.ReadValue(); };
         }
 
         // As on .NET, a binding does not write back while it is showing a value (Mono's Binding would, from an
@@ -39,6 +51,14 @@ namespace DevExpress.XtraEditors
         Binding pushing;
         static readonly System.Reflection.FieldInfo bindingOn = typeof(Binding).GetField("is_binding",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        // As on .NET, the binding context is the one the nearest container holds when it is asked for (Mono keeps the
+        // first one a control finds, so editors of a pane later given the form's context stayed on the pane's own).
+        public override BindingContext BindingContext
+        {
+            get { for (Control c = Parent; c != null; c = c.Parent) if (c is ContainerControl) return c.BindingContext; return base.BindingContext; }
+            set { base.BindingContext = value; }
+        }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -93,6 +113,7 @@ namespace DevExpress.XtraEditors
             OldEditValue = editValue;
             editValue = e.NewValue;
             IsModified = fromText;
+            modified = push == null;
             if (!fromText) RefreshText();
             // As on .NET, where a binding shows its value once the editor is created, a binding added to an editor not
             // yet created shows its value without EditValueChanged (Mono shows it before it is in DataBindings).
@@ -102,6 +123,18 @@ namespace DevExpress.XtraEditors
             try { OnEditValueChanged(EventArgs.Empty); }
             finally { if (on) bindingOn.SetValue(push, true); }
             return true;
+        }
+
+        // As on .NET, validation writes back only a value changed since the binding last showed one (Mono writes back
+        // whatever is shown, so an editor still showing text from before a suspended binding blanked the new row).
+        bool modified;
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            System.Collections.Generic.List<Binding> off = new System.Collections.Generic.List<Binding>();
+            if (!modified && bindingOn != null) foreach (Binding b in DataBindings) if ((bool)bindingOn.GetValue(b)) { bindingOn.SetValue(b, false); off.Add(b); }
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in off) bindingOn.SetValue(b, true); }
+            if (!e.Cancel) modified = false;
         }
 
         static bool BeingBound()
