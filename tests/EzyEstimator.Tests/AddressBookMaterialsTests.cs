@@ -193,6 +193,36 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void MaterialsDatabaseSavedAsANewFileOpensThroughTheFileDialog()
+        {
+            string path = MaterialsFile(), copy = Path.ChangeExtension(path, null) + "copy";
+            using (Form1 form = OpenWithDatabase(path))
+            {
+                MaterialsDBForm matForm = Field<MaterialsDBForm>(form, "matForm");
+                MainForm.FilePaths.Enqueue(copy); // the dialog's file name, without the extension
+                Call(form, "saveMatsAsBarButtonItem_ItemClick", null, null);
+                Assert.Equal(copy + ".edb", Field<string>(form, "materialsDBFilePath"));
+                Assert.Equal("Database - " + Path.GetFileName(copy), matForm.Text);
+                MaterialsDataSet saved = new MaterialsDataSet();
+                saved.ReadXml(copy + ".edb");
+                Assert.Equal("15mm copper", saved.MaterialsDataBaseDataTable.Rows[0]["MaterialName"]);
+
+                // a new database's Save asks for a name; the saved copy opens through the Open dialog
+                Call(form, "materialsSelectUC1_newMatsDBClick", null, EventArgs.Empty);
+                MainForm.FilePaths.Enqueue(copy + "2");
+                Call(form, "saveMatsBarButtonItem_ItemClick", null, null);
+                Assert.True(File.Exists(copy + "2.edb"));
+                MainForm.FilePaths.Enqueue(copy + ".edb");
+                Call(form, "materialsSelectUC1_openMatsDBClick", null, EventArgs.Empty);
+                Assert.Equal(copy + ".edb", matForm.materialsDBUC1.DataBaseName);
+                Assert.Equal("15mm copper", Field<MaterialsDataSet>(form, "materialsDataSet1").MaterialsDataBaseDataTable.Rows[0]["MaterialName"]);
+            }
+            File.Delete(path);
+            File.Delete(copy + ".edb");
+            File.Delete(copy + "2.edb");
+        }
+
+        [Fact]
         public void NewDatabaseMaterialIsAddedOnOkOnly()
         {
             string path = MaterialsFile();

@@ -81,6 +81,7 @@ namespace EzyEstimator.Tests
             if (dialog == null || FilePaths.Count == 0)
                 return false;
             dialog.Tag = "answered";
+            dialog.FormClosed += delegate { dialog.Tag = null; }; // a dialog object shown again reuses its form
             string path = FilePaths.Dequeue();
             if (path != null)
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;

@@ -377,6 +377,11 @@ namespace EzyEstimator.Tests
                 MainForm.Answers.Enqueue(DialogResult.OK);
                 Call(browser, "browserFavoritesUC1_DeleteFavorite", favourite["LocationName"], EventArgs.Empty);
                 Assert.Empty(favourites.Select("Category = 'Favorites'"));
+
+                // with the system browser chosen and none able to start (as here), help comes up in the pane
+                Properties.Settings.Default.PrefUseSystemBrowser = true;
+                Call(form, "helpBarButtonItem_ItemClick", null, null);
+                Assert.Equal("help.html", System.IO.Path.GetFileName(browser.LastNavigatedPage));
             }
             Properties.Settings.Default.PrefUseSystemBrowser = old;
         }

@@ -178,7 +178,8 @@ namespace EzyEstimator
                         this.Cursor = Cursors.WaitCursor;
                         AddVersionNumberToMatsDB(materialsDataSet1);
                         materialsDataSet1.WriteXml(fileName + ".edb");
-                        materialsDBFilePath = fileName + ".edb";
+                        matForm.materialsDBUC1.DataBaseName = materialsDBFilePath = fileName + ".edb"; // the window follows the new file
+                        matForm.materialsDBUC1.FormsDataBaseNameText = Path.GetFileName(fileName);
                     }
                    
                      catch (Exception ex)
