@@ -120,6 +120,11 @@ namespace EzyEstimator.Tests
                 Assert.Single(ds.ContactDataTable);
                 Assert.Single(ds.TimeSheetSettingsDataTable);
                 Assert.True(Directory.Exists(ds.ProjectsDataTable[0].ProjectProjectFilesPath));
+                Control name = (Control)typeof(CustomerDataEntryUC).GetField("nameTextBox", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(typeof(Form1).GetField("customerDataEntryUC1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                name.Focus(); // the user clicks into the customer's name and out again
+                form.ActiveControl = null;
+                Assert.Equal("<New-Customer>", ds.CustomerDataTable[0].CustomerName);
 
                 MainForm.Answers.Enqueue(DialogResult.Cancel);
                 Call(form, "newProjectBarButtonItem_ItemClick", null, null);
@@ -177,6 +182,26 @@ namespace EzyEstimator.Tests
                 Assert.Equal(task.TaskID, Assert.Single(ds.TimeSheetDataTable).TaskID);
                 Assert.Equal("Sam", Assert.Single(ds.EmployeeTSDataTable).EmployeeName);
             }
+        }
+
+        // A project opened from a terminal by its bare name: Save moves it to its temp backup and must not leave it there.
+        [Fact]
+        public void SavingAProjectOpenedByItsBareNameKeepsTheFileAndLeavesNoBackup()
+        {
+            string file = WriteProject("Gazebo");
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetDirectoryName(file);
+            try
+            {
+                using (Form1 form = MainForm.Open("Gazebo.eze"))
+                {
+                    form.ezyDataSet1.ProjectsDataTable[0].ProjectTitle = "Gazebo and path";
+                    Call(form, "saveBarButtonItem_ItemClick", null, null);
+                }
+            }
+            finally { Environment.CurrentDirectory = cwd; }
+            Assert.Equal(new[] { file }, Directory.GetFiles(Path.GetDirectoryName(file), "Gazebo*"));
+            Assert.Contains("Gazebo and path", File.ReadAllText(file));
         }
 
         [Fact]

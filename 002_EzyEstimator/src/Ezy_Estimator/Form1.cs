@@ -361,7 +361,7 @@ namespace EzyEstimator
                     ezyDataSet1.EndInit();
 
                     // Load the file details 
-                    ezyDataSet1.ProjectsDataTable[0].ProjectFilePath = fileToOpen;
+                    ezyDataSet1.ProjectsDataTable[0].ProjectFilePath = Path.GetFullPath(fileToOpen);
 
 
 
