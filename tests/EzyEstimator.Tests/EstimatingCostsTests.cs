@@ -78,16 +78,35 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
-        public void RatesAreSavedToTheAddressBookOnlyOnceTheCompanyIsThere()
+        public void RatesAreSavedToTheAddressBookOnlyOnceTheCompanyIsThereAndCheckedAgainstIt()
         {
             using (Form1 form = NewProject())
             {
                 ContractorRates rates = Field<ContractorRates>(form, "contractorRates1");
-                AddSkill(form, "Carpenter");
+                GlobalDataSet global = Field<GlobalDataSet>(form, "globalDataSet1");
                 rates.EnableSaveRates = true;
                 Raise(rates, "SaveRatesButton_Click");
                 Assert.False(rates.EnableSaveRates);
-                Assert.Equal(0, Field<GlobalDataSet>(form, "globalDataSet1").SkillsDataTable.Rows.Count);
+
+                // the contractor saved into a new address book (no rates yet: the check finds nothing), then its rate
+                Call(form, "addressBookXtraUserControl1_newItemButtonClick", null, EventArgs.Empty);
+                CustomerDataEntryUC contractor = Field<CustomerDataEntryUC>(form, "customerDataEntryUC2");
+                Control name = Member<Control>(contractor, "nameTextBox");
+                name.Text = "Acme";
+                name.DataBindings[0].WriteValue();
+                Raise(contractor, "SaveDetailsButton_Click");
+                Raise(rates, "QuestionRatesToolStripButton_Click");
+                AddSkill(form, "Carpenter");
+                Raise(rates, "SaveRatesButton_Click");
+                var saved = (GlobalDataSet.SkillsDataTableRow)global.SkillsDataTable.Rows[0];
+                Assert.Equal("Carpenter", saved.Skill);
+
+                // a newer rate in the address book is found by the check and taken by the update
+                saved.SingleTime = 99;
+                saved.DateModified = saved.DateModified.AddDays(1);
+                Raise(rates, "QuestionRatesToolStripButton_Click");
+                Raise(rates, "upDateSkillToolStripButton_Click");
+                Assert.Equal(99m, Field<EzyDataSet>(form, "ezyDataSet1").SkillsDataTable.Rows[0]["SingleTime"]);
             }
         }
 
@@ -120,6 +139,7 @@ namespace EzyEstimator.Tests
                 Assert.Equal(ds.ContractorDataTable[0].CustID, person.CustID);
                 Assert.Equal(Properties.Settings.Default.PrefAllowOT, person.Overtime);
 
+                Assert.Equal(2m, labour.SetMaxPersons); // the first person added is the selected one
                 Member<BindingManagerBase>(grid, "taskPersonnelBinding").Position = 1; // the user picks the labourer
                 Assert.Equal(5m, labour.SetMaxPersons);
             }

@@ -155,6 +155,9 @@ namespace EzyEstimator.Tests
                 Call(form, "saveBarButtonItem_ItemClick", null, null);
                 Assert.Equal(new[] { file }, Directory.GetFiles(Projects, "Deck*"));
                 Assert.Contains("Deck and pergola", File.ReadAllText(file));
+                MainForm.Seen.Clear();
+                Call(form, "exitBarButtonItem_ItemClick", null, null); // just saved: closes without asking again
+                Assert.DoesNotContain("Save Project?", MainForm.Seen);
             }
         }
 
@@ -181,6 +184,13 @@ namespace EzyEstimator.Tests
                 Assert.Equal(-1, Assert.Single(ds.InvoicesDataTable).InvoiceJobPageID);
                 Assert.Equal(task.TaskID, Assert.Single(ds.TimeSheetDataTable).TaskID);
                 Assert.Equal("Sam", Assert.Single(ds.EmployeeTSDataTable).EmployeeName);
+
+                MainForm.Answers.Enqueue(DialogResult.No);
+                Call(form, "newProjectBarButtonItem_ItemClick", null, null);
+                Application.DoEvents();
+                Control contractor = (Control)typeof(CustomerDataEntryUC).GetField("nameTextBox", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(typeof(Form1).GetField("customerDataEntryUC2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                Assert.Equal("<New-Contractor>", contractor.Text); // the panes show the new project, not the one closed
             }
         }
 
@@ -310,6 +320,7 @@ namespace EzyEstimator.Tests
             Assert.True(File.Exists(addressBooks));
             Properties.Settings.Default.Reload();
             Assert.Equal(777, Properties.Settings.Default.PrefFormWidth);
+            Assert.Equal("Days", Properties.Settings.Default.PrefDurTime); // one not set in the session
         }
     }
 }

@@ -82,7 +82,7 @@ namespace EzyEstimator.Tests
         // The timesheet settings dialog from its header button, worked by fill before Done.
         static void ChangeSettings(Form1 form, Action<Form> fill)
         {
-            MainForm.Fill.Enqueue(f => { fill(f); f.ValidateChildren(); });
+            MainForm.Fill.Enqueue(f => { fill(f); f.ValidateChildren(ValidationConstraints.None); }); // the fields the user left
             Call(form, "timeSheetUC1_newItemButton3Click", null, EventArgs.Empty);
         }
 

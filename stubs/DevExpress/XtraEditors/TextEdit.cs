@@ -33,6 +33,7 @@ namespace DevExpress.XtraEditors
                 {
                     b.Format += (o, a) => pushing = (Binding)o; // raised just before the binding shows its value
                     ShowOnCurrentChanged(b);
+                    ShowOnceResumed(b);
                 }
             };
         }
@@ -44,6 +45,25 @@ namespace DevExpress.XtraEditors
             BindingManagerBase manager = b.BindingManagerBase;
             if (manager != null)
                 manager.CurrentChanged += (o, a) => { if (manager.Position >= 0 && manager.Position < manager.Count) b.ReadValue(); };
+        }
+
+        // As on .NET, where resuming a suspended binding shows the current row (Mono shows nothing, so a new project
+        // showed the old one's names), a row made current while suspended is shown once the program is done.
+        void ShowOnceResumed(Binding b)
+        {
+            BindingManagerBase manager = b.BindingManagerBase;
+            bool pending = false;
+            if (manager != null)
+                manager.PositionChanged += (o, a) =>
+                {
+                    if (!manager.IsBindingSuspended || pending || System.Threading.SynchronizationContext.Current == null) return;
+                    pending = true;
+                    System.Threading.SynchronizationContext.Current.Post(delegate
+                    {
+                        pending = false;
+                        if (!manager.IsBindingSuspended && manager.Position >= 0 && manager.Position < manager.Count) b.ReadValue();
+                    }, null);
+                };
         }
 
         // As on .NET, a binding does not write back while it is showing a value (Mono's Binding would, from an

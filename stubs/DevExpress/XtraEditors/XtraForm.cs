@@ -12,6 +12,18 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
+        // As on .NET, closing validates the active control only (Mono validates every control, so editors the program
+        // filled wrote back and a just-saved project asked to be saved again; Mono's Validate() does nothing).
+        public override bool ValidateChildren()
+        {
+            Control active = ActiveControl;
+            while (active is ContainerControl inner && inner.ActiveControl != null) active = inner.ActiveControl;
+            return active == null || validateControl == null || (bool)validateControl.Invoke(this, new object[] { active });
+        }
+
+        static readonly System.Reflection.MethodInfo validateControl = typeof(ContainerControl).GetMethod("ValidateControl",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(Control) }, null);
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 

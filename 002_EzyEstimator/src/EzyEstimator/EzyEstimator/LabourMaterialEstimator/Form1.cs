@@ -72,7 +72,7 @@ namespace EzyEstimator
             GlobalDataSet.SkillsDataTableRow[] globalSkillsSet = (GlobalDataSet.SkillsDataTableRow[])globalDataSet1.SkillsDataTable.Select("ABCustID = '" + companyRow["ABCustID"].ToString() + "'");
             //get the current locals
             DataRowView[] localSkillsSet = contractorRates1.GetSkillsRows;
-            if (localSkillsSet.Length == 0)
+            if (localSkillsSet == null)
                 return;
             //create array for globals (use same index as local, if global missing then set local value missing update)
             contractorRates1.SetGlobalRows = new GlobalDataSet.SkillsDataTableRow[localSkillsSet.Length]; //clear and set new array

@@ -86,7 +86,10 @@ namespace DevExpress.XtraGrid.Views.Base
         void Manager_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (updating == 0 && !syncing) RefreshData();
+            // As on .NET, the first row added to an empty list becomes current with CurrentChanged (Mono raises only PositionChanged)
+            if (e.ListChangedType == ListChangedType.ItemAdded && manager.Count == 1) onCurrentChanged.Invoke(manager, new object[] { EventArgs.Empty });
         }
+        static readonly System.Reflection.MethodInfo onCurrentChanged = typeof(BindingManagerBase).GetMethod("OnCurrentChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         void Manager_PositionChanged(object sender, EventArgs e)
         {

@@ -1,0 +1,16 @@
+namespace EzyEstimator
+{
+    internal sealed partial class SettingsColumn
+    {
+        /// <summary>
+        /// Saves the column layouts. Mono writes every setting that was not set in this session as an
+        /// empty value (the next start read blank layouts), so each is set to its own value first.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (System.Configuration.SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
+    }
+}
