@@ -118,6 +118,15 @@ namespace DevExpress.XtraEditors
         {
             Binding push = pushing;
             pushing = null;
+            // the binding showing its value is off while the editor raises TextChanged and EditValueChanged
+            bool on = push != null && bindingOn != null && (bool)bindingOn.GetValue(push);
+            if (on) bindingOn.SetValue(push, false);
+            try { return SetEditValue(value, fromText, push); }
+            finally { if (on) bindingOn.SetValue(push, true); }
+        }
+
+        bool SetEditValue(object value, bool fromText, Binding push)
+        {
             if (Equals(editValue, value))
             {
                 if (!fromText) RefreshText();
@@ -138,10 +147,7 @@ namespace DevExpress.XtraEditors
             // As on .NET, where a binding shows its value once the editor is created, a binding added to an editor not
             // yet created shows its value without EditValueChanged (Mono shows it before it is in DataBindings).
             if (!IsHandleCreated && BeingBound()) return true;
-            bool on = push != null && bindingOn != null && (bool)bindingOn.GetValue(push);
-            if (on) bindingOn.SetValue(push, false);
-            try { OnEditValueChanged(EventArgs.Empty); }
-            finally { if (on) bindingOn.SetValue(push, true); }
+            OnEditValueChanged(EventArgs.Empty);
             return true;
         }
 
