@@ -19,11 +19,10 @@ namespace DevExpress.XtraEditors
             };
         }
 
-        // As on .NET, the binding context is the one the nearest container holds when it is asked for (Mono keeps the
-        // first one a control finds, so editors of a pane later given the form's context stayed on the pane's own).
+        // the binding context of the nearest container, as TextEdit's
         public override BindingContext BindingContext
         {
-            get { for (Control c = Parent; c != null; c = c.Parent) if (c is ContainerControl) return c.BindingContext; return base.BindingContext; }
+            get { return TextEdit.ContainerBindingContext(this) ?? base.BindingContext; }
             set { base.BindingContext = value; }
         }
 

@@ -76,8 +76,14 @@ namespace DevExpress.XtraEditors
         // first one a control finds, so editors of a pane later given the form's context stayed on the pane's own).
         public override BindingContext BindingContext
         {
-            get { for (Control c = Parent; c != null; c = c.Parent) if (c is ContainerControl) return c.BindingContext; return base.BindingContext; }
+            get { return ContainerBindingContext(this) ?? base.BindingContext; }
             set { base.BindingContext = value; }
+        }
+
+        internal static BindingContext ContainerBindingContext(Control editor)
+        {
+            for (Control c = editor.Parent; c != null; c = c.Parent) if (c is ContainerControl) return c.BindingContext;
+            return null;
         }
 
         public event EventHandler EditValueChanged;
