@@ -336,7 +336,6 @@ namespace EzyEstimator.Tests
                 dbMat["Updated"] = "2/01/2020 9:00 AM";
 
                 // the check marks the material, the update takes the new cost into the task
-                PopUpShown.SetValue(null, true);
                 MainForm.Fill.Enqueue(dialog =>
                 {
                     Click(dialog, "checkButton");
@@ -344,7 +343,6 @@ namespace EzyEstimator.Tests
                     Click(dialog, "updateButton");
                 });
                 Call(form, "updateMaterialsBarButtonItem_ItemClick", null, null);
-                PopUpShown.SetValue(null, false);
                 Assert.False((bool)ds.MaterialsDataTable.Rows[0]["NeedsUpdate"]);
                 Assert.Equal(50m, task.MaterialsCost);
             }
@@ -367,12 +365,10 @@ namespace EzyEstimator.Tests
                 MaterialsTreeListUC treeUC = Field<MaterialsDBForm>(form, "matForm").materialsDBUC1.materialsTreeListUC;
                 ButtonEdit box = Field<ButtonEdit>(treeUC, "searchButtonEdit");
                 box.EditValue = "15mm";
-                PopUpShown.SetValue(null, true);
                 treeUC.searchButtonEdit_ButtonClick(box, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(box.Properties.Buttons[0]));
                 Assert.Same(mds.MaterialsDataBaseDataTable.Rows[0], treeUC.materialsTreeView.FocusedNode.Tag);
                 treeUC.searchButtonEdit_ButtonClick(box, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(box.Properties.Buttons[1]));
                 Assert.Same(second, treeUC.materialsTreeView.FocusedNode.Tag);
-                PopUpShown.SetValue(null, false);
 
                 // the user sorts by cost: the setting keeps it for the next database opened
                 Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(treeUC, "costTreeListColumn").SortOrder = SortOrder.Ascending;
@@ -416,8 +412,5 @@ namespace EzyEstimator.Tests
                 Assert.Single(Field<GlobalDataSet>(form, "globalDataSet1").FormulaDataTable.Select("FormulaName = 'Area'"));
             }
         }
-
-        // PopUpProgress runs its form on a second UI thread, which can crash Mono's libgdiplus: mark it shown
-        static readonly FieldInfo PopUpShown = typeof(PopUpProgress).GetField("popUpShown", BindingFlags.NonPublic | BindingFlags.Static);
     }
 }

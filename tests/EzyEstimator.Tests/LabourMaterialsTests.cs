@@ -42,15 +42,9 @@ namespace EzyEstimator.Tests
             return ds;
         }
 
-        // PopUpProgress shows its form on a second UI thread; under Mono two threads measuring text can crash
-        // libgdiplus, so the tests mark the popup as already shown while they search
-        static readonly System.Reflection.FieldInfo popUpShown = typeof(PopUpProgress).GetField("popUpShown",
-            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-
         [Fact]
         public void MaterialsSearchFocusesEachFoundMaterialAtTheMaterialLevel()
         {
-            popUpShown.SetValue(null, true);
             MaterialsDataSet ds = MaterialsDb();
             MaterialsTreeListUC tree = new MaterialsTreeListUC();
             tree.MaterialsParentDataTable = ds.MaterialsParentDataTable;
@@ -74,8 +68,6 @@ namespace EzyEstimator.Tests
             Assert.Equal(25, tree.materialsTreeView.FocusedNode.ImageIndex);
             tree.searchButtonEdit_ButtonClick(box, new ButtonPressedEventArgs(box.Properties.Buttons[1]));
             Assert.Same(found[0], tree.materialsTreeView.FocusedNode.Tag);
-            popUpShown.SetValue(null, false);
-            PopUpProgress.OperationDone = false;
         }
 
         [Fact]

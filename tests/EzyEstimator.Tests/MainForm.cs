@@ -37,9 +37,6 @@ namespace EzyEstimator.Tests
             // The panes' focused control and its event are static: forget the earlier (disposed) windows' ones.
             foreach (string name in new[] { "focusedControlChanged", "focusedControl" })
                 typeof(XtraUserControl1).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-            // PopUpProgress runs its window on a second UI thread, which Mono's libgdiplus does not survive:
-            // the tests take it as already shown.
-            typeof(PopUpProgress).GetField("popUpShown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, true);
             Properties.Settings.Default.PrefShowStartUpWizard = false;
             Form1 form = new Form1(args, true);
             form.Show();

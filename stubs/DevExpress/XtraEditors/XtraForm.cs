@@ -24,42 +24,6 @@ namespace DevExpress.XtraEditors
         static readonly System.Reflection.MethodInfo validateControl = typeof(ContainerControl).GetMethod("ValidateControl",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(Control) }, null);
 
-        // Mono's libgdiplus does not survive two UI threads painting at once (it aborts with a double free), so a form
-        // run on a second UI thread, one with no other window while another thread's are open (PopUpProgress's), is not
-        // put on screen; the program sees it shown all the same.
-        bool shownOffScreen;
-
-        protected override void SetVisibleCore(bool value)
-        {
-            if (!value || !OnSecondUIThread())
-            {
-                base.SetVisibleCore(value);
-                return;
-            }
-            if (!IsHandleCreated) CreateHandle();
-            if (!shownOffScreen)
-            {
-                shownOffScreen = true;
-                OnShown(System.EventArgs.Empty);
-            }
-        }
-
-        bool OnSecondUIThread()
-        {
-            bool others = false;
-            try
-            {
-                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
-                    if (form != this && form.IsHandleCreated)
-                    {
-                        if (!form.InvokeRequired) return false; // this thread has windows of its own
-                        others = true;
-                    }
-            }
-            catch (System.InvalidOperationException) { }
-            return others;
-        }
-
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 

@@ -85,6 +85,13 @@ namespace EzyEstimator
                 return;
             }
 
+            //under Mono a second UI thread crashes libgdiplus: show the form on the thread that asks for it
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                ShowForm();
+                return;
+            }
+
             //start in nother thread to keep the main application open to continue other processes
             showThread = new Thread(ShowForm);
             showThread.IsBackground = true;
@@ -128,6 +135,12 @@ namespace EzyEstimator
 
             popUpShown = true;
 
+            if (showThread == null)
+            {
+                puProg.Show();
+                puProg.Refresh();
+                return;
+            }
             Application.Run(puProg);
         }
 
