@@ -291,6 +291,19 @@ namespace EzyEstimator {
         private void InitExpressions() {
             this.TaskListDataTable.StartDateColumn.Expression = "Parent(FK_TaskDataTable_TaskListDataTable).StartDate";
             this.TaskListDataTable.FinishDateColumn.Expression = "Parent(FK_TaskDataTable_TaskListDataTable).FinishDate";
+            this.JobPageDataTable.TotalCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).TotalCost), 0)";
+            this.JobPageDataTable.TotalPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).TotalPrice), 0)";
+            this.JobPageDataTable.TotalProfitColumn.Expression = "TotalPrice - TotalCost";
+            this.JobPageDataTable.LaborCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborCost), 0)";
+            this.JobPageDataTable.LaborPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborPrice), 0)";
+            this.JobPageDataTable.LaborProfitColumn.Expression = "LaborPrice - LaborCost";
+            this.JobPageDataTable.MaterialCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).MaterialsCost), 0)";
+            this.JobPageDataTable.MaterialPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).MaterialsPrice), 0)";
+            this.JobPageDataTable.MaterialProfitColumn.Expression = "MaterialPrice - MaterialCost";
+            this.JobPageDataTable.LaborExpensesCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborExpensesCost), 0)";
+            this.JobPageDataTable.LaborExpensesPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborExpensesPrice), 0)";
+            this.JobPageDataTable.LaborExpensesProfitColumn.Expression = "LaborExpensesPrice - LaborExpensesCost";
+            this.TaskDataTable.ActualProfitColumn.Expression = "TotalPrice - (ActualLaborCost + ActualExpenses + InvoiceCost)";
         }
         
         string global::DevExpress.Data.IDataDictionary.GetDataSourceDisplayName() {

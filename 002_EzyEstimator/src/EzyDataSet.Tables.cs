@@ -159,10 +159,12 @@ namespace EzyEstimator {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaskDataTableDataTable(bool initExpressions) {
-                // the expression columns of this table are not in the first commit: initExpressions has nothing to set
                 this.TableName = "TaskDataTable";
                 this.BeginInit();
                 this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
                 this.EndInit();
             }
 
@@ -899,6 +901,11 @@ namespace EzyEstimator {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(TaskDataTableRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.ActualProfitColumn.Expression = "TotalPrice - (ActualLaborCost + ActualExpenses + InvoiceCost)";
             }
         }
 
@@ -3056,10 +3063,12 @@ namespace EzyEstimator {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public JobPageDataTableDataTable(bool initExpressions) {
-                // the expression columns of this table are not in the first commit: initExpressions has nothing to set
                 this.TableName = "JobPageDataTable";
                 this.BeginInit();
                 this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
                 this.EndInit();
             }
 
@@ -3425,6 +3434,22 @@ namespace EzyEstimator {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(JobPageDataTableRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.TotalCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).TotalCost), 0)";
+                this.TotalPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).TotalPrice), 0)";
+                this.TotalProfitColumn.Expression = "TotalPrice - TotalCost";
+                this.LaborCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborCost), 0)";
+                this.LaborPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborPrice), 0)";
+                this.LaborProfitColumn.Expression = "LaborPrice - LaborCost";
+                this.MaterialCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).MaterialsCost), 0)";
+                this.MaterialPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).MaterialsPrice), 0)";
+                this.MaterialProfitColumn.Expression = "MaterialPrice - MaterialCost";
+                this.LaborExpensesCostColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborExpensesCost), 0)";
+                this.LaborExpensesPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborExpensesPrice), 0)";
+                this.LaborExpensesProfitColumn.Expression = "LaborExpensesPrice - LaborExpensesCost";
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -183,6 +183,46 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void JobPageAndSummaryTotalsAreTheSumsOfTheTasksLabourAndMaterials()
+        {
+            using (Form1 form = NewProject())
+            {
+                EzyDataSet ds = Field<EzyDataSet>(form, "ezyDataSet1");
+                var grid = Field<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1");
+                MaterialsDataSet mats = Field<MaterialsDataSet>(form, "materialsDataSet1");
+                MaterialsDataSet.MaterialsDataBaseDataTableRow dbRow = mats.MaterialsDataBaseDataTable.NewMaterialsDataBaseDataTableRow();
+                dbRow.MaterialName = "Concrete";
+                dbRow.MaterialCost = 10;
+                dbRow.MatGuidID = Guid.NewGuid();
+                mats.MaterialsDataBaseDataTable.AddMaterialsDataBaseDataTableRow(dbRow);
+                var tree = Field<MaterialsDBForm>(form, "matForm").materialsDBUC1.materialsTreeListUC.materialsTreeView;
+                tree.FocusedNode = tree.AppendNode(new object[] { "Concrete" }, null, dbRow);
+                AddSkill(form, "Labourer");
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "laborTabPage");
+                foreach (int row in new[] { 0, 1 }) // a labourer and the material on the first two tasks, 4 and 8 hours long
+                {
+                    Member<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "taskGridView").FocusedRowHandle = row;
+                    Application.DoEvents();
+                    EzyDataSet.TaskDataTableRow task = ds.TaskDataTable.FindByTaskID(grid.GetGridTaskID);
+                    task.Quantity = 1; task.Duration = 4 * (row + 1); task.Unit = "Hours";
+                    Raise(Field<LaborSelectUC>(form, "laborSelectUC1"), "addCrewButton_Click");
+                    Call(form, "materialsSelectUC1_addMaterialButtonClicked", null, EventArgs.Empty);
+                }
+                ContractorRates rates = Field<ContractorRates>(form, "contractorRates1");
+                var view = Member<DevExpress.XtraGrid.Views.Grid.GridView>(rates, "skillGridView");
+                view.SetRowCellValue(0, Member<DevExpress.XtraGrid.Columns.GridColumn>(rates, "SingleTimeColumn"), 40m);
+                view.SetRowCellValue(0, Member<DevExpress.XtraGrid.Columns.GridColumn>(rates, "SingleTimePriceColumn"), 50m);
+
+                EzyDataSet.JobPageDataTableRow page = ds.JobPageDataTable.FindByJobPageID(grid.GetJobPageID);
+                Assert.Equal(new[] { 480m, 600m, 20m, 22m }, new[] { page.LaborCost, page.LaborPrice, page.MaterialCost, page.MaterialPrice }); // 12 h at $40 / $50; 2 x $10 marked up 10 %
+                Assert.Equal(new[] { 500m, 622m, 122m }, new[] { page.TotalCost, page.TotalPrice, page.TotalProfit });
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 5; // Project Summary
+                DataRow project = ds.ProjectsDataTable[0];
+                Assert.Equal(new object[] { 600m, 22m, 622m }, new[] { project["TotalsLaborPrice"], project["TotalsMatsPrice"], project["TotalsAdjustedPrice"] });
+            }
+        }
+
+        [Fact]
         public void GanttHasABarPerTaskAndADraggedBarMovesItsTask()
         {
             using (Form1 form = NewProject())

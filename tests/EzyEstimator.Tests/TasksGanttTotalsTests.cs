@@ -105,12 +105,12 @@ namespace EzyEstimator.Tests
                 EzyDataSet.JobPageDataTableRow page = ds.JobPageDataTable.NewJobPageDataTableRow();
                 page.JobPageName = "Footings";
                 page.ProjectID = project.ProjectID;
-                foreach (string kind in new[] { "Total", "Labor", "Material", "LaborExpenses" })
-                    foreach (string what in new[] { "Price", "Cost", "Profit" })
-                        page[kind + what] = 0m;
-                page["LaborPrice"] = 100m;
-                page["MaterialPrice"] = 200m;
                 ds.JobPageDataTable.AddJobPageDataTableRow(page);
+                EzyDataSet.TaskDataTableRow task = ds.TaskDataTable.NewTaskDataTableRow();
+                task.JobPageID = page.JobPageID;
+                task.LaborPrice = 100m;
+                task.MaterialsPrice = 200m;
+                ds.TaskDataTable.AddTaskDataTableRow(task);
                 ds.ProjectsDataTable.AddProjectsDataTableRow(project);
                 totals.CalcTotals();
             }
