@@ -168,6 +168,8 @@ namespace EzyEstimator.Tests
                 Assert.Equal(10m, mat.MaterialCost);
 
                 mat.Quantity = 9;
+                foreach (EzyDataSet.TaskDataTableRow task in ds.TaskDataTable)
+                    task.Quantity = 1;
                 MainForm.Fill.Enqueue(f =>
                 {
                     CheckedListBox others = (CheckedListBox)f.Controls.Find("tasksCheckedListBox", true)[0];
@@ -179,6 +181,7 @@ namespace EzyEstimator.Tests
                 Assert.Equal(3, ds.MaterialsDataTable.Count);
                 Assert.All(ds.MaterialsDataTable, m => Assert.Equal(3m, m.Quantity));
                 Assert.Equal(ds.TaskDataTable.Select(t => t.TaskID).OrderBy(n => n), ds.MaterialsDataTable.Select(m => m.TaskID).OrderBy(n => n));
+                Assert.All(ds.TaskDataTable, t => Assert.Equal(30m, t.TotalCost)); // each task's total follows its third
             }
         }
 

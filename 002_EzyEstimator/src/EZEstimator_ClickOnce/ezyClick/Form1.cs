@@ -473,6 +473,7 @@ namespace EzyEstimator
         drv["Quantity"] = qty;
         CalcMaterials((EzyDataSet.MaterialsDataTableRow)drv.Row);
         CalcMaterialsTotals((EzyDataSet.TaskDataTableRow)drv.Row.GetParentRow(@"FK_TaskDataTable_MaterialsDataTable"));
+        CalcTotals((EzyDataSet.TaskDataTableRow)drv.Row.GetParentRow(@"FK_TaskDataTable_MaterialsDataTable"));
 
         foreach (ComboBoxEzyItem cbi in taskIndexList)
         {
@@ -490,6 +491,7 @@ namespace EzyEstimator
           ezyDataSet1.MaterialsDataTable.AddMaterialsDataTableRow(newMRow);
           CalcMaterials(newMRow);
           CalcMaterialsTotals(ezyDataSet1.TaskDataTable.FindByTaskID(cbi.IdValue));
+          CalcTotals(ezyDataSet1.TaskDataTable.FindByTaskID(cbi.IdValue));
         }
 
         taskAndTaskListGridUC1.UpDateGridValues();
