@@ -304,6 +304,8 @@ namespace EzyEstimator {
             this.JobPageDataTable.LaborExpensesPriceColumn.Expression = "IsNull(Sum(Child(FK_JobPageDataTable_TaskDataTable).LaborExpensesPrice), 0)";
             this.JobPageDataTable.LaborExpensesProfitColumn.Expression = "LaborExpensesPrice - LaborExpensesCost";
             this.TaskDataTable.ActualProfitColumn.Expression = "TotalPrice - (ActualLaborCost + ActualExpenses + InvoiceCost)";
+            this.ContactDataTable.FullNameColumn.Expression = "Isnull(FirstName,'') + ' ' + Isnull(LastName,'')";
+            this.ContractorContactDataTable.FullNameColumn.Expression = "Isnull(FirstName,'') + ' ' + Isnull(LastName,'')";
         }
         
         string global::DevExpress.Data.IDataDictionary.GetDataSourceDisplayName() {

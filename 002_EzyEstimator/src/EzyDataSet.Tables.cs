@@ -1954,10 +1954,12 @@ namespace EzyEstimator {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContactDataTableDataTable(bool initExpressions) {
-                // the expression columns of this table are not in the first commit: initExpressions has nothing to set
                 this.TableName = "ContactDataTable";
                 this.BeginInit();
                 this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
                 this.EndInit();
             }
 
@@ -2248,20 +2250,6 @@ namespace EzyEstimator {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnCustom11 = new global::System.Data.DataColumn("Custom11", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCustom11);
-                this.columnCustom12 = new global::System.Data.DataColumn("Custom12", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCustom12);
-                this.columnCustom13 = new global::System.Data.DataColumn("Custom13", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCustom13);
-                this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFullName);
-                this.columnContID = new global::System.Data.DataColumn("ContID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnContID);
-                this.columnABContID = new global::System.Data.DataColumn("ABContID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnABContID);
-                this.columnABCustID = new global::System.Data.DataColumn("ABCustID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnABCustID);
                 this.columnCustID = new global::System.Data.DataColumn("CustID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustID);
                 this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2314,12 +2302,27 @@ namespace EzyEstimator {
                 base.Columns.Add(this.columnCustom9);
                 this.columnCustom10 = new global::System.Data.DataColumn("Custom10", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustom10);
+                this.columnCustom11 = new global::System.Data.DataColumn("Custom11", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustom11);
+                this.columnCustom12 = new global::System.Data.DataColumn("Custom12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustom12);
+                this.columnCustom13 = new global::System.Data.DataColumn("Custom13", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustom13);
+                this.columnFullName = new global::System.Data.DataColumn("FullName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFullName);
+                this.columnContID = new global::System.Data.DataColumn("ContID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContID);
+                this.columnABContID = new global::System.Data.DataColumn("ABContID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABContID);
+                this.columnABCustID = new global::System.Data.DataColumn("ABCustID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnABCustID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnContID}, true));
                 this.columnContID.AutoIncrement = true;
                 this.columnContID.AutoIncrementSeed = 1;
                 this.columnContID.AllowDBNull = false;
                 this.columnContID.Unique = true;
+                this.columnABContID.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2335,6 +2338,11 @@ namespace EzyEstimator {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContactDataTableRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.FullNameColumn.Expression = "Isnull(FirstName,'') + ' ' + Isnull(LastName,'')";
             }
         }
 
@@ -3847,10 +3855,12 @@ namespace EzyEstimator {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ContractorContactDataTableDataTable(bool initExpressions) {
-                // the expression columns of this table are not in the first commit: initExpressions has nothing to set
                 this.TableName = "ContractorContactDataTable";
                 this.BeginInit();
                 this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
                 this.EndInit();
             }
 
@@ -4213,6 +4223,7 @@ namespace EzyEstimator {
                 this.columnContID.AutoIncrementSeed = 1;
                 this.columnContID.AllowDBNull = false;
                 this.columnContID.Unique = true;
+                this.columnABContID.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4228,6 +4239,11 @@ namespace EzyEstimator {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(ContractorContactDataTableRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitExpressions() {
+                this.FullNameColumn.Expression = "Isnull(FirstName,'') + ' ' + Isnull(LastName,'')";
             }
         }
 

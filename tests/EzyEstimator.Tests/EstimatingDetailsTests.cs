@@ -127,6 +127,19 @@ namespace EzyEstimator.Tests
                 Type(Get<Control>(customer, "nameTextBox"), "Acme");
                 Click(customer, "SaveDetailsButton_Click");
                 Assert.Equal("Acme", global.ABCustomerDataTable.Rows[before]["CustomerName"]);
+
+                // saved with its contacts, the contact's details land in the address book's columns and come back
+                EzyDataSet ds = Data(form);
+                ds.ContactDataTable.Rows[0]["FirstName"] = "Jo";
+                ds.ContactDataTable.Rows[0]["LastName"] = "Smith";
+                Type(Get<Control>(customer, "nameTextBox"), "Bolt");
+                Click(customer, "CustomerDataEntryUC_newItemButton2Click");
+                DataRow saved = global.ABContactDataTable.Rows[global.ABContactDataTable.Rows.Count - 1];
+                Assert.Equal("Jo Smith", saved["FullName"]);
+                Call(form, "newProjectBarButtonItem_ItemClick", null, null);
+                Call(form, "addressBookXtraUserControl1_AddCompanyButtonClick", null, EventArgs.Empty);
+                Assert.Equal("Bolt", ds.CustomerDataTable.Rows[0]["CustomerName"]);
+                Assert.Equal("Jo Smith", ds.ContactDataTable.Rows[0]["FullName"]);
             }
         }
 
