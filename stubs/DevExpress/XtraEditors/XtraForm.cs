@@ -24,6 +24,15 @@ namespace DevExpress.XtraEditors
         static readonly System.Reflection.MethodInfo validateControl = typeof(ContainerControl).GetMethod("ValidateControl",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(Control) }, null);
 
+        // As on .NET, Close() closes a form that a modal dialog disabled meanwhile (Mono drops WM_CLOSE to a disabled form,
+        // so the progress pop-up stayed open behind the dialog shown after it).
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x0010 && !Enabled)
+                Enabled = true;
+            base.WndProc(ref m);
+        }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
