@@ -49,7 +49,7 @@ namespace DevExpress.XtraEditors
             RepositoryItemSpinEdit p = Properties;
             if (p.MinValue == 0m && p.MaxValue == 0m) return value;
             if (value < p.MinValue) return p.MinValue;
-            if (p.MaxValue > p.MinValue && value > p.MaxValue) return p.MaxValue;
+            if (value > p.MaxValue) return p.MaxValue;
             return value;
         }
 
