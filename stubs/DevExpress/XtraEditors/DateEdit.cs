@@ -23,11 +23,42 @@ namespace DevExpress.XtraEditors
             return base.GetDisplayText(value);
         }
 
+        // As in DevExpress, the typed text is taken when the editor is left or Return is pressed, not on every key, and a
+        // typed date keeps the time of day the value had; an emptied editor keeps its value where null input is not allowed.
+        bool typing;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            typing = true;
+            try { base.OnTextChanged(e); }
+            finally { typing = false; }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            TakeTypedText();
+            base.OnLeave(e);
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Return) TakeTypedText();
+            return base.ProcessDialogKey(keyData);
+        }
+
+        void TakeTypedText()
+        {
+            if (base.Text == GetDisplayText(EditValue)) return;
+            SetEditValue(ParseText(base.Text), true);
+            RefreshText();
+        }
+
         protected override object ParseText(string text)
         {
             DateTime d;
-            if (DateTime.TryParse(text, out d)) return d;
-            if (text.Trim() == "") return null;
+            if (typing) return EditValue;
+            if (DateTime.TryParse(text, out d)) return d.TimeOfDay == TimeSpan.Zero && EditValue is DateTime old ? d + old.TimeOfDay : d;
+            if (text.Trim() == "") return Properties.AllowNullInput == DevExpress.Utils.DefaultBoolean.False ? EditValue : null;
             return EditValue;
         }
 
