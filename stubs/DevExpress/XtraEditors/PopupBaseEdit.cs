@@ -35,20 +35,32 @@ namespace DevExpress.XtraEditors
             if (c == null) return;
             dropDown = new ToolStripDropDown();
             dropDown.Padding = Padding.Empty;
-            ToolStripControlHost host = new ToolStripControlHost(c);
+            // as in DevExpress, whose pop-up is a form: the control shows from its corner (not at its designer location), and
+            // the focus moving among its editors validates them (Mono validates them within a form only)
+            Form frame = new Form();
+            frame.TopLevel = false;
+            frame.FormBorderStyle = FormBorderStyle.None;
+            frame.BindingContext = BindingContext;
+            frame.Size = c.Size;
+            c.Location = System.Drawing.Point.Empty;
+            frame.Controls.Add(c);
+            ToolStripControlHost host = new ToolStripControlHost(frame);
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
             host.AutoSize = false;
             host.Size = c.Size;
             dropDown.Items.Add(host);
+            frame.Visible = true;
             bool closedByChoice = false;
             dropDown.Closed += (s, e) =>
             {
+                frame.ValidateChildren(); // as on .NET, where the program's EndCurrentEdit on CloseUp takes the editors' values (not Mono's)
                 CloseUpEventArgs ue = new CloseUpEventArgs(GetPopupValue(c), closedByChoice || PopupAcceptsOnClose);
                 CloseUp?.Invoke(this, ue);
                 if (ue.AcceptValue) EditValue = ue.Value;
                 dropDown.Items.Remove(host);
-                host.Control.Parent = null;
+                frame.Controls.Remove(c);
+                host.Dispose(); // with the frame, not the control shown again (Mono's host disposes its control when finalized)
                 Closed?.Invoke(this, EventArgs.Empty);
             };
             accept = () => { closedByChoice = true; dropDown.Close(); };
