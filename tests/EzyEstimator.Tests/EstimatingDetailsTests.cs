@@ -103,6 +103,10 @@ namespace EzyEstimator.Tests
                 Assert.Equal(2, ds.ContactDataTable.Rows.Count);
                 Click(contacts, "popupEditNewConversationButton_Click");
                 Assert.Equal(contacts.GetContactID, ds.ConversationsDataTable.Rows[0]["ContID"]);
+                ButtonEdit subject = Get<ButtonEdit>(contacts, "popupEditSubjectTextBox");
+                Assert.True(subject.Enabled && Get<MemoEdit>(contacts, "popupEditmemoEdit").Enabled); // a new conversation can be typed
+                Type(subject, "Quote");
+                Assert.Equal("Quote", ds.ConversationsDataTable.Rows[0]["Subject"]);
                 MainForm.Answers.Enqueue(DialogResult.OK);
                 Click(contacts, "popupEditDeleteConvButton_Click");
                 Assert.Equal(0, ds.ConversationsDataTable.Rows.Count);

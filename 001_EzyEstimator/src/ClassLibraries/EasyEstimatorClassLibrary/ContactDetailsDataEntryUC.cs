@@ -552,6 +552,9 @@ namespace EzyEstimator
             try
             {
                 popupEditDataGridView.DataSource = conversationsDataView;
+                //as on .NET, where the grid raises DataBindingComplete on every change of its list (Mono only when it is bound),
+                //a conversation added or deleted enables or disables the subject and notes
+                conversationsDataView.ListChanged += (s, e) => popupEditDataGridView_DataBindingComplete(popupEditDataGridView, new DataGridViewBindingCompleteEventArgs(e.ListChangedType));
                 DateColumn.DataPropertyName = "Date";
                 SubjectColumn.DataPropertyName = "Subject";
                 this.popupEditmemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("Text", conversationsDataView, "Notes"));
