@@ -251,6 +251,21 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void AProjectOpenedWhileAnothersSecondJobPageIsShownShowsItsFirstPagesTasks()
+        {
+            string file = WriteProject("Barn");
+            using (Form1 form = MainForm.Open(WriteProject("Stable")))
+            {
+                var jobs = (EzyEstimator.Modules.TaskAndTaskListGridUC)typeof(Form1).GetField("taskAndTaskListGridUC1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                jobs.SetTabPage(form.ezyDataSet1.JobPageDataTable.Last().JobPageID);
+                Assert.Equal("Walls", ((DataRowView)jobs.GetSelectedTask)["Task"]);
+                Call(form, "LoadProjectFile", file, false);
+                Assert.Equal("Barn", form.ezyDataSet1.ProjectsDataTable[0].ProjectTitle);
+                Assert.Equal("Pour", ((DataRowView)jobs.GetSelectedTask)["Task"]);
+            }
+        }
+
+        [Fact]
         public void ImportBringsTheChosenJobPagesWithTasksAndMaterialsAtTheProjectsDates()
         {
             string file = WriteProject("Garage");

@@ -157,7 +157,8 @@ namespace DevExpress.XtraTab
             if (allPages.Contains(page)) RemovePage(page);
             allPages.Insert(Math.Max(0, Math.Min(index, allPages.Count)), page);
             page.TabControl = this;
-            if (previousPage == null) previousPage = SelectedTabPage ?? page;
+            // a first page shown in a control on screen is selected with SelectedPageChanged from no page, as DevExpress does
+            if (previousPage == null && !IsHandleCreated) previousPage = SelectedTabPage ?? page;
             if (!page.PageVisible) return;
             hidingPage = true;
             try { ShowTab(page); }
