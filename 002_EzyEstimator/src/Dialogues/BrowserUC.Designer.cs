@@ -161,7 +161,7 @@ namespace EzyEstimator
             this.browserFavoritesUC1.HeaderText = "Favorites";
             this.browserFavoritesUC1.Location = new System.Drawing.Point(0, 31);
             this.browserFavoritesUC1.Name = "browserFavoritesUC1";
-            this.browserFavoritesUC1.Size = new System.Drawing.Size(200, 569);
+            this.browserFavoritesUC1.Size = new System.Drawing.Size(313, 569);
             this.browserFavoritesUC1.TabIndex = 1;
             // 
             // webBrowser1

@@ -14,6 +14,12 @@ namespace DevExpress.Utils
         {
             return string.Join("\n", Items.OfType<ToolTipItem>().Select(i => i.Text).Where(t => !string.IsNullOrEmpty(t)));
         }
+
+        /// <summary>The text of its title, or null (shown in place of a placeholder picture).</summary>
+        public string GetTitle()
+        {
+            return Items.OfType<ToolTipTitleItem>().Select(i => i.Text).FirstOrDefault();
+        }
     }
 
     public class BaseToolTipItem

@@ -96,9 +96,10 @@ namespace DevExpress.XtraBars
         protected virtual void Update()
         {
             if (shown == null) return;
-            shown.Text = caption;
-            shown.Image = glyph;
             bool showGlyph = glyph != null && !IsBlank(glyph);
+            // an item shown by a placeholder glyph alone (no caption) shows the title of its tooltip instead
+            shown.Text = caption.Length > 0 || showGlyph || SuperTip == null ? caption : SuperTip.GetTitle();
+            shown.Image = glyph;
             shown.DisplayStyle = showGlyph && PaintStyle != BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
             if (!showGlyph) shown.DisplayStyle = ToolStripItemDisplayStyle.Text;
             shown.ToolTipText = SuperTip != null ? SuperTip.GetText() : (Hint ?? caption);
@@ -108,7 +109,7 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>A glyph of one colour (a placeholder image) shows nothing: the caption is shown instead.</summary>
-        static bool IsBlank(Image image)
+        internal static bool IsBlank(Image image)
         {
             Bitmap bitmap = image as Bitmap;
             if (bitmap == null || bitmap.Width * bitmap.Height > 4096) return false;

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraBars.BarListItem (DevExpress WinForms): a drop-down of strings; a click sets ItemIndex and raises ListItemClick.
+// Stand-in for DevExpress.XtraBars.BarListItem (DevExpress WinForms): a drop-down of strings on a bar, the strings themselves in a
+// menu; a click sets ItemIndex and raises ListItemClick.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -35,20 +36,28 @@ namespace DevExpress.XtraBars
             button.DropDownOpening += (s, e) =>
             {
                 button.DropDownItems.Clear();
-                for (int i = 0; i < Strings.Count; i++)
-                {
-                    int index = i;
-                    ToolStripMenuItem item = new ToolStripMenuItem(Strings[i]) { Checked = ShowChecks && i == ItemIndex };
-                    item.Click += (o, a) =>
-                    {
-                        ItemIndex = index;
-                        ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index));
-                    };
-                    button.DropDownItems.Add(item);
-                }
+                button.DropDownItems.AddRange(MenuItems());
             };
             button.DropDownItems.Add(new ToolStripMenuItem());
             return button;
+        }
+
+        /// <summary>A menu item per string (on a bar they drop down from the item; in a menu they stand in its place).</summary>
+        internal ToolStripItem[] MenuItems()
+        {
+            ToolStripItem[] items = new ToolStripItem[Strings.Count];
+            for (int i = 0; i < Strings.Count; i++)
+            {
+                int index = i;
+                ToolStripMenuItem item = new ToolStripMenuItem(Strings[i]) { Checked = ShowChecks && i == ItemIndex };
+                item.Click += (o, a) =>
+                {
+                    ItemIndex = index;
+                    ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index));
+                };
+                items[i] = item;
+            }
+            return items;
         }
     }
 }

@@ -42,6 +42,7 @@ namespace DevExpress.XtraBars
                         };
                         button.DropDownItems.Add(menuItem);
                     }
+                    else if (link.Item is BarListItem) button.DropDownItems.AddRange(((BarListItem)link.Item).MenuItems());
                     else button.DropDownItems.Add(item);
                 }
                 Popup?.Invoke(this, EventArgs.Empty);

@@ -41,6 +41,16 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>A button shown by a placeholder image alone (no text) shows the title of its tooltip instead, as much as fits.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            string title = superTip == null ? null : superTip.GetTitle();
+            if (Text.Length == 0 && title != null && (Image == null || DevExpress.XtraBars.BarItem.IsBlank(Image)))
+                TextRenderer.DrawText(e.Graphics, title, Font, ClientRectangle, Enabled ? ForeColor : System.Drawing.SystemColors.GrayText,
+                    TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+        }
+
         public BorderStyles ButtonStyle { get; set; }
         public ImageLocation ImageLocation { get; set; }
 
