@@ -13,7 +13,7 @@ namespace DevExpress.XtraTab
     {
         XtraTabPage previousPage;
         readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
-        bool hidingPage;
+        bool hidingPage, cleared;
         TabHeaderLocation headerLocation;
         XtraTabPageCollection pages;
 
@@ -157,8 +157,9 @@ namespace DevExpress.XtraTab
             if (allPages.Contains(page)) RemovePage(page);
             allPages.Insert(Math.Max(0, Math.Min(index, allPages.Count)), page);
             page.TabControl = this;
-            // a first page shown in a control on screen is selected with SelectedPageChanged from no page, as DevExpress does
-            if (previousPage == null && !IsHandleCreated) previousPage = SelectedTabPage ?? page;
+            // the first page shown after the pages were cleared is selected with SelectedPageChanged from no page, as DevExpress does
+            if (previousPage == null && !cleared) previousPage = SelectedTabPage ?? page;
+            cleared = false;
             if (!page.PageVisible) return;
             hidingPage = true;
             try { ShowTab(page); }
@@ -180,6 +181,7 @@ namespace DevExpress.XtraTab
             try { if (base.TabPages.Contains(page)) base.TabPages.Remove(page); }
             finally { hidingPage = false; }
             page.TabControl = null;
+            cleared = allPages.Count == 0;
         }
 
         public void BeginInit() { }
