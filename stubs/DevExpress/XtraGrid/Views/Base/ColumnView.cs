@@ -201,7 +201,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     try { if (rowView != null) rowView.Row[column.FieldName] = grid[e.ColumnIndex, e.RowIndex].Value ?? DBNull.Value; }
                     catch (Exception) { return; } // a value the column cannot hold is not taken
                 }
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, GetRowCellValue(handle, column)));
+                committing = true;
+                try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, GetRowCellValue(handle, column))); }
+                finally { committing = false; }
             };
             grid.CellFormatting += (s, e) =>
             {
@@ -608,9 +610,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginSort() { BeginUpdate(); }
         public void EndSort() { EndUpdate(); }
 
+        // As on the real grid, where the value is posted before CellValueChanged, a handler's PostEditor has nothing
+        // left to post (Mono's EndEdit, called again while it commits the cell, commits it again without end)
+        bool committing;
+
         public bool PostEditor()
         {
-            if (GridControl != null && GridControl.Grid.IsCurrentCellInEditMode) return GridControl.Grid.EndEdit();
+            if (GridControl != null && GridControl.Grid.IsCurrentCellInEditMode && !committing) return GridControl.Grid.EndEdit();
             return true;
         }
 
