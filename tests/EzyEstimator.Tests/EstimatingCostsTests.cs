@@ -274,6 +274,15 @@ namespace EzyEstimator.Tests
             }
         }
 
+        // Types into a cell's editor, as a user does, and leaves the cell.
+        static void Type(DevExpress.XtraGrid.Views.Grid.GridView view, DevExpress.XtraGrid.Columns.GridColumn column, string text)
+        {
+            view.FocusedColumn = column;
+            view.ShowEditor();
+            view.ActiveEditor.Text = text;
+            view.CloseEditor();
+        }
+
         [Fact]
         public void EditingARateRecalculatesTheLabourAndOvertimeRulesSplitTheHours()
         {
@@ -290,8 +299,8 @@ namespace EzyEstimator.Tests
 
                 ContractorRates rates = Field<ContractorRates>(form, "contractorRates1");
                 var view = Member<DevExpress.XtraGrid.Views.Grid.GridView>(rates, "skillGridView");
-                view.SetRowCellValue(0, Member<DevExpress.XtraGrid.Columns.GridColumn>(rates, "SingleTimeColumn"), 40m);
-                view.SetRowCellValue(0, Member<DevExpress.XtraGrid.Columns.GridColumn>(rates, "TimeAndAHalfColumn"), 60m);
+                Type(view, Member<DevExpress.XtraGrid.Columns.GridColumn>(rates, "SingleTimeColumn"), "40");
+                Type(view, Member<DevExpress.XtraGrid.Columns.GridColumn>(rates, "TimeAndAHalfColumn"), "60");
                 Assert.Equal(new[] { 8m, 2m }, new[] { person.SingleTime, person.TimeAndAHalf });
                 Assert.Equal(8 * 40m + 2 * 60m, task.LaborCost);
 

@@ -138,6 +138,17 @@ namespace EzyEstimator.Tests
             return Field<TimeSheetUC>(form, "timeSheetUC1").invoicesGridView;
         }
 
+        // Opens the editor of an invoice cell and picks the item of its list so named.
+        static void Choose(Form1 form, string column, string item)
+        {
+            var view = Invoices(form);
+            view.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(Field<TimeSheetUC>(form, "timeSheetUC1"), column);
+            view.ShowEditor();
+            var combo = (DevExpress.XtraEditors.ComboBoxEdit)view.ActiveEditor;
+            combo.SelectedItem = combo.Properties.Items.Cast<object>().First(i => i.ToString() == item);
+            view.CloseEditor();
+        }
+
         [Fact]
         public void InvoiceForAllJobsIsSpreadOverTheTasksAndDeleted()
         {
@@ -172,6 +183,7 @@ namespace EzyEstimator.Tests
             using (Form1 form = NewProject(out ds))
             {
                 Call(form, "totalsUC1_newMiscItemButtonClicked", null, EventArgs.Empty);
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "timeSheetsTabPage");
                 EzyDataSet.ContractorDataTableRow contractor = ds.ContractorDataTable[0];
                 contractor.UseFixedPrice = true;
                 Call(form, "timeSheetUC1_newInvoiceButtonClicked", null, EventArgs.Empty);
@@ -179,22 +191,21 @@ namespace EzyEstimator.Tests
                 EzyDataSet.InvoicesDataTableRow invoice = (EzyDataSet.InvoicesDataTableRow)ds.InvoicesDataTable.Rows[0];
                 EzyDataSet.TaskDataTableRow task = ds.TaskDataTable[1];
                 EzyDataSet.MiscellaneousDataTableRow misc = (EzyDataSet.MiscellaneousDataTableRow)ds.MiscellaneousDataTable.Rows[0];
+                misc.Item = "Skip bin";
 
-                // as the Job and Task combos of the invoice write it
-                Action<string, int, int> allocate = (job, jobPageID, taskID) =>
+                // chosen in the invoice's Job and Task cells, as a user does
+                Action<string, string> allocate = (job, item) =>
                 {
-                    invoice.InvoiceJob = job;
-                    invoice.InvoiceJobPageID = jobPageID;
-                    invoice.InvoiceTaskID = taskID;
-                    Call(form, "timeSheetUC1_taskOrMiscellaneousItemChanged", null, EventArgs.Empty);
+                    Choose(form, "invoiceJobColumn", job);
+                    Choose(form, "invoiceTaskColumn", item);
                 };
-                allocate(task.JobPageName, task.JobPageID, task.TaskID);
+                allocate(task.JobPageName, task.Task);
                 Assert.Equal(new[] { 0m, 100m }, new[] { ds.TaskDataTable[0].InvoiceCost, task.InvoiceCost });
-                allocate(task.JobPageName, task.JobPageID, -1);
+                allocate(task.JobPageName, "All Tasks");
                 Assert.Equal(new[] { 50m, 50m }, new[] { ds.TaskDataTable[0].InvoiceCost, task.InvoiceCost });
-                allocate("Miscellaneous", 0, misc.ItemID);
+                allocate("Miscellaneous", misc.Item);
                 Assert.Equal(new[] { 0m, 100m, 0m }, new[] { task.InvoiceCost, misc.ActualMiscCost, contractor.ActualCost });
-                allocate("Fixed Price", 0, contractor.CustID);
+                allocate("Fixed Price", contractor.CustomerName);
                 Assert.Equal(new[] { 0m, 100m }, new[] { misc.ActualMiscCost, contractor.ActualCost });
             }
         }

@@ -30,6 +30,14 @@ namespace DevExpress.XtraEditors.Repository
 
         public void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
         public void RaiseDrawItem(object sender, DevExpress.XtraEditors.ListBoxDrawItemEventArgs e) { DrawItem?.Invoke(sender, e); }
+
+        protected override void HookEditor(TextEdit editor)
+        {
+            base.HookEditor(editor);
+            ComboBoxEdit combo = (ComboBoxEdit)editor;
+            combo.SelectedIndexChanged += (s, e) => RaiseSelectedIndexChanged(s);
+            combo.QueryPopUp += (s, e) => e.Cancel = !RaiseQueryPopUp(s);
+        }
     }
 }
 

@@ -8,6 +8,8 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -52,15 +54,24 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ActiveFilterEnabled { get; set; }
         public string ActiveFilterString { get { return ActiveFilter.NonColumnFilter; } set { ActiveFilter.NonColumnFilter = value; } }
         public List<StyleFormatCondition> FormatConditions { get; } = new List<StyleFormatCondition>();
-        public Control ActiveEditor { get { return GridControl == null ? null : GridControl.Grid.EditingControl; } }
-        public GridColumn FocusedColumn { get; set; }
+        public Control ActiveEditor { get { return editor ?? (GridControl == null ? null : GridControl.Grid.EditingControl); } }
+
+        public GridColumn FocusedColumn
+        {
+            get { DataGridViewCell cell = GridControl == null ? null : GridControl.Grid.CurrentCell; return cell == null ? null : GridControl.Grid.Columns[cell.ColumnIndex].Tag as GridColumn; }
+            set
+            {
+                DataGridViewColumn column = GridControl == null ? null : GridControl.Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == value);
+                if (column != null && GridRowOf(FocusedRowHandle) >= 0) GridControl.Grid.CurrentCell = GridControl.Grid[column.Index, GridRowOf(FocusedRowHandle)];
+            }
+        }
 
         /// <summary>The rows the view shows (DataRowView for DataView sources).</summary>
         protected IList<object> Rows { get { return rows; } }
 
         public int RowCount { get { return rows.Count; } }
         public int DataRowCount { get { return rows.Count; } }
-        public bool IsEditing { get { return GridControl != null && GridControl.Grid.IsCurrentCellInEditMode; } }
+        public bool IsEditing { get { return editor != null || (GridControl != null && GridControl.Grid.IsCurrentCellInEditMode); } }
 
         internal override void Rebind()
         {
@@ -233,7 +244,60 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int handle = HandleAt(e.RowIndex);
                 if (GridControl != null && GridControl.MainView == this && handle < 0 && handle != InvalidRowHandle) ToggleGroup(-handle - 1);
+                else if (handle >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex].Tag is GridColumn column && EditorFor(handle, column)?.EditorType != null) grid.BeginEdit(true);
             };
+            grid.KeyPress += (s, e) =>
+            {
+                // the key that opened the editor goes into it
+                if (editor != null && !char.IsControl(e.KeyChar)) { editor.SelectedText = e.KeyChar.ToString(); e.Handled = true; }
+            };
+            // As on the real grid, a cell is edited by its column's editor (ColumnEdit, or the one the handlers choose),
+            // shown over the cell and opened by a click; a cell without one is edited in the DataGridView's text box.
+            grid.CellBeginEdit += (s, e) =>
+            {
+                if (GridControl == null || GridControl.MainView != this) return;
+                GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+                int handle = HandleAt(e.RowIndex);
+                RepositoryItem item = column == null || handle < 0 ? null : EditorFor(handle, column);
+                CancelEventArgs showing = new CancelEventArgs(editor != null || column == null || column.ReadOnly || (item != null && item.ReadOnly));
+                if (!showing.Cancel) ShowingEditor?.Invoke(this, showing);
+                TextEdit shown = showing.Cancel || item == null ? null : item.CreateEditor(GetRowCellValue(handle, column));
+                e.Cancel = showing.Cancel || shown != null;
+                if (shown != null) ShowInPlaceEditor(grid, shown, handle, column, grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false));
+            };
+        }
+
+        TextEdit editor;
+        object editorRow;
+        GridColumn editorColumn;
+
+        /// <summary>The editor settings of a cell (GridView: as its CustomRowCellEdit handlers choose).</summary>
+        protected virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) { return column.ColumnEdit; }
+
+        void ShowInPlaceEditor(DataGridView grid, TextEdit shown, int handle, GridColumn column, Rectangle bounds)
+        {
+            editor = shown;
+            editorRow = GetRow(handle);
+            editorColumn = column;
+            shown.Bounds = bounds;
+            shown.PreviewKeyDown += (s, e) => e.IsInputKey |= e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab || e.KeyCode == Keys.Escape;
+            shown.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Escape) HideEditor();
+                else if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab) CloseEditor();
+                DataGridViewCell cell = grid.CurrentCell;
+                DataGridViewColumn next = e.KeyCode != Keys.Tab || cell == null || editor != null ? null : grid.Columns.Cast<DataGridViewColumn>()
+                    .Where(c => c.Visible && c.DisplayIndex > grid.Columns[cell.ColumnIndex].DisplayIndex).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (next != null) grid.CurrentCell = grid[next.Index, cell.RowIndex];
+            };
+            PopupBaseEdit popup = shown as PopupBaseEdit;
+            shown.Leave += (s, e) => { if (popup == null || !popup.IsPopupOpen) CloseEditor(); };
+            if (popup != null) popup.Closed += (s, e) => { if (editor == shown) shown.Focus(); };
+            grid.Controls.Add(shown);
+            shown.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+            // a list whose text cannot be typed opens on the click
+            if (popup != null && shown.ReadOnly) popup.ShowPopup();
         }
 
         /// <summary>A group row of a grouped view: its column and value, its first data row, whether it is collapsed.</summary>
@@ -374,7 +438,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     gridColumn.HeaderText = column.Caption;
                     gridColumn.Name = column.Name ?? column.FieldName;
                     gridColumn.Width = column.Width > 0 ? column.Width : 75;
-                    gridColumn.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly || (column.ColumnEdit != null && column.ColumnEdit.ReadOnly);
+                    gridColumn.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
                     gridColumn.Tag = column;
                     if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString)) gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
                     grid.Columns.Add(gridColumn);
@@ -616,6 +680,20 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool PostEditor()
         {
+            if (editor != null)
+            {
+                int handle = IndexOfRow(editorRow);
+                DataRowView rowView = editorRow as DataRowView;
+                object value = editor.EditValue;
+                try
+                {
+                    if (value != null && rowView != null && rowView.Row.Table.Columns.Contains(editorColumn.FieldName))
+                        value = Convert.ChangeType(value, rowView.Row.Table.Columns[editorColumn.FieldName].DataType);
+                }
+                catch (Exception) { return false; } // a value the column cannot hold is not taken
+                if (handle != InvalidRowHandle && !Equals(value ?? DBNull.Value, GetRowCellValue(handle, editorColumn))) SetRowCellValue(handle, editorColumn, value);
+                return true;
+            }
             if (GridControl != null && GridControl.Grid.IsCurrentCellInEditMode && !committing) return GridControl.Grid.EndEdit();
             return true;
         }
@@ -627,9 +705,19 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        public void CloseEditor() { PostEditor(); }
+        public void CloseEditor() { if (PostEditor()) HideEditor(); }
         public void ShowEditor() { if (GridControl != null) GridControl.Grid.BeginEdit(true); }
-        public void HideEditor() { if (GridControl != null) GridControl.Grid.CancelEdit(); }
+
+        public void HideEditor()
+        {
+            TextEdit shown = editor;
+            editor = null;
+            if (GridControl == null) return;
+            if (shown == null) { if (!committing) GridControl.Grid.CancelEdit(); return; }
+            if (shown.ContainsFocus) GridControl.Grid.Focus();
+            GridControl.Grid.Controls.Remove(shown);
+            shown.Dispose();
+        }
 
         public void ClearSorting()
         {

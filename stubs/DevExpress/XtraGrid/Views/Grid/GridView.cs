@@ -141,6 +141,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (expanding) GroupRowExpanding?.Invoke(this, e); else GroupRowCollapsing?.Invoke(this, e);
             return e.Allow;
         }
+
+        protected override DevExpress.XtraEditors.Repository.RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        {
+            CustomRowCellEditEventArgs e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEdit?.Invoke(this, e);
+            CustomRowCellEditForEditing?.Invoke(this, e);
+            return e.RepositoryItem;
+        }
+
         public void InvalidateColumnHeader(GridColumn column) { Invalidate(); }
         public void InvalidateFooter() { Invalidate(); }
         public void BestFitColumns() { }
