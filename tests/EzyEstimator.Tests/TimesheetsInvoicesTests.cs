@@ -107,6 +107,20 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void TimesheetDialogShowsTheEntriesEightColumns()
+        {
+            EzyDataSet ds;
+            using (Form1 form = NewProject(out ds))
+            {
+                string[] shown = null;
+                MainForm.Fill.Enqueue(f => shown = Field<DataGridView>(f, "entriesDataGridView").Columns.Cast<DataGridViewColumn>()
+                    .Where(c => c.Visible).Select(c => c.DataPropertyName).OrderBy(n => n).ToArray());
+                Call(form, "timeSheetUC1_newItemButtonClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Break", "Day", "FinishTime", "JobPageName", "StartTime", "Task", "Total", "WorkDescription" }, shown);
+            }
+        }
+
+        [Fact]
         public void TimesheetSettingsChangesRecalculateTheTimesheets()
         {
             EzyDataSet ds;

@@ -33,6 +33,11 @@ namespace EzyEstimator.Dialogues
         private DataView skillListDataView;
         private bool showEditableColumnMarker;
 
+        // the rates' captions, as the project's rates grid shows them (column, caption)
+        private static readonly string[] rateCaptions = { "DateModified", "Date Modified", "Number", "No.",
+            "SingleTime", "1X Cost", "TimeAndAHalf", "1.5X Cost", "DoubleTime", "2X Cost", "DoubleTimeAndAHalf", "2.5X Cost", "OtherTime", "Other Cost",
+            "SingleTimePrice", "1X Price", "TimeAndAHalfPrice", "1.5X Price", "DoubleTimePrice", "2X Price", "DoubleTimeAndAHalfPrice", "2.5X Price", "OtherTimePrice", "Other Price" };
+
         /// <summary>
         /// NewOrEditCompanyXtraForm constructor is used to create all the User Interface components.
         /// </summary>
@@ -42,6 +47,14 @@ namespace EzyEstimator.Dialogues
             // The InitialiseComponent is required to initialise all the user interface components.
             InitializeComponent();
             this.Text = formText;
+            // Mono makes the grid's columns again once it is shown: each column is set as it comes
+            skillsDataGridView.ColumnAdded += (s, e) =>
+            {
+                e.Column.Visible = e.Column.DataPropertyName != "ABSkillID" && e.Column.DataPropertyName != "ABCustID";
+                int caption = Array.IndexOf(rateCaptions, e.Column.DataPropertyName);
+                if (caption >= 0) e.Column.HeaderText = rateCaptions[caption + 1];
+                SetEditableColumnMarker();
+            };
         }
 
         /// <summary>
@@ -130,12 +143,6 @@ namespace EzyEstimator.Dialogues
             {
                 skillsDataView = new DataView(value);
                 skillsDataGridView.DataSource = skillsDataView;
-                foreach (DataGridViewColumn column in skillsDataGridView.Columns)
-                {
-                    if (column.DataPropertyName == "ABSkillID" || column.DataPropertyName == "ABCustID")
-                        column.Visible = false;
-                }
-                SetEditableColumnMarker();
             }
         }
 

@@ -36,6 +36,9 @@ namespace EzyEstimator
         {
             // The InitialiseComponent is required to initialise all the user interface components.
             InitializeComponent();
+            // the entry columns shown (Mono makes the grid's columns again once it is shown: each is set as it comes)
+            entriesDataGridView.ColumnAdded += (s, e) => e.Column.Visible = Array.IndexOf(new string[] { "JobPageName", "Task", "Day",
+                "StartTime", "FinishTime", "Break", "Total", "WorkDescription" }, e.Column.DataPropertyName) != -1;
             this.ezyDataSet = ezyDataSet;
             this.textDirection = textDirection;
             this.isDemo = isDemo;
@@ -102,11 +105,6 @@ namespace EzyEstimator
             employeeDataView = new DataView(ezyDataSet.EmployeeTSDataTable, "TimeSheetID = " + timeSheetID.ToString(), "", DataViewRowState.CurrentRows);
             entriesDataView = new DataView(ezyDataSet.TimeSheetDataTable, "TimeSheetID = " + timeSheetID.ToString(), "", DataViewRowState.CurrentRows);
             entriesDataGridView.DataSource = entriesDataView;
-            foreach (DataGridViewColumn column in entriesDataGridView.Columns)
-            {
-                column.Visible = Array.IndexOf(new string[] { "JobPageName", "Task", "Day", "StartTime", "FinishTime", "Break", "Total", "WorkDescription" },
-                    column.DataPropertyName) != -1;
-            }
             BindEmployee(employeeNameTextEdit, "EmployeeName");
             BindEmployee(employeeIDTextEdit, "EmployeeID");
             BindEmployee(positionTextEdit, "Position");
