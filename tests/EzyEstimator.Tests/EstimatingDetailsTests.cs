@@ -157,6 +157,23 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void ANewJobPageShowsOnlyItsOwnTask()
+        {
+            using (Form1 form = NewProject(jobPage: true))
+            {
+                var grid = Get<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1");
+                Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "laborTabPage");
+                Call(form, "laborSelectUC1_KeyDown", null, new KeyEventArgs(Keys.T | Keys.Alt));
+                var tasks = Get<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "taskGridView");
+                tasks.FocusedRowHandle = 1;
+                Application.DoEvents();
+                MainForm.Fill.Enqueue(Ok);
+                Call(form, "laborSelectUC1_KeyDown", null, new KeyEventArgs(Keys.J | Keys.Alt));
+                Assert.Equal(new object[] { 1, "Task3" }, new object[] { tasks.RowCount, ((DataRowView)grid.GetSelectedTask)["Task"] });
+            }
+        }
+
+        [Fact]
         public void TasksAreAddedEditedMovedCutPastedAndDeleted()
         {
             using (Form1 form = NewProject(jobPage: true))

@@ -129,7 +129,10 @@ namespace EzyEstimator.Modules {
                 jobPageChanged = true;
                 JobPageTabID jPTag = (JobPageTabID)this.xtraTabControl1.SelectedTabPage.Tag;
                 jobPageID = jPTag.JPID;
+                // suspended, as Mono's list manager would show the row at the old position before moving it into the filtered list
+                if (this.taskBinding != null) this.taskBinding.SuspendBinding();
                 this.taskGridDataView.RowFilter = "JobPageID = '" + jobPageID + "'";
+                if (this.taskBinding != null) this.taskBinding.ResumeBinding();
 
                 if (this.taskGridDataView.Count > 0 && this.taskBinding != null)
                     this.taskBinding.Position = 0;
