@@ -108,6 +108,9 @@ namespace EzyEstimator
         public CustomerDataEntryUC()
         {
             InitializeComponent();
+            // a line of the font taller than its label is not drawn under Mono: the custom field labels take their font's height
+            foreach (Label label in new Label[] { custom1Label, custom2Label, custom3Label, custom4Label, custom5Label, custom6Label, custom7Label, custom8Label, custom9Label, custom10Label, custom11Label, custom12Label, custom13Label })
+                label.Height = label.PreferredHeight;
             customerDataView = new DataView();
         }
 
