@@ -87,6 +87,7 @@ namespace EzyEstimator
             // 
             // previewPanel
             // 
+            this.previewPanel.AutoScroll = true;
             this.previewPanel.BackColor = System.Drawing.Color.DarkGray;
             this.previewPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.previewPanel.Location = new System.Drawing.Point(0, 32);

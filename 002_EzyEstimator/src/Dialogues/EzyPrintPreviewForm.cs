@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
@@ -17,6 +18,9 @@ namespace EzyEstimator
     public partial class EzyPrintPreviewForm : XtraForm
     {
         private const string DemoWatermark = "Ezy Estimator Demo";
+
+        // a Letter page and its margins in the bricks' pixels (96 dpi)
+        private const float PageWidth = 816, PageLength = 1056, PageMargin = 96;
 
         private bool isDemo = false;
         private PrintingSystem printingSystem;
@@ -66,17 +70,35 @@ namespace EzyEstimator
         #region Private Functions
 
         /// <summary>
-        /// Draws one page of the document into bounds.
+        /// Draws one page of the document into bounds: its page header above the margin, and the bricks
+        /// the code placed on that page.
         /// </summary>
-        private void DrawThePage(Graphics g, Rectangle bounds)
+        private void DrawThePage(Graphics g, Rectangle bounds, int page)
         {
             g.FillRectangle(Brushes.White, bounds);
             g.DrawRectangle(Pens.Gray, bounds);
 
-            string name = printingSystem == null ? "" : printingSystem.Document.Name;
-            using (Font font = new Font(this.Font.FontFamily, 12))
+            if (printingSystem != null)
             {
-                g.DrawString(name ?? "", font, Brushes.Black, bounds.Left + 20, bounds.Top + 20);
+                SizeF size = GetPageSize();
+                GraphicsState state = g.Save();
+                g.TranslateTransform(bounds.Left, bounds.Top);
+                g.ScaleTransform(bounds.Width / size.Width, bounds.Height / size.Height);
+                PageHeaderFooter headerFooter = printingSystem.PageHeaderFooter as PageHeaderFooter;
+                if (headerFooter != null)
+                {
+                    using (Font font = new Font(this.Font.FontFamily, 12))
+                    using (StringFormat format = new StringFormat())
+                    {
+                        format.LineAlignment = StringAlignment.Far;
+                        g.DrawString(string.Join("   ", headerFooter.Header.Content), font, Brushes.Black, new RectangleF(PageMargin, 0, size.Width - 2 * PageMargin, PageMargin - 4), format);
+                    }
+                }
+                g.IntersectClip(new RectangleF(PageMargin, PageMargin, size.Width - 2 * PageMargin, size.Height - 2 * PageMargin));
+                int across = GetPages().Width;
+                g.TranslateTransform(PageMargin - page % across * (size.Width - 2 * PageMargin), PageMargin - page / across * (size.Height - 2 * PageMargin));
+                printingSystem.Draw(g);
+                g.Restore(state);
             }
 
             if (isDemo)
@@ -95,12 +117,49 @@ namespace EzyEstimator
             }
         }
 
-        private Rectangle GetPageBounds()
+        /// <summary>
+        /// The page of the document (Letter, turned when the link prints landscape) in the bricks' pixels.
+        /// </summary>
+        private SizeF GetPageSize()
         {
-            // a Letter page (8.5 x 11) fitted into the panel
-            int height = Math.Max(previewPanel.ClientSize.Height - 20, 10);
-            int width = (int)(height * 8.5 / 11);
-            return new Rectangle((previewPanel.ClientSize.Width - width) / 2, 10, width, height);
+            bool landscape = printingSystem != null && printingSystem.PageSettings.Landscape;
+            return landscape ? new SizeF(PageLength, PageWidth) : new SizeF(PageWidth, PageLength);
+        }
+
+        /// <summary>
+        /// The pages across and down that the document's bricks take.
+        /// </summary>
+        private Size GetPages()
+        {
+            float right = 0, bottom = 0;
+            if (printingSystem != null)
+            {
+                foreach (Brick brick in printingSystem.Document.Bricks)
+                {
+                    right = Math.Max(right, brick.Rect.Right);
+                    bottom = Math.Max(bottom, brick.Rect.Bottom);
+                }
+            }
+            SizeF size = GetPageSize();
+            return new Size(Math.Max(1, (int)Math.Ceiling(right / (size.Width - 2 * PageMargin))), Math.Max(1, (int)Math.Ceiling(bottom / (size.Height - 2 * PageMargin))));
+        }
+
+        /// <summary>
+        /// The number of pages, taken a row of pages across after the other.
+        /// </summary>
+        private int GetPageCount()
+        {
+            return GetPages().Width * GetPages().Height;
+        }
+
+        private Rectangle GetPageBounds(int page)
+        {
+            // a page fitted into the panel, the pages one under the other
+            SizeF size = GetPageSize();
+            float scale = Math.Max(Math.Min((previewPanel.ClientSize.Width - 20) / size.Width, (previewPanel.ClientSize.Height - 20) / size.Height), 0.01f);
+            int width = (int)(size.Width * scale);
+            int height = (int)(size.Height * scale);
+            return new Rectangle((previewPanel.ClientSize.Width - width) / 2, previewPanel.AutoScrollPosition.Y + 10 + page * (height + 10), width, height);
         }
 
         #endregion
@@ -109,7 +168,16 @@ namespace EzyEstimator
 
         private void previewPanel_Paint(object sender, PaintEventArgs e)
         {
-            DrawThePage(e.Graphics, GetPageBounds());
+            // the pages' height to scroll through, for the panel's size as painted
+            Size scrollSize = new Size(0, GetPageCount() * (GetPageBounds(0).Height + 10) + 10);
+            if (previewPanel.AutoScrollMinSize != scrollSize)
+            {
+                previewPanel.AutoScrollMinSize = scrollSize;
+            }
+            for (int page = 0; page < GetPageCount(); page++)
+            {
+                DrawThePage(e.Graphics, GetPageBounds(page), page);
+            }
         }
 
         private void previewPanel_Resize(object sender, EventArgs e)
@@ -122,10 +190,13 @@ namespace EzyEstimator
             using (PrintDocument document = new PrintDocument())
             using (PrintDialog printDialog = new PrintDialog())
             {
+                int page = 0;
                 document.DocumentName = printingSystem == null ? "" : printingSystem.Document.Name;
+                document.DefaultPageSettings.Landscape = printingSystem != null && printingSystem.PageSettings.Landscape;
                 document.PrintPage += delegate(object s, PrintPageEventArgs pe)
                 {
-                    DrawThePage(pe.Graphics, pe.MarginBounds);
+                    DrawThePage(pe.Graphics, pe.PageBounds, page);
+                    pe.HasMorePages = ++page < GetPageCount();
                 };
                 printDialog.Document = document;
                 if (printDialog.ShowDialog(this) == DialogResult.OK)
@@ -147,11 +218,16 @@ namespace EzyEstimator
                 }
                 if (saveDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    using (Bitmap page = new Bitmap(850, 1100))
-                    using (Graphics g = Graphics.FromImage(page))
+                    // the pages one under the other
+                    Size size = Size.Truncate(GetPageSize());
+                    using (Bitmap pages = new Bitmap(size.Width, size.Height * GetPageCount()))
+                    using (Graphics g = Graphics.FromImage(pages))
                     {
-                        DrawThePage(g, new Rectangle(0, 0, page.Width - 1, page.Height - 1));
-                        page.Save(saveDialog.FileName, ImageFormat.Png);
+                        for (int page = 0; page < GetPageCount(); page++)
+                        {
+                            DrawThePage(g, new Rectangle(0, page * size.Height, size.Width - 1, size.Height - 1), page);
+                        }
+                        pages.Save(saveDialog.FileName, ImageFormat.Png);
                     }
                 }
             }

@@ -20,7 +20,8 @@ namespace DevExpress.Utils
         public Color BackColor2 { get { return backColor2; } set { backColor2 = value; OnChanged(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; OnChanged(); } }
         public Color BorderColor { get { return borderColor; } set { borderColor = value; OnChanged(); } }
-        public Font Font { get { return font; } set { font = value; OnChanged(); } }
+        /// <summary>As on DevExpress, the default font until one is set.</summary>
+        public Font Font { get { return font ?? SystemFonts.DefaultFont; } set { font = value; OnChanged(); } }
         public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
 

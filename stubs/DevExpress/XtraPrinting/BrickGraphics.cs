@@ -16,8 +16,12 @@ namespace DevExpress.XtraPrinting
         public Font Font { get; set; } = SystemFonts.DefaultFont;
         public BrickStringFormat StringFormat { get; set; } = new BrickStringFormat();
 
+        /// <summary>Where the section being drawn begins in the document (its bricks are placed from there).</summary>
+        internal float Top { get; set; }
+
         public Brick DrawBrick(Brick brick)
         {
+            brick.Rect = new RectangleF(brick.Rect.X, brick.Rect.Y + Top, brick.Rect.Width, brick.Rect.Height);
             brick.PrintingSystem = printingSystem;
             printingSystem.Document.Bricks.Add(brick);
             return brick;

@@ -8,6 +8,7 @@ namespace DevExpress.XtraPrinting
         void FillRectangle(Brush brush, RectangleF rect);
         void DrawString(string s, Font font, Brush brush, RectangleF rect, StringFormat format);
         void DrawLine(Pen pen, float x1, float y1, float x2, float y2);
+        void DrawImage(Image image, RectangleF rect);
         Brush GetBrush(Color color);
     }
 
@@ -20,6 +21,7 @@ namespace DevExpress.XtraPrinting
         public void FillRectangle(Brush brush, RectangleF rect) { graphics.FillRectangle(brush, rect); }
         public void DrawString(string s, Font font, Brush brush, RectangleF rect, StringFormat format) { graphics.DrawString(s, font, brush, rect, format); }
         public void DrawLine(Pen pen, float x1, float y1, float x2, float y2) { graphics.DrawLine(pen, x1, y1, x2, y2); }
+        public void DrawImage(Image image, RectangleF rect) { graphics.DrawImage(image, rect); }
         public Brush GetBrush(Color color) { return new SolidBrush(color); }
     }
 }

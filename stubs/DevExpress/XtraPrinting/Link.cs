@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraPrinting.Link and PrintableComponentLink (DevExpress WinForms): CreateDocument clears the
-// printing system's document and lets the link draw its report header and detail into it.
+// printing system's document, gives it the link's page settings and page header, and lets the link draw its report
+// header and, below it, its detail into it.
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing.Printing;
@@ -19,8 +20,12 @@ namespace DevExpress.XtraPrinting
         {
             PrintingSystem = ps;
             ps.Document.Bricks.Clear();
+            ps.PageSettings.Landscape = Landscape;
+            ps.PageHeaderFooter = PageHeaderFooter;
             BrickGraphics graph = new BrickGraphics(ps);
             CreateReportHeader(graph);
+            // the detail follows the report header
+            foreach (Brick brick in ps.Document.Bricks) graph.Top = System.Math.Max(graph.Top, brick.Rect.Bottom);
             CreateDetail(graph);
         }
 

@@ -13,6 +13,10 @@ namespace DevExpress.XtraPrinting
 
         public PrintingDocument Document { get; } = new PrintingDocument();
         public Watermark Watermark { get; } = new Watermark();
+        public XtraPageSettings PageSettings { get; } = new XtraPageSettings();
+
+        /// <summary>The page header and footer of the last document (its link's).</summary>
+        public object PageHeaderFooter { get; set; }
 
         /// <summary>Draws the bricks the last document was made of (the stand-in's preview and print).</summary>
         public void Draw(System.Drawing.Graphics graphics)
@@ -24,6 +28,11 @@ namespace DevExpress.XtraPrinting
                 if (visual != null) visual.PerformDraw(gr);
             }
         }
+    }
+
+    public class XtraPageSettings
+    {
+        public bool Landscape { get; set; }
     }
 
     public class PrintingDocument

@@ -11,7 +11,8 @@ namespace DevExpress.XtraPrinting
 
         protected override void DrawClientContent(IGraphics gr, RectangleF clientRect)
         {
-            gr.DrawString(Text ?? "", Font ?? SystemFonts.DefaultFont, gr.GetBrush(ForeColor), clientRect, StringFormat.Value);
+            // As on DevExpress, a text of no fore colour (a grid cell's appearance not set) prints black.
+            gr.DrawString(Text ?? "", Font ?? SystemFonts.DefaultFont, gr.GetBrush(ForeColor.IsEmpty ? Color.Black : ForeColor), clientRect, StringFormat.Value);
         }
     }
 
@@ -19,6 +20,11 @@ namespace DevExpress.XtraPrinting
     {
         public Image Image { get; set; }
         public ImageSizeMode SizeMode { get; set; }
+
+        protected override void DrawClientContent(IGraphics gr, RectangleF clientRect)
+        {
+            if (Image != null) gr.DrawImage(Image, new RectangleF(clientRect.Location, Image.Size));
+        }
     }
 
     public enum ImageSizeMode { Normal, StretchImage, ZoomImage, CenterImage, AutoSize, Squeeze }

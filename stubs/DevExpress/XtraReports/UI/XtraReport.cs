@@ -68,7 +68,8 @@ namespace DevExpress.XtraReports.UI
         void AddLine(string text, bool bold, ref float top)
         {
             Font font = new Font(Font ?? SystemFonts.DefaultFont, bold ? FontStyle.Bold : FontStyle.Regular);
-            TextBrick brick = new TextBrick { Text = text ?? "", Font = font, Sides = BorderSide.None, Rect = new RectangleF(20, top, 760, font.Height + 4) };
+            // a line within the width of a Letter page
+            TextBrick brick = new TextBrick { Text = text ?? "", Font = font, Sides = BorderSide.None, Rect = new RectangleF(20, top, 600, font.Height + 4) };
             PrintingSystem.Document.Bricks.Add(brick);
             top += font.Height + 4;
         }
