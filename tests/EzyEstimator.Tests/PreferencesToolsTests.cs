@@ -304,6 +304,7 @@ namespace EzyEstimator.Tests
 
                 MainForm.Fill.Enqueue(f => Click(f, "okButton"));
                 Call(form, "newJobPageButton_Click", null, EventArgs.Empty);
+                Call(form, "taskAndTaskListGridUC1_newTaskButtonClick", null, EventArgs.Empty);
                 DevExpress.XtraPrinting.PrintingSystem printed = null;
                 bool demo = false;
                 MainForm.Fill.Enqueue(f => f.DialogResult = DialogResult.OK);
@@ -313,8 +314,15 @@ namespace EzyEstimator.Tests
                     demo = Get<bool>(f, "isDemo");
                 });
                 Call(form, "printGanttBarButtonItem_ItemClick", null, null);
-                Assert.NotEmpty(printed.Document.Bricks);
                 Assert.True(demo);
+
+                // each task's name is printed in its row, below the column headers
+                DevExpress.XtraPrinting.TextBrick[] texts = printed.Document.Bricks.OfType<DevExpress.XtraPrinting.TextBrick>().ToArray();
+                float headers = texts.Single(b => b.Text == "Tasks").Rect.Bottom;
+                EzyDataSet.TaskDataTableDataTable tasks = Get<EzyDataSet>(form, "ezyDataSet1").TaskDataTable;
+                Assert.Equal(2, tasks.Rows.Count);
+                foreach (EzyDataSet.TaskDataTableRow task in tasks)
+                    Assert.Contains(texts, b => b.Text.Trim() == task.Task && b.Rect.Top >= headers);
             }
         }
 
