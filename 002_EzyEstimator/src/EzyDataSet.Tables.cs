@@ -3759,6 +3759,9 @@ namespace EzyEstimator {
                 this.columnCustID.Unique = true;
                 this.columnABID.DefaultValue = ((int)(0));
                 this.columnABCustID.DefaultValue = ((int)(0));
+                this.columnUseFixedPrice.DefaultValue = ((bool)(false));
+                this.columnFixedPrice.DefaultValue = ((decimal)(0m));
+                this.columnFixedCost.DefaultValue = ((decimal)(0m));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

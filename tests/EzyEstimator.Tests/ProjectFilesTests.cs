@@ -155,6 +155,12 @@ namespace EzyEstimator.Tests
                 Call(form, "saveBarButtonItem_ItemClick", null, null);
                 Assert.Equal(new[] { file }, Directory.GetFiles(Projects, "Deck*"));
                 Assert.Contains("Deck and pergola", File.ReadAllText(file));
+
+                // a second new project saves too, its contractor's fixed price unused in the totals
+                Call(form, "newProjectBarButtonItem_ItemClick", null, null);
+                MainForm.Seen.Clear();
+                SaveNew(form, "Patio");
+                Assert.DoesNotContain("Error Calculation Failed!", MainForm.Seen);
                 MainForm.Seen.Clear();
                 Call(form, "exitBarButtonItem_ItemClick", null, null); // just saved: closes without asking again
                 Assert.DoesNotContain("Save Project?", MainForm.Seen);
