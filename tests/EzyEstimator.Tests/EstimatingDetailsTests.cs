@@ -206,6 +206,25 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void AnOpenedProjectKeepsItsDates()
+        {
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Later.eze");
+            using (Form1 form = NewProject())
+            {
+                EzyDataSet.ProjectsDataTableRow project = Data(form).ProjectsDataTable[0];
+                DateTime start = project.StartDate.AddDays(4), finish = project.StartDate.AddDays(36);
+                project.StartDate = start;
+                project.FinishDate = finish;
+                project.ProjectFilePath = path;
+                File.WriteAllText(path, "");
+                Call(form, "saveBarButtonItem_ItemClick", null, null);
+                Call(form, "newProjectBarButtonItem_ItemClick", null, null); // a new project's dates are today's
+                Call(form, "LoadProjectFile", path, false);
+                Assert.Equal(new[] { start, finish }, new[] { Data(form).ProjectsDataTable[0].StartDate, Data(form).ProjectsDataTable[0].FinishDate });
+            }
+        }
+
+        [Fact]
         public void TheProjectFilesFolderIsOpenedOrAskedFor()
         {
             using (Form1 form = NewProject())

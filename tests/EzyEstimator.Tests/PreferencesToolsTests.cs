@@ -228,7 +228,7 @@ namespace EzyEstimator.Tests
                 EzyDataSet.TaskDataTableRow task = ds.TaskDataTable[0];
                 DateTime taskStart = task.StartDate;
                 ProjectDetailsUC details = Get<ProjectDetailsUC>(form, "projectDetailsUC1");
-                DateTime start = details.GetStartDate;
+                DateTime start = details.GetStartDate, finish = details.GetFinishDate;
 
                 MainForm.Fill.Enqueue(f =>
                 {
@@ -237,7 +237,7 @@ namespace EzyEstimator.Tests
                 });
                 Call(form, "projectReschedulerBarSubItem_ItemClick", null, null);
 
-                Assert.Equal(start.AddDays(7), details.GetStartDate);
+                Assert.Equal(new[] { start.AddDays(7), finish.AddDays(7) }, new[] { details.GetStartDate, details.GetFinishDate });
                 Assert.Equal(taskStart.AddDays(7), task.StartDate);
 
                 // unchanged: nothing moves, and a later start date edit still offers to move the tasks

@@ -305,6 +305,9 @@ namespace EzyEstimator
         private void startDateTimePicker_EditValueChanged(object sender, EventArgs e)
         {
             DateEdit dateTimePicker = this.startDateTimePicker as DateEdit;
+            //The binding showing the project's own start: its finish is not on screen yet, nothing to check or write
+            if (sender == dateTimePicker && dateTimePicker.DateTime == GetStartDate)
+                return;
             if ((null != dateTimePicker) && null != this.startDateChanged)
             {
                 //Check that start date > finish date

@@ -213,9 +213,9 @@ namespace EzyEstimator
 
                 ChangeProjectStartDate(newDate, days);
 
+                DateTime newFinish = projectDetailsUC1.GetFinishDate.AddDays(days);
                 projectDetailsUC1.GetStartDate = newDate;
-                projectDetailsUC1.GetFinishDate =
-                    projectDetailsUC1.GetFinishDate.AddDays(days);
+                projectDetailsUC1.GetFinishDate = newFinish;
 
                 showChangeMessage = true;
                 laborSelectUC1.UpdateStartAndFinishControls();
