@@ -308,23 +308,25 @@ namespace EzyEstimator.Tests
             string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Zoomed.eze");
             using (Form1 form = NewProject())
             {
-                EzyDataSet ds = Field<EzyDataSet>(form, "ezyDataSet1");
                 var gantt = Field<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1").ganttUC1;
                 var scheduler = gantt.resourceScheduler1;
                 int width = scheduler.CellWidth;
                 gantt.GetType().GetMethod("zoomInBarButtonItem_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gantt, new object[] { null, null });
                 int zoomed = scheduler.CellWidth;
                 Assert.True(zoomed > width);
-                scheduler.HoursResolution = ComponentGo.Calendars.HoursResolutions.Twelve;
 
-                ds.ProjectsDataTable[0].ProjectFilePath = path;
-                System.IO.File.WriteAllText(path, "");
-                Call(form, "saveBarButtonItem_ItemClick", null, null);
-                scheduler.CellWidth = width;
-                scheduler.HoursResolution = ComponentGo.Calendars.HoursResolutions.OneDay;
-                Call(form, "LoadProjectFile", path, false);
-                Assert.Equal(zoomed, scheduler.CellWidth);
-                Assert.Equal(ComponentGo.Calendars.HoursResolutions.Twelve, scheduler.HoursResolution);
+                // saved first as a new project (Save asks for the file: Save As), then again (quick save)
+                MainForm.FilePaths.Enqueue(path);
+                foreach (var resolution in new[] { ComponentGo.Calendars.HoursResolutions.Eight8Hours, ComponentGo.Calendars.HoursResolutions.Twelve })
+                {
+                    scheduler.HoursResolution = resolution;
+                    Call(form, "saveBarButtonItem_ItemClick", null, null);
+                    scheduler.CellWidth = width;
+                    scheduler.HoursResolution = ComponentGo.Calendars.HoursResolutions.OneDay;
+                    Call(form, "LoadProjectFile", path, false);
+                    Assert.Equal(zoomed, scheduler.CellWidth);
+                    Assert.Equal(resolution, scheduler.HoursResolution);
+                }
             }
         }
 

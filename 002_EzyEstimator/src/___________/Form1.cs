@@ -892,6 +892,8 @@ namespace EzyEstimator
 
                         eds.ProjectsDataTable[0].Updated = DateTime.Now.ToString();
                         eds.ProjectsDataTable[0].FileVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+                        eds.ProjectsDataTable[0].GanttHoursResolution = HoursResolutionConvertor.GetHoursResolution(taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.HoursResolution);
+                        eds.ProjectsDataTable[0].GanttZoomLevel = taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.CellWidth;
                         eds.ProjectsDataTable[0].ProjectFilePath = fileNameStr + ".eze";
                         this.SaveProjectFiles(eds);
                         eds.WriteXml(fileNameStr + ".eze", XmlWriteMode.WriteSchema);
