@@ -101,12 +101,21 @@ namespace EzyEstimator.Tests
                 var saved = (GlobalDataSet.SkillsDataTableRow)global.SkillsDataTable.Rows[0];
                 Assert.Equal("Carpenter", saved.Skill);
 
-                // a newer rate in the address book is found by the check and taken by the update
-                saved.SingleTime = 99;
-                saved.DateModified = saved.DateModified.AddDays(1);
+                // a rate changed in the company dialog is found by the check and taken by the update
+                System.Threading.Thread.Sleep(1000); // the check compares the stamps to the second
+                MainForm.Fill.Enqueue(dialog =>
+                {
+                    DataGridView grid = Member<DataGridView>(dialog, "skillsDataGridView");
+                    grid.Rows[0].Cells["SingleTime"].Value = 40m;
+                    grid.Rows[0].Cells["Number"].Value = 3;
+                    dialog.Close();
+                });
+                var addressBook = Field<AddressBookXtraUserControl>(form, "addressBookXtraUserControl1");
+                Call(form, "addressBookXtraUserControl1_newOrEditCompanyClick", Member<Control>(addressBook, "editCompanyButton"), EventArgs.Empty);
                 Raise(rates, "QuestionRatesToolStripButton_Click");
                 Raise(rates, "upDateSkillToolStripButton_Click");
-                Assert.Equal(99m, Field<EzyDataSet>(form, "ezyDataSet1").SkillsDataTable.Rows[0]["SingleTime"]);
+                DataRow skill = Field<EzyDataSet>(form, "ezyDataSet1").SkillsDataTable.Rows[0];
+                Assert.Equal(new object[] { 40m, 3 }, new[] { skill["SingleTime"], skill["Number"] });
             }
         }
 

@@ -330,6 +330,7 @@ namespace EzyEstimator.Dialogues
             this.skillsDataGridView.AllowUserToAddRows = false;
             this.skillsDataGridView.Name = "skillsDataGridView";
             this.skillsDataGridView.TabIndex = 31;
+            this.skillsDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.skillsDataGridView_CellValueChanged);
             // 
             // addNewSkillButton
             // 

@@ -140,6 +140,19 @@ namespace EzyEstimator.Dialogues
         }
 
         /// <summary>
+        /// Stamps an edited rate with the time of the edit, as the project's rates grid does, so that Check Rates
+        /// finds it newer than the project's copy.
+        /// </summary>
+        private void skillsDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || skillsDataGridView.Columns[e.ColumnIndex].DataPropertyName == "DateModified")
+                return;
+            DataRowView skill = skillsDataGridView.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (skill != null)
+                skill["DateModified"] = DateTime.Now;
+        }
+
+        /// <summary>
         /// The list of skill names.
         /// </summary>
         public DataTable SkillListBoxDataTable
