@@ -126,8 +126,15 @@ namespace EzyEstimator.Tests
                 ChangeSettings(form, f => Field<CheckBox>(f, "useTaskOvertimeCheckEdit").Checked = true);
                 Assert.Equal(new[] { 8m, 1.5m }, new[] { employee.SingleTime, employee.TimeAndAHalf });
 
-                // all hours at the Other time rate
-                ChangeSettings(form, f => Field<CheckBox>(f, "tSOtherCheckEdit").Checked = true);
+                // all hours at the Other time rate: the user ticks Other and presses Done (only Other had the focus)
+                MainForm.Fill.Enqueue(f =>
+                {
+                    Field<CheckBox>(f, "tSOtherCheckEdit").Focus();
+                    Field<CheckBox>(f, "tSOtherCheckEdit").Checked = true;
+                    Field<Button>(f, "okButton").Focus();
+                    Field<Button>(f, "okButton").PerformClick();
+                });
+                Call(form, "timeSheetUC1_newItemButton3Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { 0m, 0m, 9.5m }, new[] { employee.SingleTime, employee.TimeAndAHalf, employee.OtherTime });
                 Assert.Equal(9.5m * 25, employee.TotalLaborCost);
             }

@@ -980,6 +980,7 @@ namespace EzyEstimator
             if (tSOtherCheckEdit.Checked)
             {
                 tSheetOvertimeCheckEdit.Checked = false;
+                tSheetOvertimeCheckEdit.DataBindings[0].WriteValue();
                 tSheetOvertimeCheckEdit.Enabled = false;
             }
             else
