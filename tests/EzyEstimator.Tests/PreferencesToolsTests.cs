@@ -89,6 +89,7 @@ namespace EzyEstimator.Tests
                 {
                     Editor(f, "Customer custom 1").Text = "Licence No";
                     Editor(f, "TaskTot colour 1").BackColor = Color.Red;
+                    ((CheckBox)Editor(f, "Draw grid lines")).Checked = false;
                     Click(f, "okButton");
                 });
                 Call(form, "preferencesBarButtonItem_ItemClick", null, null);
@@ -103,6 +104,8 @@ namespace EzyEstimator.Tests
             SettingsColumn.Default.Reload();
             Assert.Equal("Licence No", SettingsColumn.Default.PrefCustCust1);
             Assert.Equal(Color.Red, SettingsColumn.Default.PrefTaskTotColColor1);
+            Properties.Settings.Default.Reload();
+            Assert.False(Properties.Settings.Default.PrefGanttDrawGridLines);
         }
 
         [Fact]

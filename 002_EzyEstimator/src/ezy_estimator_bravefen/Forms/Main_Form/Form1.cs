@@ -433,6 +433,9 @@ namespace EzyEstimator
                     UpDateCustomFields();
                 }
                 taskAndTaskListGridUC1.ganttUC1.AppointmentTerminatorType = AppointmentTermConvertor.GetTerminatorType(EzyEstimator.Properties.Settings.Default.PrefGanttApEndTerm);
+                taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.DrawGridLines = EzyEstimator.Properties.Settings.Default.PrefGanttDrawGridLines;
+                taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.ShowShadows = EzyEstimator.Properties.Settings.Default.PrefGanttDrawShadows;
+                taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.AppointmentTextAlignLeft = EzyEstimator.Properties.Settings.Default.PrefGanttTextAlignmentLeft;
                 int ganPeriod = EzyEstimator.Properties.Settings.Default.PrefGanttPeriod;
                 ezyDataSet1.TaskDataTable.AcceptChanges();
                 DateTime minDate, maxDate;
