@@ -101,12 +101,21 @@ namespace EzyEstimator.Tests
                 var saved = (GlobalDataSet.SkillsDataTableRow)global.SkillsDataTable.Rows[0];
                 Assert.Equal("Carpenter", saved.Skill);
 
-                // a newer rate in the address book is found by the check and taken by the update
-                saved.SingleTime = 99;
-                saved.DateModified = saved.DateModified.AddDays(1);
+                // a rate changed in the company dialog is found by the check and taken by the update
+                System.Threading.Thread.Sleep(1000); // the check compares the stamps to the second
+                MainForm.Fill.Enqueue(dialog =>
+                {
+                    DataGridView grid = Member<DataGridView>(dialog, "skillsDataGridView");
+                    grid.Rows[0].Cells["SingleTime"].Value = 40m;
+                    grid.Rows[0].Cells["Number"].Value = 3;
+                    dialog.Close();
+                });
+                var addressBook = Field<AddressBookXtraUserControl>(form, "addressBookXtraUserControl1");
+                Call(form, "addressBookXtraUserControl1_newOrEditCompanyClick", Member<Control>(addressBook, "editCompanyButton"), EventArgs.Empty);
                 Raise(rates, "QuestionRatesToolStripButton_Click");
                 Raise(rates, "upDateSkillToolStripButton_Click");
-                Assert.Equal(99m, Field<EzyDataSet>(form, "ezyDataSet1").SkillsDataTable.Rows[0]["SingleTime"]);
+                DataRow skill = Field<EzyDataSet>(form, "ezyDataSet1").SkillsDataTable.Rows[0];
+                Assert.Equal(new object[] { 40m, 3 }, new[] { skill["SingleTime"], skill["Number"] });
             }
         }
 
@@ -360,23 +369,25 @@ namespace EzyEstimator.Tests
             string path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Zoomed.eze");
             using (Form1 form = NewProject())
             {
-                EzyDataSet ds = Field<EzyDataSet>(form, "ezyDataSet1");
                 var gantt = Field<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1").ganttUC1;
                 var scheduler = gantt.resourceScheduler1;
                 int width = scheduler.CellWidth;
                 gantt.GetType().GetMethod("zoomInBarButtonItem_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gantt, new object[] { null, null });
                 int zoomed = scheduler.CellWidth;
                 Assert.True(zoomed > width);
-                scheduler.HoursResolution = ComponentGo.Calendars.HoursResolutions.Twelve;
 
-                ds.ProjectsDataTable[0].ProjectFilePath = path;
-                System.IO.File.WriteAllText(path, "");
-                Call(form, "saveBarButtonItem_ItemClick", null, null);
-                scheduler.CellWidth = width;
-                scheduler.HoursResolution = ComponentGo.Calendars.HoursResolutions.OneDay;
-                Call(form, "LoadProjectFile", path, false);
-                Assert.Equal(zoomed, scheduler.CellWidth);
-                Assert.Equal(ComponentGo.Calendars.HoursResolutions.Twelve, scheduler.HoursResolution);
+                // saved first as a new project (Save asks for the file: Save As), then again (quick save)
+                MainForm.FilePaths.Enqueue(path);
+                foreach (var resolution in new[] { ComponentGo.Calendars.HoursResolutions.Eight8Hours, ComponentGo.Calendars.HoursResolutions.Twelve })
+                {
+                    scheduler.HoursResolution = resolution;
+                    Call(form, "saveBarButtonItem_ItemClick", null, null);
+                    scheduler.CellWidth = width;
+                    scheduler.HoursResolution = ComponentGo.Calendars.HoursResolutions.OneDay;
+                    Call(form, "LoadProjectFile", path, false);
+                    Assert.Equal(zoomed, scheduler.CellWidth);
+                    Assert.Equal(resolution, scheduler.HoursResolution);
+                }
             }
         }
 

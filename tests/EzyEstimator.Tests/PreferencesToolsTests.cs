@@ -89,6 +89,7 @@ namespace EzyEstimator.Tests
                 {
                     Editor(f, "Customer custom 1").Text = "Licence No";
                     Editor(f, "TaskTot colour 1").BackColor = Color.Red;
+                    ((CheckBox)Editor(f, "Draw grid lines")).Checked = false;
                     Click(f, "okButton");
                 });
                 Call(form, "preferencesBarButtonItem_ItemClick", null, null);
@@ -103,6 +104,8 @@ namespace EzyEstimator.Tests
             SettingsColumn.Default.Reload();
             Assert.Equal("Licence No", SettingsColumn.Default.PrefCustCust1);
             Assert.Equal(Color.Red, SettingsColumn.Default.PrefTaskTotColColor1);
+            Properties.Settings.Default.Reload();
+            Assert.False(Properties.Settings.Default.PrefGanttDrawGridLines);
         }
 
         [Fact]
@@ -228,7 +231,7 @@ namespace EzyEstimator.Tests
                 EzyDataSet.TaskDataTableRow task = ds.TaskDataTable[0];
                 DateTime taskStart = task.StartDate;
                 ProjectDetailsUC details = Get<ProjectDetailsUC>(form, "projectDetailsUC1");
-                DateTime start = details.GetStartDate;
+                DateTime start = details.GetStartDate, finish = details.GetFinishDate;
 
                 MainForm.Fill.Enqueue(f =>
                 {
@@ -237,7 +240,7 @@ namespace EzyEstimator.Tests
                 });
                 Call(form, "projectReschedulerBarSubItem_ItemClick", null, null);
 
-                Assert.Equal(start.AddDays(7), details.GetStartDate);
+                Assert.Equal(new[] { start.AddDays(7), finish.AddDays(7) }, new[] { details.GetStartDate, details.GetFinishDate });
                 Assert.Equal(taskStart.AddDays(7), task.StartDate);
 
                 // unchanged: nothing moves, and a later start date edit still offers to move the tasks
