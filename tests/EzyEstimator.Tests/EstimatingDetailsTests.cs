@@ -191,6 +191,23 @@ namespace EzyEstimator.Tests
         }
 
         [Fact]
+        public void ATaskOfASecondJobPageIsDeletedAfterAnotherIsAdded()
+        {
+            using (Form1 form = NewProject(jobPage: true))
+            {
+                EzyDataSet ds = Data(form);
+                var grid = Get<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1");
+                Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "laborTabPage");
+                MainForm.Fill.Enqueue(Ok);
+                Call(form, "laborSelectUC1_KeyDown", null, new KeyEventArgs(Keys.J | Keys.Alt));
+                Call(form, "laborSelectUC1_KeyDown", null, new KeyEventArgs(Keys.T | Keys.Alt));
+                MainForm.Answers.Enqueue(DialogResult.OK);
+                Click(grid, "navForButton_Click"); // the grid's task, while the schedule shows the one just added
+                Assert.Equal(new object[] { "Task3", 1 }, new[] { ((DataRowView)grid.GetSelectedTask)["Task"], ds.TaskDataTable.Select("JobPageID = " + grid.GetJobPageID)[0]["TaskNumber"] });
+            }
+        }
+
+        [Fact]
         public void TasksAreAddedEditedMovedCutPastedAndDeleted()
         {
             using (Form1 form = NewProject(jobPage: true))

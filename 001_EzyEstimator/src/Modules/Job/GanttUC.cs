@@ -186,8 +186,13 @@ namespace EzyEstimator.Modules
 		#endregion
 	#region Methods
 
+		int ganttBindingPosition = -1;
 		void ganttBinding_PositionChanged(object sender, EventArgs e)
 		{
+			// as on .NET, a list reset that leaves the position where it was is no change (Mono raises one)
+			if (sender == this.ganttBinding && this.ganttBinding.Position == ganttBindingPosition)
+				return;
+			ganttBindingPosition = this.ganttBinding.Position;
 			if (this.ganttBinding.Position != -1)
 			{
 				EnableTheBarButtons(true);
