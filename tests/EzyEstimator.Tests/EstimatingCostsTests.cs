@@ -154,20 +154,26 @@ namespace EzyEstimator.Tests
             }
         }
 
+        // A $10 material of the database, selected in its tree as a user does before adding it to the task.
+        static void FocusDatabaseMaterial(Form1 form, string name)
+        {
+            MaterialsDataSet mats = Field<MaterialsDataSet>(form, "materialsDataSet1");
+            MaterialsDataSet.MaterialsDataBaseDataTableRow dbRow = mats.MaterialsDataBaseDataTable.NewMaterialsDataBaseDataTableRow();
+            dbRow.MaterialName = name;
+            dbRow.MaterialCost = 10;
+            dbRow.MatGuidID = Guid.NewGuid();
+            mats.MaterialsDataBaseDataTable.AddMaterialsDataBaseDataTableRow(dbRow);
+            var tree = Field<MaterialsDBForm>(form, "matForm").materialsDBUC1.materialsTreeListUC.materialsTreeView;
+            tree.FocusedNode = tree.AppendNode(new object[] { name }, null, dbRow);
+        }
+
         [Fact]
         public void MaterialFromTheDatabaseGoesOntoTheTaskAndSplitsAcrossTasks()
         {
             using (Form1 form = NewProject())
             {
                 EzyDataSet ds = Field<EzyDataSet>(form, "ezyDataSet1");
-                MaterialsDataSet mats = Field<MaterialsDataSet>(form, "materialsDataSet1");
-                MaterialsDataSet.MaterialsDataBaseDataTableRow dbRow = mats.MaterialsDataBaseDataTable.NewMaterialsDataBaseDataTableRow();
-                dbRow.MaterialName = "Timber";
-                dbRow.MaterialCost = 10;
-                dbRow.MatGuidID = Guid.NewGuid();
-                mats.MaterialsDataBaseDataTable.AddMaterialsDataBaseDataTableRow(dbRow);
-                var tree = Field<MaterialsDBForm>(form, "matForm").materialsDBUC1.materialsTreeListUC.materialsTreeView;
-                tree.FocusedNode = tree.AppendNode(new object[] { "Timber" }, null, dbRow);
+                FocusDatabaseMaterial(form, "Timber");
                 var grid = Field<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1");
 
                 Call(form, "materialsSelectUC1_addMaterialButtonClicked", null, EventArgs.Empty);
@@ -201,14 +207,7 @@ namespace EzyEstimator.Tests
             {
                 EzyDataSet ds = Field<EzyDataSet>(form, "ezyDataSet1");
                 var grid = Field<EzyEstimator.Modules.TaskAndTaskListGridUC>(form, "taskAndTaskListGridUC1");
-                MaterialsDataSet mats = Field<MaterialsDataSet>(form, "materialsDataSet1");
-                MaterialsDataSet.MaterialsDataBaseDataTableRow dbRow = mats.MaterialsDataBaseDataTable.NewMaterialsDataBaseDataTableRow();
-                dbRow.MaterialName = "Concrete";
-                dbRow.MaterialCost = 10;
-                dbRow.MatGuidID = Guid.NewGuid();
-                mats.MaterialsDataBaseDataTable.AddMaterialsDataBaseDataTableRow(dbRow);
-                var tree = Field<MaterialsDBForm>(form, "matForm").materialsDBUC1.materialsTreeListUC.materialsTreeView;
-                tree.FocusedNode = tree.AppendNode(new object[] { "Concrete" }, null, dbRow);
+                FocusDatabaseMaterial(form, "Concrete");
                 AddSkill(form, "Labourer");
                 Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "laborTabPage");
                 foreach (int row in new[] { 0, 1 }) // a labourer and the material on the first two tasks, 4 and 8 hours long
