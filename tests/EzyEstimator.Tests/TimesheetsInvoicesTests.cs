@@ -154,6 +154,38 @@ namespace EzyEstimator.Tests
             }
         }
 
+        // Issue 24: a project opened in a new window, then another main tab, which accepts the changes. The task pane's
+        // boxes show the opened task (Task1, linked to the next) before that, so no task is changed inside the accept
+        // (which left a task index corrupted at random) and the timesheets recalculate after the settings.
+        [Fact]
+        public void TimesheetSettingsOfAnOpenedProjectRecalculateAfterATabChange()
+        {
+            EzyDataSet ds;
+            string file = System.IO.Path.Combine(Properties.Settings.Default.PrefProjectsSavePath, "Opened.eze");
+            using (Form1 form = NewProject(out ds))
+            {
+                Assert.True(ds.TaskDataTable[0].LinkToNext);
+                MainForm.FilePaths.Enqueue(file);
+                Call(form, "saveBarButtonItem_ItemClick", null, null);
+            }
+            using (Form1 form = MainForm.Open())
+            {
+                ds = Field<EzyDataSet>(form, "ezyDataSet1");
+                Call(form, "newProjectBarButtonItem_ItemClick", null, null);
+                MainForm.FilePaths.Enqueue(file);
+                Call(form, "openProjectBarButtonItem_ItemClick", null, null);
+                Application.DoEvents();
+                Assert.True(Field<CheckBox>(Field<LaborSelectUC>(form, "laborSelectUC1"), "linkToNextCheckEdit").Checked);
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "timeSheetsTabPage");
+
+                MainForm.Seen.Clear();
+                EzyDataSet.EmployeeTSDataTableRow employee = EnterTimesheet(form, new object[] { "Monday", 7.0, 17.0, 0.5 });
+                ChangeSettings(form, f => Field<DevExpress.XtraEditors.TimeEdit>(f, "tSDailyStartTimeEdit").EditValue = new DateTime(2008, 1, 1, 8, 0, 0));
+                Assert.DoesNotContain("Error!", MainForm.Seen);
+                Assert.Equal(new[] { 9m, 0.5m }, new[] { employee.SingleTime, employee.TimeAndAHalf });
+            }
+        }
+
         static DevExpress.XtraGrid.Views.Grid.GridView Invoices(Form1 form)
         {
             return Field<TimeSheetUC>(form, "timeSheetUC1").invoicesGridView;

@@ -11,7 +11,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public CheckEdit()
         {
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add && e.Element is Binding b) TextEdit.ShowOnCurrentChanged(b); };
+            // its binding shows the current row as TextEdit's does, also once a suspended binding resumes
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add && e.Element is Binding b) { TextEdit.ShowOnCurrentChanged(b); TextEdit.ShowOnceResumed(b); } };
             Properties.PropertiesChanged += (s, e) =>
             {
                 Text = Properties.Caption;

@@ -49,7 +49,7 @@ namespace DevExpress.XtraEditors
 
         // As on .NET, where resuming a suspended binding shows the current row (Mono shows nothing, so a new project
         // showed the old one's names), a row made current while suspended is shown once the program is done.
-        void ShowOnceResumed(Binding b)
+        internal static void ShowOnceResumed(Binding b)
         {
             BindingManagerBase manager = b.BindingManagerBase;
             bool pending = false;
