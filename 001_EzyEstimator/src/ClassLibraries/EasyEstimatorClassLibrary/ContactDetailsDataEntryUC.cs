@@ -1011,6 +1011,10 @@ namespace EzyEstimator
             int s;
             foreach (DataRowView drv in contactDataView)
             {
+                if (drv.Row.IsNull("SkillID"))
+                {
+                    continue;
+                }
                 s = (int)drv["SkillID"];
                 if (s == skillID)
                 {
