@@ -102,6 +102,19 @@ namespace EzyEstimator
         public static void CloseImmediately()
         {
             operationDone = false;
+            PopUpProgress form = puProg;
+            if (form != null && !form.IsDisposed)
+            {
+                if (form.InvokeRequired)
+                {
+                    form.Invoke(new MethodInvoker(form.Close));
+                }
+                else
+                {
+                    form.Close();
+                }
+            }
+            popUpShown = false;
             puProg = null;
             showThread = null;
         }
