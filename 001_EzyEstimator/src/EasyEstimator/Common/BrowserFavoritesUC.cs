@@ -269,6 +269,7 @@ namespace EzyEstimator
 			if (isFavoritesSelected)
 			{
 				newItemButton.Enabled = deleteButton.Enabled = newItemButton2.Enabled = listBox1.SelectedIndex >= 0;
+				newItemButton3.Enabled = true;
 			}
 			else
 			{
