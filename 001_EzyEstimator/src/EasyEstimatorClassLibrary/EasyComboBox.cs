@@ -226,6 +226,7 @@ namespace EzyEstimator
 				textBinding = value;
                 if (textBinding!= "" && SetDataView != null)
                 {
+                    this.easyButtonEdit.DataBindings.Clear();
                     this.easyButtonEdit.DataBindings.Add(new Binding("Text",SetDataView,textBinding));
                 }
                 
