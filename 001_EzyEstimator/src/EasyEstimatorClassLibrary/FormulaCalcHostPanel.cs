@@ -260,10 +260,15 @@ namespace EzyEstimator
 				}
 				else
 				{
+					int depth = 0;
 					for(int j=indx-1; j>=0; j--)
 					{
 						i++;
-						if(charArray[j].Equals('('))
+						if(charArray[j].Equals(')'))
+						{
+							depth++;
+						}
+						else if(charArray[j].Equals('(') && --depth == 0)
 						{
 							break;
 						}
@@ -272,7 +277,7 @@ namespace EzyEstimator
 			
 				changeExp+=expression.Substring(indx-i,i);
 
-				expression = expression.Remove(indx, 2);
+				expression = expression.Remove(indx, 1 + GetExponentLength(indx, charArray));
 				for(int j=1; j<x; j++)
 				{
 					expression = expression.Insert(indx, changeExp);
@@ -287,8 +292,18 @@ namespace EzyEstimator
 
 		private static float GetXbyNumber(int index, char[] exArray)
 		{
-			float x = float.Parse(exArray[index+1].ToString());
+			float x = float.Parse(new string(exArray, index+1, GetExponentLength(index, exArray)), System.Globalization.CultureInfo.InvariantCulture);
 			return x;
+		}
+
+		private static int GetExponentLength(int index, char[] exArray)
+		{
+			int len = 0;
+			while(index+1+len < exArray.Length && exArray[index+1+len] == ' ')
+				len++;
+			while(index+1+len < exArray.Length && (char.IsDigit(exArray[index+1+len]) || exArray[index+1+len] == '.'))
+				len++;
+			return len;
 		}
 
 		public void Close()
