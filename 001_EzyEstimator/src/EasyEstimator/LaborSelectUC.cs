@@ -454,7 +454,7 @@ namespace EzyEstimator
       get
       {
         if (this.formulaComboBoxEdit.SelectedIndex != -1 && this.formulaComboBoxEdit.SelectedIndex != 0)
-          return this.formulaDataTable.Rows[this.formulaComboBoxEdit.SelectedIndex - 1];
+          return this.GetFormulaRowFromComboIndex(this.formulaComboBoxEdit.SelectedIndex);
         return (DataRow) null;
       }
     }

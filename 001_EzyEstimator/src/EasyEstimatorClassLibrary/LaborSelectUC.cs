@@ -635,8 +635,8 @@ namespace EzyEstimator
 
                     fCalcHost.Dock = DockStyle.Fill;
                     //create the grid
-                    //use one row less than number of items in combo as combo items added 'No fx' at 0
-                    fCalcHost.CreateFormulaGrid(formulaDataTable.Rows[formulaComboBoxEdit.SelectedIndex - 1]);
+                    //use one row less than number of items in combo as combo items added 'No fx' at 0, skipping deleted rows
+                    fCalcHost.CreateFormulaGrid(GetFormulaRowFromComboIndex(formulaComboBoxEdit.SelectedIndex));
                     calcForm.ShowDialog(FindForm());
                 }
                 else
@@ -687,6 +687,16 @@ namespace EzyEstimator
                 controlValueChanged(quantityCalcEdit, e);
             }
             GetRidOfFormulaCalcHost();
+        }
+        private DataRow GetFormulaRowFromComboIndex(int comboIndex)
+        {
+            int count = 0;
+            foreach (DataRow row in formulaDataTable.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted) { continue; }
+                if (++count == comboIndex) { return row; }
+            }
+            return null;
         }
         private void GetRidOfFormulaCalcHost()
         {
