@@ -71,7 +71,7 @@ namespace EzyEstimator.Modules
             }
             string str = (totalDays == 1.0) ? " Day" : " Days";
             string s = (string) dataRow["JobPageName"];
-            if (jobPageResource.GetAppointment.ImageIndex != -1)
+            if ((jobPageResource != null) && (jobPageResource.GetAppointment.ImageIndex != -1))
             {
                 s = "         " + s + ":   " + totalDays.ToString("N2") + str;
             }
@@ -83,7 +83,7 @@ namespace EzyEstimator.Modules
             info.GroupText = s;
             ((CustomDrawObjectEventArgs) e).Info.Paint.FillRectangle(((CustomDrawEventArgs) e).Graphics, ((CustomDrawEventArgs) e).Appearance.GetBackBrush(((CustomDrawEventArgs) e).Cache), ((CustomDrawEventArgs) e).Bounds);
             ((CustomDrawObjectEventArgs) e).Painter.DrawObject(((CustomDrawObjectEventArgs) e).Info);
-            if (jobPageResource.GetAppointment.ImageIndex != -1)
+            if ((jobPageResource != null) && (jobPageResource.GetAppointment.ImageIndex != -1))
             {
                 Rectangle buttonBounds = info.ButtonBounds;
                 num2 = this.imageList1.Images[0].Height;
