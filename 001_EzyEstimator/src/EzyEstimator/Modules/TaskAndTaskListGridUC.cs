@@ -452,7 +452,7 @@ namespace EzyEstimator.Modules
         /// <returns>the job page id</returns>
         public int GetJobPageIDFromJobTabPage(DevExpress.XtraTab.XtraTabPage tPage)
         {
-            JobPageTabID tabID = (JobPageTabID)this.xtraTabControl1.SelectedTabPage.Tag;
+            JobPageTabID tabID = (tPage != null) ? (JobPageTabID)tPage.Tag : null;
             if (tabID != null)
                 return tabID.JPID;
             return -1;
