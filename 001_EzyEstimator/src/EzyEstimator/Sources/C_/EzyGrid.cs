@@ -30,6 +30,11 @@ namespace EzyEstimator
 
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
+            if (base.CurrentCell == null)
+            {
+                base.OnRowPostPaint(e);
+                return;
+            }
             Rectangle currentCellDisplayRectangle = this.GetCellDisplayRectangle(base.CurrentCell.OwningColumn.Index, e.RowIndex, false);
             Rectangle cellBounds = new Rectangle(currentCellDisplayRectangle.X - this.HorizontalScrollingOffset, e.RowBounds.Top, base.CurrentCell.Size.Width, base.CurrentCell.Size.Height);
             if (base.CurrentCellAddress.Y == e.RowIndex)
