@@ -15,7 +15,9 @@ namespace EzyEstimator
             if (iLength > length)
             {
                 text = text.Remove(start, iLength - length);     //remove unwanted characters from the beginning
-                text = text.Remove(start, text.IndexOfAny(new[] { '\\', '/' }, start) - start);    //remove the whole server name
+                int slash = text.IndexOfAny(new[] { '\\', '/' }, start);
+                if (slash >= 0)
+                    text = text.Remove(start, slash - start);    //remove the whole server name
                 text = text.Insert(start, "...");    // add an ellipsis
             }
         }
@@ -71,8 +73,7 @@ namespace EzyEstimator
             foreach (char c in text)
             {
                 if (c.Equals('.') | c.Equals('\\') | c.Equals('/') | c.Equals(':') | c.Equals('"') |
-                    c.Equals('*') | c.Equals('?') | c.Equals('<') | c.Equals('>') | c.Equals('|') |
-                    text[0].Equals('.') | text[text.Length - 1].Equals('.'))
+                    c.Equals('*') | c.Equals('?') | c.Equals('<') | c.Equals('>') | c.Equals('|'))
                 {
                     text = text.Replace(c, replaceCharacter);
                 }
@@ -97,7 +98,7 @@ namespace EzyEstimator
             {
                 if (c.Equals('.') | c.Equals('\\') | c.Equals('/') | c.Equals(':') | c.Equals('"') |
                     c.Equals('*') | c.Equals('?') | c.Equals('<') | c.Equals('>') | c.Equals('|') |
-                    c.Equals('\'') | text[0].Equals('.') | text[text.Length - 1].Equals('.'))
+                    c.Equals('\''))
                 {
                     text = text.Remove(text.IndexOf(c), 1);
                 }
