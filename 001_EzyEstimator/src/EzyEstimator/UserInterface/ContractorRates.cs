@@ -467,7 +467,7 @@ namespace EzyEstimator
 
                 if (e.RowHandle != -1 && e.Column == NumberColumn)
                 {
-                    if (1 > (int)e.Value)
+                    if (e.Value == DBNull.Value || 1 > Convert.ToInt32(e.Value))
                         skillGridView.SetRowCellValue(e.RowHandle, NumberColumn, 1);
                     skillGridView.UpdateCurrentRow();
 
@@ -540,15 +540,15 @@ namespace EzyEstimator
         private void UpDateTheSkillRow(int pos)
         {
             GlobalRows[pos].BeginEdit();
-            skillGridView.SetRowCellValue(pos, DateModifiedColumn, GlobalRows[pos][1]);
-            skillGridView.SetRowCellValue(pos, SkillColumn, GlobalRows[pos][2]);
-            skillGridView.SetRowCellValue(pos, NumberColumn, GlobalRows[pos][3]);
-            skillGridView.SetRowCellValue(pos, SingleTimeColumn, GlobalRows[pos][4]);
-            skillGridView.SetRowCellValue(pos, TimeAndAHalfColumn, GlobalRows[pos][5]);
-            skillGridView.SetRowCellValue(pos, DoubleTimeColumn, GlobalRows[pos][6]);
-            skillGridView.SetRowCellValue(pos, DoubleTimeAndAHalfColumn, GlobalRows[pos][7]);
-            skillGridView.SetRowCellValue(pos, OtherTimeColumn, GlobalRows[pos][8]);
-            skillGridView.SetRowCellValue(pos, NeedsUpdateColumn, false);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), DateModifiedColumn, GlobalRows[pos][1]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), SkillColumn, GlobalRows[pos][2]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), NumberColumn, GlobalRows[pos][3]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), SingleTimeColumn, GlobalRows[pos][4]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), TimeAndAHalfColumn, GlobalRows[pos][5]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), DoubleTimeColumn, GlobalRows[pos][6]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), DoubleTimeAndAHalfColumn, GlobalRows[pos][7]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), OtherTimeColumn, GlobalRows[pos][8]);
+            skillGridView.SetRowCellValue(skillGridView.GetRowHandle(pos), NeedsUpdateColumn, false);
             GlobalRows[pos].EndEdit();
         }
 
