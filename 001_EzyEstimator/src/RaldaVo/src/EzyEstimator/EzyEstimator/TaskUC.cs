@@ -1149,7 +1149,7 @@ namespace EzyEstimator
                     SuspendLayout();
                     fCalcHost.Location = new System.Drawing.Point(3, quantityCalcEdit.Location.Y + quantityCalcEdit.Height);
                     fCalcHost.Size = new System.Drawing.Size(this.Width - 8, overtimeCheckEdit.Bottom - quantityCalcEdit.Bottom);
-                    fCalcHost.CreateFormulaGrid(formulaDataTable.Rows[formulaComboBoxEdit.SelectedIndex - 1]);
+                    fCalcHost.CreateFormulaGrid(GetFormulaRow(formulaComboBoxEdit.SelectedIndex - 1));
                     this.Controls.Add(fCalcHost);
                     fCalcHost.BringToFront();
                     ResumeLayout();
@@ -1178,6 +1178,16 @@ namespace EzyEstimator
                 fCalcHost = null;
                 quantityCalcEdit.Focus();
             }
+        }
+
+        private DataRow GetFormulaRow(int index)
+        {
+            foreach (DataRow dr in formulaDataTable.Rows)
+            {
+                if (dr.RowState != DataRowState.Deleted && index-- == 0)
+                    return dr;
+            }
+            return null;
         }
 
         public void UpdateFormulaList()
