@@ -240,7 +240,7 @@ namespace EzyEstimator
         {
             if(e!=null && e.Column.Equals(costColumn))
             {
-                miscellaneousGridView.SetRowCellValue(e.RowHandle, priceColumn, e.Value);
+                miscellaneousGridView.SetRowCellValue(e.RowHandle, priceColumn, (decimal)e.Value + (decimal)e.Value * (decimal)miscellaneousGridView.GetDataRow(e.RowHandle)["MarkUp"]);
                 miscellaneousGridView.RefreshRow(e.RowHandle);
             }
             else if (e != null && e.Column.Equals(markUpColumn))
