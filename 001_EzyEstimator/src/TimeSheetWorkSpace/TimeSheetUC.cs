@@ -706,7 +706,7 @@ namespace EzyEstimator
 
 				if (val > 0)
 				{
-					invoicesGridView.SetRowCellValue(e.RowHandle, invoiceAmountReceived, 0);
+					invoicesGridView.SetRowCellValue(e.RowHandle, invoiceAmountReceived, 0m);
 				}
 
 				this.invoicesGridView.PostEditor();
@@ -724,7 +724,7 @@ namespace EzyEstimator
 
 				if (val > 0)
 				{
-					invoicesGridView.SetRowCellValue(e.RowHandle, invoiceAmountColumn, 0);
+					invoicesGridView.SetRowCellValue(e.RowHandle, invoiceAmountColumn, 0m);
 					invoicesGridView.SetRowCellValue(e.RowHandle, invoiceJobColumn, "");
 					invoicesGridView.SetRowCellValue(e.RowHandle, invoiceTaskColumn, "");
 
