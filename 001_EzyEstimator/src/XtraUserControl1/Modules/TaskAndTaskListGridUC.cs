@@ -182,6 +182,8 @@ namespace EzyEstimator.Modules {
                     }
                     if(filter.Length > 12)
                         filter = filter.Remove(filter.Length - 3);
+                    else
+                        filter = "1 = 0";
                     this.materialsDataView.RowFilter = filter;
                     materialsHeaderText = "Job Materials";
                     TaskNameCol.VisibleIndex = AutoShowMatsJobPageAndTaskCols ? 2 : TaskNameCol.VisibleIndex;
@@ -321,7 +323,7 @@ namespace EzyEstimator.Modules {
         [Browsable(false), DefaultValue(0)]
         public int GetPreviousTaskNumber {
             get {
-                if (this.taskBinding != null && this.taskBinding.Position != -1)
+                if (this.taskBinding != null && this.taskBinding.Position > 0)
                     return (int)this.taskGridDataView[this.taskBinding.Position - 1]["TaskNumber"];
                 else
                     return 0;
@@ -616,8 +618,10 @@ namespace EzyEstimator.Modules {
             if ((e.Column.FieldName == "ImageCol") && e.IsGetData) {
                 string filename = (string)taskPersonnelGridView.GetRowCellValue(e.ListSourceRowIndex, FileAddress);
                 if (System.IO.File.Exists(filename)) {
-                    System.Drawing.Image image = System.Drawing.Image.FromFile(filename).GetThumbnailImage(32, 32, null, IntPtr.Zero);
-                    e.Value = image;
+                    using (System.Drawing.Image fullImage = System.Drawing.Image.FromFile(filename)) {
+                        System.Drawing.Image image = fullImage.GetThumbnailImage(32, 32, null, IntPtr.Zero);
+                        e.Value = image;
+                    }
                 }
             }
         }
