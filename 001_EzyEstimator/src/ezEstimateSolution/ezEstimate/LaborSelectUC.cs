@@ -162,7 +162,7 @@ namespace EzyEstimator
                     overtimeUC1.EnableTheEditControls = (value? 
                         overtimeUC1.Enabled : value);
                     NewItemButtonEnabled = value;
-                    NewItemButton2Enabled = value;
+                    NewItemButton2Enabled = (value? enableAddNewTaskButton : value);
 				}
 			}
 		}
@@ -367,7 +367,7 @@ namespace EzyEstimator
             this.ezyPopupEdit1.LeftOffSet = this.timePersSpinEdit.Width;
             this.timePercPopupLabel.Text = this.unitComboBoxEdit.Text + ":";
 
-            decimal dura = (decimal)this.durationCalcEdit.EditValue;
+            decimal dura = this.durationCalcEdit.EditValue is decimal ? (decimal)this.durationCalcEdit.EditValue : 0m;
             if (dura == 0)
             {
                 e.Cancel = true;
