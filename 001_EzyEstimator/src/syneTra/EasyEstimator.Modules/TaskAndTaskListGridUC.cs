@@ -186,15 +186,19 @@ namespace EzyEstimator.Modules
         public DataRowView[] GetRowsFromTaskID(int taskID)
         {
             int firstMatchingIndex = -1;
+            bool found = false;
             foreach (DataRowView drv in taskGridDataView)
             {
                 if (drv.Row.RowState == DataRowState.Deleted)
                     continue;
                 firstMatchingIndex++;
                 if (drv["TaskID"].Equals(taskID))
+                {
+                    found = true;
                     break;
+                }
             }
-            if (firstMatchingIndex != taskGridDataView.Count && firstMatchingIndex != -1)
+            if (found && firstMatchingIndex != taskGridDataView.Count && firstMatchingIndex != -1)
             {
                 int j = 0;
                 DataRowView[] array = new DataRowView[taskGridDataView.Count - firstMatchingIndex];
@@ -421,6 +425,8 @@ namespace EzyEstimator.Modules
         private void materialsGridView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             DataRow row = materialsGridView.GetDataRow(e.RowHandle);
+            if (row == null)
+                return;
             row = row.GetParentRow("FK_TaskDataTable_MaterialsDataTable");
             if (row != null)
                 if (e.Column == JobPageNameCol)
@@ -459,8 +465,14 @@ namespace EzyEstimator.Modules
         {
             GridView gridView = sender as GridView;
             DataRow oRow = gridView.GetDataRow(e.RowHandle);
+            if (oRow == null)
+                return;
             oRow = oRow.GetParentRow("FK_SkillsDataTable_TaskListDataTable");
+            if (oRow == null)
+                return;
             oRow = oRow.GetParentRow("FK_ContractorDataTable_SkillsDataTable");
+            if (oRow == null)
+                return;
 
             bool CanShowFixedPrice = true;
 
@@ -480,8 +492,14 @@ namespace EzyEstimator.Modules
         {
             GridView gridView = sender as GridView;
             DataRow oRow = gridView.GetDataRow(e.RowHandle);
+            if (oRow == null)
+                return;
             oRow = oRow.GetParentRow("FK_SkillsDataTable_TaskListDataTable");
+            if (oRow == null)
+                return;
             oRow = oRow.GetParentRow("FK_ContractorDataTable_SkillsDataTable");
+            if (oRow == null)
+                return;
 
             bool CanShowFixedPrice = true;
 
