@@ -672,8 +672,10 @@ namespace EzyEstimator
                     {
                         sch.WriteXml(dialog.FileName, XmlWriteMode.IgnoreSchema);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Could not save the Time Sheet Template:\n" + ex.Message,
+                            "Error! Save Time Sheet Template", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 sch.Dispose();
