@@ -333,7 +333,7 @@ namespace EzyEstimator
 
         private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            if (e.Url == null || e.Url.ToString() == "about:blank")
+            if (e.Url == null || e.Url.ToString() == "about:blank" || e.Url != webBrowser1.Url)
                 return;
 
             lastNavigatedPage = e.Url.ToString();
