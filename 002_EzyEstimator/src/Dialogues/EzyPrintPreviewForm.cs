@@ -4,6 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
@@ -91,7 +92,7 @@ namespace EzyEstimator
                     using (StringFormat format = new StringFormat())
                     {
                         format.LineAlignment = StringAlignment.Far;
-                        g.DrawString(string.Join("   ", headerFooter.Header.Content), font, Brushes.Black, new RectangleF(PageMargin, 0, size.Width - 2 * PageMargin, PageMargin - 4), format);
+                        g.DrawString(string.Join("   ", headerFooter.Header.Content.Cast<string>().ToArray()), font, Brushes.Black, new RectangleF(PageMargin, 0, size.Width - 2 * PageMargin, PageMargin - 4), format);
                     }
                 }
                 g.IntersectClip(new RectangleF(PageMargin, PageMargin, size.Width - 2 * PageMargin, size.Height - 2 * PageMargin));
