@@ -123,6 +123,7 @@ namespace EzyEstimator
             miscDataView.RowFilter = filter;
             jobPageDataView.RowFilter = filter;
             employeeTSDataView.RowFilter = filter;
+            contractorDataView.RowFilter = filter;
 
             CalcTotals();
         }
