@@ -456,6 +456,8 @@ namespace EzyEstimator
       dForm.TaskName = taskAndTaskListGridUC1.GetGridTask;
 
       DataRowView drv = (DataRowView)taskAndTaskListGridUC1.GetSelectedMaterial;
+      if (drv == null)
+        return;
       dForm.MaterialQuantity = (decimal)drv["Quantity"];
       dForm.MaterialName = (string)drv["MaterialName"];
 
@@ -810,7 +812,7 @@ namespace EzyEstimator
           if (File.Exists(prevMPFileLocation))
             File.Delete(prevMPFileLocation);
 
-          String newFilePath = prevMPFileLocation.Remove(prevMPFileLocation.LastIndexOf(@"\"));
+          String newFilePath = Path.GetDirectoryName(prevMPFileLocation);
           if (Directory.Exists(newFilePath))
           {
             try
