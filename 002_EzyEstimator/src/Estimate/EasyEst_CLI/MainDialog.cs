@@ -889,13 +889,13 @@ namespace EzyEstimator
                 {
                     newContact[i] = contact[i];
                 }
-                if (addressBookXtraUserControl1.GetCustomerID == customerDataEntryUC1.GetABCustID)
+                if (addressBookXtraUserControl1.GetCustomerID == customerDataEntryUC2.GetABCustID)
                 {
                     newContact.ABContID = id;
                 }
                 // Project
                 newContact.CustID = customerDataEntryUC2.GetCustomerID;
-                newContact.ABCustID = customerDataEntryUC1.GetABCustID;
+                newContact.ABCustID = customerDataEntryUC2.GetABCustID;
                 ezyDataSet1.ContractorContactDataTable.AddContractorContactDataTableRow(newContact);
 
                 contactDetailsDataEntryUC2.RowAdded();
