@@ -901,6 +901,8 @@ namespace EzyEstimator
                 {
                     string err = ee.Message;
                     resumeFileException = true;
+                    XtraMessageBox.Show("The project could not be imported.\n" + err, "Import Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
