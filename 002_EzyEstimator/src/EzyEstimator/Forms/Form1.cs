@@ -289,12 +289,15 @@ namespace EzyEstimator
 
             //Need to set the mark up in case the user wants to add or subtract from it.
             decimal averageMarkUp = 0;
+            int rowCount = 0;
             foreach(EzyDataSet.TaskListDataTableRow row in ezyDataSet1.TaskListDataTable.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) continue;
                 averageMarkUp += row.MarkUp;
+                rowCount++;
             }
-            averageMarkUp = ezyDataSet1.TaskListDataTable.Rows.Count == 0 ? (decimal)0 :
-                averageMarkUp / ezyDataSet1.TaskListDataTable.Rows.Count;
+            averageMarkUp = rowCount == 0 ? (decimal)0 :
+                averageMarkUp / rowCount;
 
             labTool.SetAverageMarkup = averageMarkUp;
 
@@ -322,6 +325,7 @@ namespace EzyEstimator
                 //set the new mark-up
                 foreach (EzyDataSet.TaskListDataTableRow row in ezyDataSet1.TaskListDataTable.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row.MarkUp = newMarkUp;
                 }
             }
@@ -330,6 +334,7 @@ namespace EzyEstimator
                 //add the mark-up.
                 foreach (EzyDataSet.TaskListDataTableRow row in ezyDataSet1.TaskListDataTable.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row.MarkUp += newMarkUp;
                 }
             }
@@ -370,13 +375,16 @@ namespace EzyEstimator
 
             //Need to set the mark up in case the user wants to add or subtract from it.
             decimal averageMarkUp = 0;
+            int rowCount = 0;
             foreach (EzyDataSet.MaterialsDataTableRow row in ezyDataSet1.MaterialsDataTable.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) continue;
                 averageMarkUp += row.MarkUp;
+                rowCount++;
             }
 
-            averageMarkUp = ezyDataSet1.MaterialsDataTable.Rows.Count == 0 ? (decimal)0 :
-                averageMarkUp / ezyDataSet1.MaterialsDataTable.Rows.Count;
+            averageMarkUp = rowCount == 0 ? (decimal)0 :
+                averageMarkUp / rowCount;
             labTool.SetAverageMarkup = averageMarkUp;
             labTool.Text = "Adjust Mark-Up For All Materials";
             //show the dialog and deal with the re=calculation.
@@ -398,6 +406,7 @@ namespace EzyEstimator
                 //set the new mark-up
                 foreach (EzyDataSet.MaterialsDataTableRow row in ezyDataSet1.MaterialsDataTable.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row.MarkUp = newMarkUp;
                     row.MaterialPrice = row.MaterialCost + (row.MaterialCost * newMarkUp);
                 }
@@ -407,6 +416,7 @@ namespace EzyEstimator
                 //add the mark-up.
                 foreach (EzyDataSet.MaterialsDataTableRow row in ezyDataSet1.MaterialsDataTable.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row.MarkUp += newMarkUp;
                     row.MaterialPrice = row.MaterialCost + (row.MaterialCost * row.MarkUp);
                 }
@@ -451,13 +461,16 @@ namespace EzyEstimator
 
             //Need to set the markup in case the user wants to add or subtract from it.
             decimal averageMarkUp = 0;
+            int rowCount = 0;
             foreach (EzyDataSet.TaskListDataTableRow row in ezyDataSet1.TaskListDataTable.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) continue;
                 averageMarkUp += row.Overhead;
+                rowCount++;
             }
 
-            averageMarkUp = ezyDataSet1.TaskListDataTable.Rows.Count == 0 ? (decimal)0 :
-                averageMarkUp / ezyDataSet1.TaskListDataTable.Rows.Count;
+            averageMarkUp = rowCount == 0 ? (decimal)0 :
+                averageMarkUp / rowCount;
             labTool.SetAverageMarkup = averageMarkUp;
             labTool.Text = "Adjust Overhead For All Task Personnel";
             //show the dialog and deal with the re=calculation.
@@ -482,6 +495,7 @@ namespace EzyEstimator
                 //set the new mark-up
                 foreach (EzyDataSet.TaskListDataTableRow row in ezyDataSet1.TaskListDataTable.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row.Overhead = newMarkUp;
                 }
             }
@@ -490,6 +504,7 @@ namespace EzyEstimator
                 //add the mark-up.
                 foreach (EzyDataSet.TaskListDataTableRow row in ezyDataSet1.TaskListDataTable.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     row.Overhead += newMarkUp;
                 }
             }
@@ -561,6 +576,9 @@ namespace EzyEstimator
             GlobalDataSet.SkillsDataTableRow newSkillRow =
                 globalDataSet1.SkillsDataTable.NewSkillsDataTableRow();
 
+
+            if (form.GetSelectedGridSkillRow == null)
+                return;
 
             GlobalDataSet.SkillsDataTableRow selectedRow =
                 (GlobalDataSet.SkillsDataTableRow)form.GetSelectedGridSkillRow.Row;
