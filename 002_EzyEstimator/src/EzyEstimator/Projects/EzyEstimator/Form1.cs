@@ -376,7 +376,7 @@ namespace EzyEstimator
 		private void laborSelectUC1_taskTimeSettingsChanged(object sender, EventArgs e)
 		{
 			//check if there are timesheets in use.
-			if (this.ezyDataSet1.TimeSheetDataTable.Rows.Count != 1) return;
+			if (this.ezyDataSet1.TimeSheetDataTable.Rows.Count == 0) return;
 
 			//get the time sheet settings row
 			EzyDataSet.TimeSheetSettingsDataTableRow tSetRow = this.ezyDataSet1.TimeSheetSettingsDataTable[0];
