@@ -140,6 +140,10 @@ namespace EzyEstimator
 
                 taskAndTaskListGridUC1.ganttUC1.IsPrinting = false;
                 }
+            else
+                {
+                taskAndTaskListGridUC1.ganttUC1.IsPrinting = false;
+                }
             }
         private void SetGanttPrintColors(ref Color[] controlColors)
             {
