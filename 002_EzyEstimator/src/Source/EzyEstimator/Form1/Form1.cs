@@ -323,9 +323,9 @@ namespace EzyEstimator
                     // Just calc once per TimeSheet.
                     foreach (EzyDataSet.TimeSheetDataTableRow tr in tstrs)
                     {
-                        if (oTaskID != tr.TaskID)
+                        if (oTaskID != tr.TimeSheetID)
                         {
-                            oTaskID = tr.TaskID;
+                            oTaskID = tr.TimeSheetID;
                             if(tr.RowState != DataRowState.Deleted)
                             {
                                 newNoGo = CalcLastTimeSheet(tr.TimeSheetID);
