@@ -53,7 +53,7 @@ namespace EzyEstimator {
             {
                 taskRow.MaterialsPrice = (_materialsPrice + _wasteCost);
             }
-            taskRow.MaterialsProfit = (_materialsPrice - _materialsCost);
+            taskRow.MaterialsProfit = (taskRow.MaterialsPrice - taskRow.MaterialsCost);
             taskRow.MaterialsWasteCost = _wasteCost;
 
 
@@ -156,7 +156,10 @@ namespace EzyEstimator {
             }
             foreach (EzyDataSet.JobPageDataTableRow jobPageRow in ezyDataSet1.JobPageDataTable.Rows)
             {
-                this.CalcAllJobPageRows(jobPageRow.JobPageID);
+                if (jobPageRow.RowState != DataRowState.Deleted)
+                {
+                    this.CalcAllJobPageRows(jobPageRow.JobPageID);
+                }
             }
         }
 
@@ -540,7 +543,7 @@ namespace EzyEstimator {
 
                         calcDate = taskRow.StartDate;
 
-                        while (_rowHours > 0)
+                        while (_rowHours > 0 && _sHoursPerDay > 0)
                         {
 
 
