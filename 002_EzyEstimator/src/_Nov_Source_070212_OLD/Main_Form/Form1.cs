@@ -156,7 +156,8 @@ namespace EzyEstimator
             IDataObject iData = Clipboard.GetDataObject();
             if (iData == null) return;
             var dereferencedObject = (MyDataRow)iData.GetData("EzyTaskRow");
-            if (dereferencedObject == null)
+            if (dereferencedObject == null &&
+                !(XtraUserControl1.FocusedControl is TextEdit || XtraUserControl1.FocusedControl is EasyComboBox))
             {
                 return;
             }
@@ -647,9 +648,9 @@ namespace EzyEstimator
                 newRow.ProjectFilePath = projRow.ProjectFilePath;
                 newRow.ProjectID = projRow.ProjectID;
                 newRow.ProjectTitle = projRow.ProjectTitle;
-                if (globalDataSet1.RecentProjectsDataTable.Rows.Count >= maxNumRecentProjects)
+                if (globalDataSet1.RecentProjectsDataTable.DefaultView.Count >= maxNumRecentProjects)
                 {
-                    int ln = globalDataSet1.RecentProjectsDataTable.Rows.Count;
+                    int ln = globalDataSet1.RecentProjectsDataTable.DefaultView.Count;
                     globalDataSet1.RecentProjectsDataTable.DefaultView.Sort = "DateAdded DESC";
                     globalDataSet1.RecentProjectsDataTable.DefaultView[ln - 1].Delete();
                     globalDataSet1.RecentProjectsDataTable.AddRecentProjectsDataTableRow(newRow);
