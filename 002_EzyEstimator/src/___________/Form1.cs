@@ -885,17 +885,17 @@ namespace EzyEstimator
                         eds.AcceptChanges();
                         globalDataSet1.AcceptChanges();
                         string fileNameStr = saveFileDialog.FileName.LastIndexOf(".") != -1 ? saveFileDialog.FileName.Remove(saveFileDialog.FileName.LastIndexOf(".")) : saveFileDialog.FileName;
-                        if (File.Exists(fileNameStr + ".eze"))
-                        {
-                            File.Delete(fileNameStr + ".eze");
-                        }
-
                         eds.ProjectsDataTable[0].Updated = DateTime.Now.ToString();
                         eds.ProjectsDataTable[0].FileVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
                         eds.ProjectsDataTable[0].GanttHoursResolution = HoursResolutionConvertor.GetHoursResolution(taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.HoursResolution);
                         eds.ProjectsDataTable[0].GanttZoomLevel = taskAndTaskListGridUC1.ganttUC1.resourceScheduler1.CellWidth;
                         eds.ProjectsDataTable[0].ProjectFilePath = fileNameStr + ".eze";
                         this.SaveProjectFiles(eds);
+                        if (File.Exists(fileNameStr + ".eze"))
+                        {
+                            File.Delete(fileNameStr + ".eze");
+                        }
+
                         eds.WriteXml(fileNameStr + ".eze", XmlWriteMode.WriteSchema);
                         eds.AcceptChanges();
                         this.AddToRecentProjectsList();
@@ -906,9 +906,14 @@ namespace EzyEstimator
                             this.pFileSelector_elvaViaSaveRequired(this, true);
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         this.Cursor = Cursors.Default;
+                        XtraMessageBox.Show(
+                            "Failed to save the project.\n" + ex.Message,
+                            "Error!",
+                            System.Windows.Forms.MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
                     }
 
                     this.Cursor = Cursors.Default;
