@@ -217,6 +217,16 @@ namespace EzyEstimator.Tests
                 MainForm.Fill.Enqueue(MarkUp(0.25m, false));
                 Call(form, "changeMaterialMarkUpBarButtonItem_ItemClick", null, null);
                 Assert.Equal(125m, ds.MaterialsDataTable[0].MaterialPrice);
+
+                // a skill deleted after the changes were accepted (by a main-tab change) stays in the table as deleted
+                ds.AcceptChanges();
+                Call(form, "taskAndTaskListGridUC1_deleteMatOrPersonButtonClicked", null, EventArgs.Empty);
+                EzyDataSet.TaskListDataTableRow kept = ds.TaskListDataTable.Single(r => r.RowState != DataRowState.Deleted);
+                MainForm.Fill.Enqueue(MarkUp(0.3m, false));
+                Call(form, "changeLaborMarkupBarButtonItem_ItemClick", null, null);
+                MainForm.Fill.Enqueue(MarkUp(0.1m, true));
+                Call(form, "changeOverheadBarButtonItem_ItemClick", null, null);
+                Assert.Equal(new[] { 0.3m, 0.3m }, new[] { kept.MarkUp, kept.Overhead });
             }
         }
 

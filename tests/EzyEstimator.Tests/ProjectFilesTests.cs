@@ -253,6 +253,24 @@ namespace EzyEstimator.Tests
                 Call(form, "LoadProjectFile", Path.Combine(Projects, "Moved.eze"), false);
                 Assert.NotEqual(id, ds.ProjectsDataTable[0].ProjectID);
                 Assert.Empty(ds.JobPageDataTable);
+
+                // a full recent list, accepted by a Save As: the next projects opened take the oldest places
+                var recent = ((GlobalDataSet)typeof(Form1).GetField("globalDataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).RecentProjectsDataTable;
+                while (recent.DefaultView.Count < 10)
+                {
+                    GlobalDataSet.RecentProjectsDataTableRow row = recent.NewRecentProjectsDataTableRow();
+                    row.ProjectID = Guid.NewGuid();
+                    row.ProjectFilePath = file;
+                    row.ProjectTitle = "Shed";
+                    row.DateAdded = new DateTime(2020, 1, 1).AddDays(recent.Rows.Count);
+                    recent.AddRecentProjectsDataTableRow(row);
+                }
+                MainForm.FilePaths.Enqueue(Path.Combine(Projects, "Saved as.eze"));
+                Call(form, "saveASToolStripMenuItem_Click", null, null);
+                Call(form, "LoadProjectFile", WriteProject("Barn"), false);
+                Call(form, "LoadProjectFile", WriteProject("Stable"), false);
+                Assert.Equal(10, recent.DefaultView.Count);
+                Assert.Equal("Stable", recent.DefaultView[0]["ProjectTitle"]);
             }
         }
 

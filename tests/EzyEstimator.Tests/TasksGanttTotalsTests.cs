@@ -216,6 +216,8 @@ namespace EzyEstimator.Tests
                 Assert.Equal(200m, item["Price"]);
                 misc.SetRowCellValue(0, misc.Columns["MarkUp"], 0.25m);
                 Assert.Equal(250m, item["Price"]);
+                misc.SetRowCellValue(0, misc.Columns["Cost"], 400m);
+                Assert.Equal(500m, item["Price"]);
                 Assert.True(changes >= 2);
             }
         }

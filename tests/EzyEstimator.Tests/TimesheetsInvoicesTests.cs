@@ -140,6 +140,11 @@ namespace EzyEstimator.Tests
                 ChangeSettings(form, f => Field<CheckBox>(f, "useTaskOvertimeCheckEdit").Checked = true);
                 Assert.Equal(new[] { 8m, 1.5m }, new[] { employee.SingleTime, employee.TimeAndAHalf });
 
+                // a second timesheet on the task, then the task's single time cut to 6 hours in the task pane: both recalculate
+                EzyDataSet.EmployeeTSDataTableRow second = EnterTimesheet(form, new object[] { "Tuesday", 7.0, 17.0, 0.5 });
+                Field<DevExpress.XtraEditors.SpinEdit>(Field<overtimeUC>(Field<LaborSelectUC>(form, "laborSelectUC1"), "overtimeUC1"), "monToFri1xSpinEdit").Value = 6;
+                Assert.Equal(new[] { 6m, 3.5m, 6m, 3.5m }, new[] { employee.SingleTime, employee.TimeAndAHalf, second.SingleTime, second.TimeAndAHalf });
+
                 // all hours at the Other time rate: the user ticks Other and presses Done (only Other had the focus)
                 MainForm.Fill.Enqueue(f =>
                 {
