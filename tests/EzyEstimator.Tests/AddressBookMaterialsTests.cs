@@ -10,7 +10,7 @@ using Xunit;
 
 namespace EzyEstimator.Tests
 {
-    // Issue 12 through the main form: the address book (categories, companies with their rates, contacts, the
+    // Through the main form: the address book (categories, companies with their rates, contacts, the
     // floating window, the web link, the file written at exit), the materials database (open at start, save,
     // new, the tree, search and sort, new material, assemblies, formulas) and updating project materials from it.
     public class AddressBookMaterialsTests

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace EzyEstimator.Tests
 {
-    // Issue 10, first half, through the main form: project details, the customer and contacts with their phone
+    // Through the main form: project details, the customer and contacts with their phone
     // conversations, job pages and tasks. Controls' own handlers raise the events that reach Form1.
     public class EstimatingDetailsTests
     {

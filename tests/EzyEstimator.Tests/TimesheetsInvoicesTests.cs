@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EzyEstimator.Tests
 {
-    // Issue 11: timesheets and their costs, the timesheet settings, the hours chooser, invoices and the timesheets
+    // Timesheets and their costs, the timesheet settings, the hours chooser, invoices and the timesheets
     // summary, run through Form1's handlers in a new project with one job page of two tasks and a skill whose rates
     // are 20 single, 30 time and a half, 40 double, 50 double and a half and 25 other time an hour.
     public class TimesheetsInvoicesTests
@@ -159,7 +159,7 @@ namespace EzyEstimator.Tests
             }
         }
 
-        // Issue 24: a project opened in a new window, then another main tab, which accepts the changes. The task pane's
+        // A project opened in a new window, then another main tab, which accepts the changes. The task pane's
         // boxes show the opened task (Task1, linked to the next) before that, so no task is changed inside the accept
         // (which left a task index corrupted at random) and the timesheets recalculate after the settings.
         [Fact]
