@@ -319,13 +319,13 @@ namespace EzyEstimator
                     EzyDataSet.TimeSheetDataTableRow[] tstrs =
                         (EzyDataSet.TimeSheetDataTableRow[])ezyDataSet1.TimeSheetDataTable.Select("TaskID = '" +
                                                                                 taskRow["TaskID"].ToString() + "'");
-                    int oTaskID = 0;
+                    int oTimeSheetID = 0;
                     // Just calc once per TimeSheet.
                     foreach (EzyDataSet.TimeSheetDataTableRow tr in tstrs)
                     {
-                        if (oTaskID != tr.TimeSheetID)
+                        if (oTimeSheetID != tr.TimeSheetID)
                         {
-                            oTaskID = tr.TimeSheetID;
+                            oTimeSheetID = tr.TimeSheetID;
                             if(tr.RowState != DataRowState.Deleted)
                             {
                                 newNoGo = CalcLastTimeSheet(tr.TimeSheetID);
