@@ -34,7 +34,7 @@ namespace EzyEstimator
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
-    using Tags = Properties.Settings;
+    using Settings = Properties.Settings;
 
     /// <summary>
     /// Ezy Estimator main form.
@@ -547,7 +547,7 @@ namespace EzyEstimator
                 ezyDataSet1.AcceptChanges();
                 reportsOpenFileDialog.Filter = "repx files (*.repx)|*.repx";
                 reportsOpenFileDialog.Title = "Open Ezy Estimator Report Layout File";
-                string rDir = Tags.Default.PrefReportsSavePath;
+                string rDir = Settings.Default.PrefReportsSavePath;
                 
                 if (Directory.Exists(rDir))
                 {
@@ -688,7 +688,7 @@ namespace EzyEstimator
             ezyDataSet1.AcceptChanges();
             reportsOpenFileDialog.Filter = "repx files (*.repx)|*.repx";
             reportsOpenFileDialog.Title = "Open Ezy Estimator Report Layout File";
-            string rDir = Tags.Default.PrefReportsSavePath;
+            string rDir = Settings.Default.PrefReportsSavePath;
             if (Directory.Exists(rDir))
             {
                 reportsOpenFileDialog.InitialDirectory = rDir;
@@ -798,7 +798,7 @@ namespace EzyEstimator
             {
                 if (OriginalFileNameStr != "temp.eas")
                 {
-                    string projpath = Tags.Default.PrefProjectsSavePath;
+                    string projpath = Settings.Default.PrefProjectsSavePath;
                     if (Directory.Exists(projpath))
                     {
                         string fileName = projpath + "\\" + OriginalFileNameStr + ".eas";
@@ -814,7 +814,7 @@ namespace EzyEstimator
                         this.saveAsBarButtonItem.PerformClick();
                     }
 
-                    string abpath = Tags.Default.PrefABSavePath;
+                    string abpath = Settings.Default.PrefABSavePath;
                     if (Directory.Exists(abpath))
                     {
                         this.globalDataSet1.WriteXml(abpath + @"\AddressBooks.eab");
@@ -861,7 +861,7 @@ namespace EzyEstimator
             {
                 saveFileDialog.Filter = "Ezy Estimator Files|*.eze";
                 saveFileDialog.Title = "Save Project as...";
-                string rDir = Tags.Default.PrefProjectsSavePath;
+                string rDir = Settings.Default.PrefProjectsSavePath;
                 saveFileDialog.InitialDirectory = rDir;
                 string initTitle = eds.ProjectsDataTable[0].ProjectTitle;
                 if (initTitle.Length == 0)
