@@ -735,9 +735,11 @@ namespace EzyEstimator
                     CloneJobPage(jPRow);
                     this.Cursor = Cursors.Default;
                 }
-                catch
+                catch (Exception ex)
                 {
                     this.Cursor = Cursors.Default;
+                    XtraMessageBox.Show("Cloning the job page failed!" + "\n" + "Message: " + ex.Message, "Error!",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

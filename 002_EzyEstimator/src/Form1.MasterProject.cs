@@ -634,7 +634,7 @@ namespace EzyEstimator
 
           ELVAVIADataSet.CreatorDataTableRow creatorRow = elvaViaDataset.CreatorDataTable.NewCreatorDataTableRow();
           creatorRow.CreatorName = login.UserNameText;
-          creatorRow.CreatorPassword = login.PasswordText;
+          creatorRow.CreatorPassword = HashELVAVIAPassword(login.PasswordText, null);
           creatorRow.CreatorHint = login.HintText;
           elvaViaDataset.CreatorDataTable.AddCreatorDataTableRow(creatorRow);
 

@@ -59,7 +59,6 @@ namespace EzyEstimator
         {
             laborSelectUC1.materialsSelectUC1.EndCurrentEdit();
             this.xtraTabControl1.Focus();
-            materialsDataSet1.AcceptChanges();
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -96,6 +95,7 @@ namespace EzyEstimator
                         {
                             AddVersionNumberToMatsDB(materialsDataSet1);
                             materialsDataSet1.WriteXml(materialsDBFilePath);
+                            materialsDataSet1.AcceptChanges();
                             if (File.Exists(versionName))
                             {
                                 File.Delete(versionName);
@@ -159,7 +159,6 @@ namespace EzyEstimator
                 sfdMats.Filter = "Ezy Estimator DB File (*.edb)|*.edb";
                 if (sfdMats.ShowDialog() == DialogResult.OK)
                 {
-                    materialsDataSet1.AcceptChanges();
                     string fileName;
                     if (sfdMats.FileName.LastIndexOf(".") != -1)
                     {
@@ -178,6 +177,7 @@ namespace EzyEstimator
                         this.Cursor = Cursors.WaitCursor;
                         AddVersionNumberToMatsDB(materialsDataSet1);
                         materialsDataSet1.WriteXml(fileName + ".edb");
+                        materialsDataSet1.AcceptChanges();
                         matForm.materialsDBUC1.DataBaseName = materialsDBFilePath = fileName + ".edb"; // the window follows the new file
                         matForm.materialsDBUC1.FormsDataBaseNameText = Path.GetFileName(fileName);
                     }
@@ -260,8 +260,8 @@ namespace EzyEstimator
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                         trialExpired = true;
                         this.Close();
+                        return;
                     }
-                    return;
                 }
                 else
                 {

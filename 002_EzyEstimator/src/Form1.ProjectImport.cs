@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
@@ -679,12 +680,31 @@ namespace EzyEstimator
         {
             bool success = false;
 
-            if (cRow.CreatorName.Equals(login.UserNameText) & cRow.CreatorPassword.Equals(login.PasswordText))
+            // the password is kept as "salt:hash"; a master project file written before that holds it as it was typed
+            string saved = cRow.CreatorPassword;
+            bool passwordMatches = saved.IndexOf(':') == 24
+                ? saved.Equals(HashELVAVIAPassword(login.PasswordText, Convert.FromBase64String(saved.Remove(24))))
+                : saved.Equals(login.PasswordText);
+
+            if (cRow.CreatorName.Equals(login.UserNameText) & passwordMatches)
             {
                 success = true;
             }
 
             return success;
+        }
+
+        /// <summary>
+        /// The administrator's password as the master project file keeps it: "salt:hash" (PBKDF2, base64), never as typed.
+        /// </summary>
+        /// <param name="password">The password as typed.</param>
+        /// <param name="salt">The salt of the saved password, or null for a new random one.</param>
+        private static string HashELVAVIAPassword(string password, byte[] salt)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = salt == null ? new Rfc2898DeriveBytes(password, 16, 10000) : new Rfc2898DeriveBytes(password, salt, 10000))
+            {
+                return Convert.ToBase64String(pbkdf2.Salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
         }
 
         private bool CheckELVAVIANonCreatorLogin(TELoginXtraForm login, ELVAVIADataSet.CPDataTableRow cRow)

@@ -653,16 +653,16 @@ namespace EzyEstimator
             if (taskRow != null)
             {
                 CalcMaterialsTotals((EzyDataSet.TaskDataTableRow)taskRow);
-            }
 
-            if ((bool)taskRow["MaterialsCalc"])
-            {
-                CalcRowsFromPosition((int)taskRow["TaskID"]);
-            }
-            else
-            {
-                CalcTotals((EzyDataSet.TaskDataTableRow)taskRow);
-                taskAndTaskListGridUC1.UpDateGridValues();
+                if ((bool)taskRow["MaterialsCalc"])
+                {
+                    CalcRowsFromPosition((int)taskRow["TaskID"]);
+                }
+                else
+                {
+                    CalcTotals((EzyDataSet.TaskDataTableRow)taskRow);
+                    taskAndTaskListGridUC1.UpDateGridValues();
+                }
             }
 
             bool setToNull = true;

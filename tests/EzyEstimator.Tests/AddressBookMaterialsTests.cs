@@ -182,6 +182,7 @@ namespace EzyEstimator.Tests
                 Assert.Equal(12m, saved.MaterialsDataBaseDataTable.Rows[0]["MaterialCost"]);
                 Assert.Equal(typeof(Form1).Assembly.GetName().Version.ToString(), saved.VersionDataTable.Rows[0]["Version"]);
                 Assert.Single(Directory.GetFiles(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path) + "*"));
+                Assert.False(mds.HasChanges()); // saved: nothing left to ask about
 
                 // a new database forgets the old file, so that its save asks for a name (Save As) instead of
                 // writing over the old file

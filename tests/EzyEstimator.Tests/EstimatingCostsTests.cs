@@ -347,6 +347,7 @@ namespace EzyEstimator.Tests
                 EzyDataSet.TaskListDataTableRow person = ds.TaskListDataTable[0];
                 person.Overtime = true;
                 task.Quantity = 1; task.Duration = 10; task.Unit = "Hours"; task.HoursPerDay = 12.5m; // 8 h single, then time and a half
+                task.StartDate = new DateTime(2024, 1, 1) + task.DailyStart.TimeOfDay; // a Monday, from the start of the day
 
                 ContractorRates rates = Field<ContractorRates>(form, "contractorRates1");
                 var view = Member<DevExpress.XtraGrid.Views.Grid.GridView>(rates, "skillGridView");

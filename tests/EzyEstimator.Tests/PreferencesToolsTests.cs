@@ -257,8 +257,8 @@ namespace EzyEstimator.Tests
                 MainForm.Fill.Enqueue(f => Click(f, "okButton"));
                 Call(form, "projectReschedulerBarSubItem_ItemClick", null, null);
                 MainForm.Answers.Enqueue(DialogResult.Yes);
-                details.GetStartDate = start.AddDays(10);
-                Assert.Equal(taskStart.AddDays(10), task.StartDate);
+                details.GetStartDate = start.AddDays(14);
+                Assert.Equal(taskStart.AddDays(14), task.StartDate);
             }
         }
 

@@ -77,6 +77,16 @@ namespace EzyEstimator.Tests
                 MainForm.Fill.Enqueue(f => trial.Add(Texts(f)));
                 using (Form1 form = MainForm.Open())
                     Assert.Contains("29 sessions", trial.Last());
+
+                // an address book gone missing is made anew when asked (No to browsing for it), and the start goes on
+                File.Delete(addressBooks);
+                MainForm.Answers.Enqueue(DialogResult.No);
+                using (Form1 form = MainForm.Open())
+                {
+                    Assert.True(File.Exists(addressBooks));
+                    Assert.True((bool)Get(Get(form, "addressBookXtraUserControl1"), "startedUp"));
+                    Assert.Equal("Always", Get(Get(form, "importProjectButtonItem"), "Visibility").ToString());
+                }
             }
             finally
             {
